@@ -1,0 +1,63 @@
+using Autodesk.Revit.DB;
+using Autodesk.ContentCatalog.RevitCommon;
+
+namespace Autodesk.ContentCatalog.Revit
+{
+    /// <summary>
+    /// Rectangle adapter whose factory methods each return a new wrapper around a new Revit
+    /// rectangle.
+    /// </summary>
+    public class RectangleWrapper : IRectangle
+    {
+        private readonly Autodesk.Revit.DB.Rectangle _rectangle;
+
+        /// <summary>
+        /// Leaves WrappedValue null; only useful as a factory for New.
+        /// </summary>
+        public RectangleWrapper()
+            : this(null)
+        {
+        }
+
+        public RectangleWrapper(Autodesk.Revit.DB.Rectangle rectangle)
+        {
+            _rectangle = rectangle;
+        }
+
+        public Autodesk.Revit.DB.Rectangle WrappedValue
+        {
+            get { return _rectangle; }
+        }
+
+        /// <summary>
+        /// These four values are stored on the wrapper only and are never read from or written to
+        /// the wrapped rectangle.
+        /// </summary>
+        public int Bottom { get; set; }
+
+        public int Left { get; set; }
+
+        public int Right { get; set; }
+
+        public int Top { get; set; }
+
+        public IRectangle New()
+        {
+            return new RectangleWrapper(new Autodesk.Revit.DB.Rectangle());
+        }
+
+        /// <summary>
+        /// The argument must be a RectangleWrapper; its Revit rectangle is passed to the copy
+        /// constructor.
+        /// </summary>
+        public IRectangle New(IRectangle rect)
+        {
+            return new RectangleWrapper(new Autodesk.Revit.DB.Rectangle(((RectangleWrapper)rect).WrappedValue));
+        }
+
+        public IRectangle New(int left, int top, int right, int bottom)
+        {
+            return new RectangleWrapper(new Autodesk.Revit.DB.Rectangle(left, top, right, bottom));
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Autodesk.ContentCatalog.RevitCommon;
+
+namespace Autodesk.ContentCatalog.Revit
+{
+    /// <summary>
+    /// Wraps the type through the base _element; ViewFamily is read by casting that field on each
+    /// access.
+    /// </summary>
+    public class ViewFamilyTypeWrapper : ElementTypeWrapper, RevitCommon.IViewFamilyType
+    {
+        protected Autodesk.Revit.DB.ViewFamilyType _viewFamilyType
+        {
+            get => _element as Autodesk.Revit.DB.ViewFamilyType;
+            set => _element = value;
+        }
+
+        public ViewFamilyTypeWrapper(Autodesk.Revit.DB.ViewFamilyType viewFamilyType) : base(
+            viewFamilyType)
+        {
+
+        }
+
+        public Enums.ViewFamily ViewFamily => _viewFamilyType.ViewFamily;
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    /// <summary>
+    /// API-level post-event arguments for a document; the document may already be closed when it is
+    /// read.
+    /// </summary>
+    public interface IRevitAPIPostDocEventArgs : IRevitAPIPostEventArgs, IRevitAPIEventArgs
+    {
+        /// <summary>
+        /// Gets the document in which event is posting. This API method throws an ObjectDisposedException if the document being accessed has been externally closed. Clients implementing this event should expect the possibility of having the document closed. The recommendation is to discard all references to the document once it has been closed. If the client creates a thread to perform execution, the client should also be prepared to dispose the thread and recall it.
+        /// </summary>
+        IDocument Document { get; }
+    }
+}

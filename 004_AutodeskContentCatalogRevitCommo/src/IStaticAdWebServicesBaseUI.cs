@@ -1,0 +1,10 @@
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    /// <summary>
+    /// Static-member access for the UI web-services type.
+    /// </summary>
+    public interface IStaticAdWebServicesBaseUI
+    {
+        IAdWebServicesBaseUI GetInstance();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    /// <summary>
+    /// Reads energy settings from a document.
+    /// </summary>
+    public interface IStaticEnergyDataSettings
+    {
+        IEnergyDataSettings GetFromDocument(IDocument doc);
+    }
+}

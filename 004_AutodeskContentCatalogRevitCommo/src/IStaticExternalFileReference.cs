@@ -1,0 +1,10 @@
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    /// <summary>
+    /// Validates reference data.
+    /// </summary>
+    public interface IStaticExternalFileReference
+    {
+        bool IsValidExternalFileReference(IExternalFileReference data);
+    }
+}

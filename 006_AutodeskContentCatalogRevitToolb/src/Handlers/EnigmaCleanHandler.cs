@@ -1,0 +1,56 @@
+using Autodesk.ContentCatalog.RevitCommon;
+
+namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
+{
+    /// <summary>
+    /// Correct compromised documents
+    /// </summary>
+    public class EnigmaCleanHandler
+    {
+        /// <summary>
+        /// Fix documents affected by the enigma fork virus
+        /// https://en.wikipedia.org/wiki/Enigma_(computer_virus)
+        /// </summary>
+        /// <param name="doc"></param>
+        /// <param name="revit"></param>
+        /// <returns></returns>
+        public static bool CleanProject(IDocument doc, IRevitFactory revit)
+        {
+            var cleaned = false;
+            // Family documents are skipped and reported as not cleaned.
+            if (doc.IsFamilyDocument)
+            {
+                return cleaned;
+            }
+
+            // Every pass must erase cleanly for the result to stay true; a single failed erase
+            // ends the loop and reports false.
+            cleaned = true;
+            // created by the enigma virus to hide its behavior.
+            var enigmaSchema = Guid.Parse("b4a4ade1-a646-400d-aded-3cf64d759c01");
+            var schema = revit.Schema.Lookup(enigmaSchema);
+            // Erasing is repeated until Lookup finds the schema no longer registered, so a schema
+            // that survives a successful erase keeps the loop going.
+            while (schema != null && cleaned)
+            {
+                var transaction = revit.NewTransaction(doc, "forget Enigma schema");
+                transaction.Start();
+                try
+                {
+                    revit.Schema.EraseSchemaAndAllEntities(schema, true);
+                }
+                catch (Exception)
+                {
+                    cleaned = false;
+                }
+
+                // The transaction is committed even when the erase threw, so the loop always
+                // leaves no transaction open.
+                transaction.Commit();
+                schema = revit.Schema.Lookup(enigmaSchema);
+            }
+
+            return cleaned;
+        }
+    }
+}

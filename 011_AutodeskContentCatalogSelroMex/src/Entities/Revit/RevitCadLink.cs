@@ -1,0 +1,10 @@
+using System;
+
+namespace Autodesk.ContentCatalog.SelroMex.Entities.Revit
+{
+    /// <summary>
+    /// CAD link entry in a project inventory.
+    /// </summary>
+    [Serializable]
+    public class RevitCadLink : RevitElement { }
+}

@@ -1,0 +1,28 @@
+namespace Autodesk.ContentCatalog.SelroMex.Enums
+{
+    /// <summary>
+    /// An enum to represent the values of LibraryType
+    /// </summary>
+    public enum LibraryType
+    {
+        /// <summary>
+        /// Unknown library type
+        /// </summary>
+        Unknown = 0,
+
+        /// <summary>
+        /// Company library type
+        /// </summary>
+        Company,
+
+        /// <summary>
+        /// Shared library type
+        /// </summary>
+        Shared,
+
+        /// <summary>
+        /// Public library type
+        /// </summary>
+        Public
+    }
+}
