@@ -33,7 +33,7 @@ namespace Autodesk.ContentCatalogApi.Http
         /// Initializes a new instance of the ContentApi class using the provided SDKManager instance.
         /// </summary>
         /// <param name="sdkManager">An instance of the SDKManager class.</param>
-        public ContentApi(SDKManager sdkManager)
+        public ContentApi(SDKManager.SDKManager sdkManager)
         {
             // The service is read again at send time, so replacing it through the setter affects
             // later calls.

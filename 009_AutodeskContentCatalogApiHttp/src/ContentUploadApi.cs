@@ -27,7 +27,7 @@ namespace Autodesk.ContentCatalogApi.Http
         /// The HTTP service and the logger both come from the SDK manager, so every request goes
         /// through the ApsClient's configured client pipeline.
         /// </summary>
-        public ContentUploadApi(SDKManager sdkManager)
+        public ContentUploadApi(SDKManager.SDKManager sdkManager)
         {
             Service = sdkManager.ApsClient.Service;
             logger = sdkManager.Logger;

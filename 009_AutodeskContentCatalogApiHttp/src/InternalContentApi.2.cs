@@ -187,7 +187,7 @@ namespace Autodesk.ContentCatalogApi.Http
         /// Initializes a new instance of the <see cref="InternalContentApi"/> class
         /// </summary>
         /// <param name="sdkManager">An instance of SDKManager</param>
-        public InternalContentApi(SDKManager sdkManager)
+        public InternalContentApi(SDKManager.SDKManager sdkManager)
         {
             // Every call goes through the service's shared HttpClient. This class only builds each
             // request message and disposes it afterwards.

@@ -29,7 +29,7 @@ namespace Autodesk.ContentCatalogApi.Http
         /// Takes its HTTP service and logger from the SDK manager, so every call goes out through
         /// that manager's client.
         /// </summary>
-        public UsersApi(SDKManager sdkManager)
+        public UsersApi(SDKManager.SDKManager sdkManager)
         {
             Service = sdkManager.ApsClient.Service;
             this.logger = sdkManager.Logger;

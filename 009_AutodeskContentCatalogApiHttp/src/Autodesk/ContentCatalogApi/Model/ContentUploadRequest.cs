@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Autodesk.ContentCatalogApi.Model
+{
+    /// <summary>
+    /// One upload asked for in a batch.
+    /// </summary>
+    public class ContentUploadRequest
+    {
+        [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore)]
+        public string Name { get; set; }
+
+        [JsonProperty("type", NullValueHandling = NullValueHandling.Ignore)]
+        public string Type { get; set; }
+
+        [JsonProperty("collectionId", NullValueHandling = NullValueHandling.Ignore)]
+        public string CollectionId { get; set; }
+
+        [JsonProperty("fileName", NullValueHandling = NullValueHandling.Ignore)]
+        public string FileName { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Autodesk.ContentCatalogApi.Model
+{
+    /// <summary>
+    /// Adds (op add) or removes (op remove) an input file of a job definition; value is the file name.
+    /// </summary>
+    public class JobDefinitionInputPatchOperation
+    {
+        [JsonProperty("op", NullValueHandling = NullValueHandling.Ignore)]
+        public string Op { get; set; }
+
+        [JsonProperty("path", NullValueHandling = NullValueHandling.Ignore)]
+        public string Path { get; set; }
+
+        [JsonProperty("value", NullValueHandling = NullValueHandling.Ignore)]
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Autodesk.ContentCatalogApi.Model
+{
+    /// <summary>
+    /// The answer to a ping.
+    /// </summary>
+    public class PingResponse
+    {
+        [JsonProperty("message", NullValueHandling = NullValueHandling.Ignore)]
+        public string Message { get; set; }
+
+        [JsonProperty("timestamp", NullValueHandling = NullValueHandling.Ignore)]
+        public DateTime? Timestamp { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Autodesk.ContentCatalogApi.Model
+{
+    /// <summary>
+    /// Where to upload a collection thumbnail.
+    /// </summary>
+    public class ThumbnailUploadUrlResponse
+    {
+        [JsonProperty("url", NullValueHandling = NullValueHandling.Ignore)]
+        public string Url { get; set; }
+
+        [JsonProperty("expiresAt", NullValueHandling = NullValueHandling.Ignore)]
+        public DateTime? ExpiresAt { get; set; }
+    }
+}
