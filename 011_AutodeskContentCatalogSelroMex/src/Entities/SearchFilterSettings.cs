@@ -127,9 +127,8 @@ namespace Autodesk.ContentCatalog.SelroMex.Entities
             set
             {
                 _favorites = value;
-                // Only FavoritesOnly raises PropertyChanged, and the event carries the name
-                // "Favorites".
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Favorites"));
+                // Only FavoritesOnly raises PropertyChanged.
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FavoritesOnly)));
             }
         }
 

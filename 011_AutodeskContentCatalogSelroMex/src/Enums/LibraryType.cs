@@ -23,6 +23,16 @@ namespace Autodesk.ContentCatalog.SelroMex.Enums
         /// <summary>
         /// Public library type
         /// </summary>
-        Public
+        Public,
+
+        /// <summary>
+        /// Manufacturer content library type (shown with its owning company)
+        /// </summary>
+        MCM,
+
+        /// <summary>
+        /// Multi-company catalog library type (shown with its owning company)
+        /// </summary>
+        Multicat
     }
 }
