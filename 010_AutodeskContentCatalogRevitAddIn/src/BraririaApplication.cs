@@ -42,6 +42,7 @@ namespace Autodesk.ContentCatalog.RevitAddIn
         private Stopwatch _syncStopwatch;
         private Stopwatch _saveStopwatch;
         private IdleWorker _worker;
+        private EventHandler<EventArgs> _doIdle;
         private UIControlledApplication _revitApp;
         private IUIControlledApplication _uiApp;
         private Autodesk.Revit.ApplicationServices.Application _revitApplication;
@@ -50,7 +51,8 @@ namespace Autodesk.ContentCatalog.RevitAddIn
 
         public Result OnShutdown(UIControlledApplication application)
         {
-            application.Idling -= _worker.DoIdle;
+            // Unhooked through the wrapper it was hooked through, with the same handler.
+            _uiApp.Idling -= _doIdle;
 
             return Result.Succeeded;
         }
@@ -167,7 +169,8 @@ namespace Autodesk.ContentCatalog.RevitAddIn
 
             _worker = new IdleWorker();
             _uiApp = new UIControlledApplicationWrapper(application);
-            _uiApp.Idling += _worker.DoIdle;
+            _doIdle = _worker.DoIdle;
+            _uiApp.Idling += _doIdle;
 
             application.ControlledApplication.ApplicationInitialized += ControlledApplicationOnApplicationInitialized;
             application.ControlledApplication.DocumentOpened += ControlledApplication_DocumentOpened;

@@ -1,0 +1,60 @@
+using Autodesk.ContentCatalog.RevitToolbar.Utils;
+using Autodesk.Revit.ApplicationServices;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using System;
+using System.Diagnostics;
+using System.Threading;
+using System.Windows.Threading;
+
+namespace Autodesk.ContentCatalog.RevitAddIn.Commands
+{
+    /// <summary>
+    /// Helpers shared by the launch commands: the web app's address, the browser start, the id of
+    /// the docked pane and the dispatcher of the host's main thread.
+    /// </summary>
+    public static class Util
+    {
+        /// <summary>
+        /// The pane that the docked launch commands show and hide.
+        /// </summary>
+        public static readonly DockablePaneId PanelGuid = new DockablePaneId(new Guid("32d19f0c-789e-4c21-8c93-75728de05958"));
+
+        /// <summary>
+        /// The web app's address from the region and environment tables in Utilities: the
+        /// environment set on this machine, and the region set beside it ("US" when none is
+        /// set). A region name that the table lacks gives null, so the callers open nothing.
+        /// </summary>
+        public static string GetUrl(Application app, Document doc)
+        {
+            Region region;
+            if (!Enum.TryParse(Utilities.BetaFeatures.Region, true, out region) || !Enum.IsDefined(typeof(Region), region))
+            {
+                return null;
+            }
+
+            return Utilities.GetUrl(region, Utilities.GetEnvironment());
+        }
+
+        /// <summary>
+        /// Starts the browser with the given arguments: an address opens a tab, "--app=address"
+        /// an app window.
+        /// </summary>
+        public static void LaunchBrowser(string arguments)
+        {
+            Process.Start(new ProcessStartInfo("msedge", arguments) { UseShellExecute = true });
+        }
+
+        /// <summary>
+        /// Called on the host's main thread: work awaited later comes back to this thread, where
+        /// the host's API may be called.
+        /// </summary>
+        public static void InitializeDispatcher()
+        {
+            if (SynchronizationContext.Current == null)
+            {
+                SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(Dispatcher.CurrentDispatcher));
+            }
+        }
+    }
+}
