@@ -41,4 +41,11 @@ namespace Autodesk.ContentCatalog.RevitMaterials.Materials.Appearance
     Smooth = 0,
     OrangePeel = 1
   }
+
+  /// <summary>surface_ndf_type and layered_ndf_type, the highlight shape of the Prism assets</summary>
+  public enum ShapeEnum
+  {
+    ShortFalloff = 0,
+    LongFalloff = 1
+  }
 }

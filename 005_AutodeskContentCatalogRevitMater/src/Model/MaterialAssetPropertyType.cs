@@ -12,6 +12,7 @@ namespace Autodesk.ContentCatalog.RevitMaterials.Materials
     Percent,
     Distance,
     Color,
-    Image
+    Image,
+    Section
   }
 }

@@ -4,18 +4,15 @@ using Newtonsoft.Json;
 namespace Autodesk.ContentCatalog.RevitMaterials.Materials
 {
   /// <summary>
-  /// A titled group of properties. Entries are kept as added, a null entry included.
+  /// A titled group of properties. Entries are kept as added, a null entry included. A section
+  /// can itself be added to another section as a nested group.
   /// </summary>
-  public class MaterialAssetSection
+  public class MaterialAssetSection : MaterialAssetProperty
   {
-    public MaterialAssetSection(string name)
+    public MaterialAssetSection(string name) : base(name, MaterialAssetPropertyType.Section)
     {
-      Name = name;
       Properties = new List<MaterialAssetProperty>();
     }
-
-    [JsonProperty("name")]
-    public string Name { get; }
 
     [JsonProperty("properties")]
     public List<MaterialAssetProperty> Properties { get; }
