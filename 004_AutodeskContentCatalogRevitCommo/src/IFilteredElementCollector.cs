@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
 
 namespace Autodesk.ContentCatalog.RevitCommon

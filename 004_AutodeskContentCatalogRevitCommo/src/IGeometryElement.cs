@@ -1,9 +1,10 @@
+using System.Collections.Generic;
 namespace Autodesk.ContentCatalog.RevitCommon
 {
     /// <summary>
     /// Collection of geometry obtained from an element.
     /// </summary>
-    public interface IGeometryElement : IGeometryObject
+    public interface IGeometryElement : IGeometryObject, IEnumerable<IGeometryObject>
     {
         IMaterial MaterialElement { get; }
         /// <summary>

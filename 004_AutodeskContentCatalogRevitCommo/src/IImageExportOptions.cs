@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
 
 namespace Autodesk.ContentCatalog.RevitCommon

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IAdWebServicesBase
+    {
+        bool IsValidObject { get; }
+        string GetExchangeUrl();
+        int GetLoginExpiryDate();
+        string GetLoginUserName();
+        string GetOAuth2AccessToken();
+        string GetUserId();
+        bool IsUsingStagingServer();
+        IAdWebServicesBase GetInstance();
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IAssetProperties : IAssetProperty
+    {
+        IAssetProperty Get(int index);
+        IAssetProperty this[int index] { get; }
+        IAssetProperty this[string name] { get; }
+        int Size { get; }
+    }
+}

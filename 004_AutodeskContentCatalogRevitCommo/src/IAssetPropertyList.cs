@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IAssetPropertyList : IAssetProperty
+    {
+        IList<IAssetProperty> GetValue();
+        void SetValue(IList<IAssetProperty> value);
+    }
+}

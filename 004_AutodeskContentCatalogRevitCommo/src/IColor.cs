@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IColor
+    {
+        bool IsReadOnly { get; }
+        byte Blue { get; set; }
+        byte Green { get; set; }
+        byte Red { get; set; }
+    }
+}

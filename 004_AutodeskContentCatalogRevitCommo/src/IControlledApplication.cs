@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IControlledApplication
+    {
+        event EventHandler<EventArgs> DocumentOpened;
+        void RegisterFailuresProcessor(IFailuresProcessor processor);
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IDefinition
+    {
+        string Name { get; }
+        [Obsolete("")]
+        ParameterType ParameterType { get; }
+        BuiltInParameterGroup ParameterGroup { get; }
+        [Obsolete("")]
+        BuiltInParameterGroup BuiltInParameterGroup { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IDockablePaneId : IGuidEnum
+    {
+        IDockablePaneId New(Guid guid);
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IDocument
+    {
+        IDocumentPreviewSettings GetDocumentPreviewSettings();
+        ICreationDocument Create { get; }
+        IFamilyItemFactory FamilyCreate { get; }
+        void SaveAs(string viewPath, bool overwriteIfFileExists);
+        void SaveAs(IModelPath modelPath, ISaveAsOptions saveAsOptions);
+        bool Close();
+        IFamilyManager FamilyManager { get; }
+        IElement get_Element(IElementId id);
+        IUnits GetUnits();
+        void SetUnits(IUnits units);
+        IFamily OwnerFamily { get; }
+        ISettings Settings { get; }
+        bool IsFamilyDocument { get; }
+        bool IsReadOnly { get; }
+        bool IsModifiable { get; }
+        IElement GetElement(IElementId elementId);
+        IElement GetElement(long p);
+        IList<IFailureMessage> GetWarnings();
+        void SaveAs(string viewPath);
+        IApplication Application { get; }
+        IFamily LoadFamily(string _filename, IFamilyLoadOptions options, IFamily family);
+        IFamily LoadFamily(string filename);
+        IFamilySymbol LoadFamilySymbol(string path, string typename, IFamilyLoadOptions options);
+        IFamilySymbol LoadFamilySymbol(string filename, string typename);
+        IDocument EditFamily(IFamily family);
+        void Close(bool p);
+        void Save();
+        string PathName { get; }
+        IUIDocument NewUIDocument();
+        ICollection<IElementId> Delete(IElement element);
+        ICollection<IElementId> Delete(IElementId element);
+        ICollection<IElementId> Delete(ICollection<IElementId> element);
+        string Title { get; }
+        IProjectInfo ProjectInformation { get; }
+        bool IsWorkshared { get; }
+        bool IsDetached { get; }
+        ISiteLocation SiteLocation { get; }
+        event EventHandler<EventArgs> DocumentClosing;
+        event EventHandler<EventArgs> DocumentSaved;
+        IList<IPhase> Phases { get; }
+        IModelPath GetWorksharingCentralModelPath();
+        void EraseSchemaAndAllEntities(ISchema schema);
+        bool Export(string folder, string name, IViewSet views, IFBXExportOptions options);
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IElement
+    {
+        bool IsNull { get; }
+        string UniqueId { get; }
+        IElementId Id { get; }
+        string Name { get; set; }
+        IDocument Document { get; }
+        ICategory Category { get; }
+        IParameter GetFamilyNameBuiltInParameter();
+        IEnumerable<IParameter> Parameters { get; }
+        IElementId GetReferencedViewId();
+        IEntity GetEntity(ISchema schema);
+        void SetEntity(IEntity entity);
+        IElementId GetTypeId();
+        IElementId ChangeTypeId(IElementId elementId);
+        IParameter get_Parameter(BuiltInParameter builtInParameter);
+        IParameter get_Parameter(string name);
+        bool IsExternalFileReference();
+        IElementId OwnerViewId { get; }
+        IWorksetId WorksetId { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IElementId
+    {
+        [Obsolete("")]
+        int IntegerValue { get; }
+        long Value { get; }
+        IElementId InvalidElementId { get; }
+    }
+}

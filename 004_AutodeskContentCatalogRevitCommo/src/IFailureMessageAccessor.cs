@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon.Enums;
+
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    public interface IFailureMessageAccessor
+    {
+        void Dispose();
+        string GetDescriptionText();
+        bool IsValidObject { get; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    /// <summary>
+    /// Counterpart of the host's enum of the same name; the wrappers cast between the two, so the
+    /// values are the host's.
+    /// </summary>
+    public enum PostableCommand
+    {
+        CopyPaste = 0,
+        CopyToClipboard = 1,
+        Duplicate = 2,
+        LinkedModel = 3,
+        Paste = 4,
+        PasteFromClipboard = 5,
+    }
+}

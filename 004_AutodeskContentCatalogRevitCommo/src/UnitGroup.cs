@@ -1,0 +1,16 @@
+namespace Autodesk.ContentCatalog.RevitCommon
+{
+    /// <summary>
+    /// Counterpart of the host's enum of the same name; the wrappers cast between the two, so the
+    /// values are the host's.
+    /// </summary>
+    public enum UnitGroup
+    {
+        Common = 0,
+        Electrical = 1,
+        Energy = 2,
+        HVAC = 3,
+        Piping = 4,
+        Structural = 5,
+    }
+}
