@@ -14,6 +14,13 @@ namespace Autodesk.ContentCatalog.SelroMex.Enums
         None = -2,
 
         /// <summary>
+        /// A design program that could not be told (e.g. a host year with no member). Below None,
+        /// so None stays the last value Enum.GetValues gives.
+        /// </summary>
+        [Description("Unknown")]
+        Unknown = -3,
+
+        /// <summary>
         /// Revit 2009
         /// </summary>
         [Description("Revit 2009")]

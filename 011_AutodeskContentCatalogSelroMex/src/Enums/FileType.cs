@@ -76,10 +76,34 @@ namespace Autodesk.ContentCatalog.SelroMex.Enums
 		VIEW,
 
 		/// <summary>
+		/// Revit Drafting View: same value as VIEW (the handlers set this name)
+		/// </summary>
+		[Description("Revit Drafting View")]
+		DRAFTINGVIEW = VIEW,
+
+		/// <summary>
+		/// Revit Drafting View: same value as VIEW (the export window reads this name)
+		/// </summary>
+		[Description("Revit Drafting View")]
+		DraftingView = VIEW,
+
+		/// <summary>
 		/// Revit Schedule
 		/// </summary>
 		[Description("Revit Schedule")]
 		SCHEDULE,
+
+		/// <summary>
+		/// Revit Schedule: same value as SCHEDULE (the handlers set this name)
+		/// </summary>
+		[Description("Revit Schedule")]
+		View_Schedule = SCHEDULE,
+
+		/// <summary>
+		/// Revit Schedule: same value as SCHEDULE (the export window reads this name)
+		/// </summary>
+		[Description("Revit Schedule")]
+		Schedule = SCHEDULE,
 
 		/// <summary>
 		/// Revit Detail Group
@@ -565,6 +589,12 @@ namespace Autodesk.ContentCatalog.SelroMex.Enums
 		/// </summary>
 		[Description("Revit Sheet")]
 		RVTSHEET,
+
+		/// <summary>
+		/// Revit Sheet File: same value as RVTSHEET (the handlers set this name)
+		/// </summary>
+		[Description("Revit Sheet")]
+		RevitSheet = RVTSHEET,
 
 		/// <summary>
 		/// SketchUp Material File Format

@@ -19,5 +19,13 @@ namespace Autodesk.ContentCatalog.SelroMex.Util
                 .SequenceEqual((dictionary ?? new Dictionary<TKey, TValue>())
                     .OrderBy(kvp => kvp.Key));
         }
+
+        /// <summary>
+        /// The value under key, or default(TValue) when the key is absent (net48 lacks this).
+        /// </summary>
+        public static TValue GetValueOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key)
+        {
+            return dictionary.TryGetValue(key, out var value) ? value : default(TValue);
+        }
     }
 }
