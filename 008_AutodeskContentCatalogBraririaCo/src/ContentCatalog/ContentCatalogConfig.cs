@@ -8,6 +8,13 @@ namespace Autodesk.ContentCatalog.BraririaCommon.ContentCatalog
 
 		public static string GetApiBaseUrl()
 		{
+			// A set ApiBaseUrl value points the client at that address instead (e.g. a server on
+			// this machine for runs and tests).
+			string apiBaseUrl = GetRegistryValue("ApiBaseUrl");
+			if (!string.IsNullOrEmpty(apiBaseUrl))
+			{
+				return apiBaseUrl;
+			}
 			// Anything other than QA or Staging uses the production endpoint.
 			switch (GetEnvironment())
 			{

@@ -102,7 +102,7 @@ namespace Autodesk.ContentCatalog.BraririaCommon.ExceptionHandling
 		{
 			if (data != null)
 			{
-				if (data["User_Username"] == null)
+				if (data["Username"] == null)
 				{
 					data["User_IsAnonymous"] = true.ToString();
 					data["User_UUID"] = GetDeviceId();
