@@ -38,7 +38,9 @@ namespace ContentCatalogServer
         public CatalogServer(int port, string dataDirectory = null)
         {
             BaseAddress = "http://127.0.0.1:" + port + "/";
-            dataDirectory = dataDirectory ?? Path.GetDirectoryName(typeof(CatalogServer).Assembly.Location);
+            // The data files lie beside the assembly where it was built (CodeBase), also when a test
+            // runner runs a shadow copy of it.
+            dataDirectory = dataDirectory ?? Path.GetDirectoryName(new Uri(typeof(CatalogServer).Assembly.CodeBase).LocalPath);
             _regions = JObject.Parse(File.ReadAllText(Path.Combine(dataDirectory, "regions.json")));
             _publishers = JArray.Parse(File.ReadAllText(Path.Combine(dataDirectory, "publishers.json")));
             _listener.Prefixes.Add(BaseAddress);
@@ -290,9 +292,13 @@ namespace ContentCatalogServer
             return items.Where(item => item.Properties().Any(property => property.Value.Type == JTokenType.String && ((string)property.Value).IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0));
         }
 
+        /// <summary>
+        /// Keeps the items whose field equals the value (no value keeps all).
+        /// </summary>
         private static IEnumerable<JObject> Where(IEnumerable<JObject> items, string field, string value)
         {
-            return string.IsNullOrEmpty(value) ? items : items.Where(item => string.Equals((string)item[field], value, StringComparison.OrdinalIgnoreCase));
+            // An unset Guid parameter arrives as the empty Guid: it filters nothing.
+            return string.IsNullOrEmpty(value) || value == Guid.Empty.ToString() ? items : items.Where(item => string.Equals((string)item[field], value, StringComparison.OrdinalIgnoreCase));
         }
 
         private static Reply Ok(JToken body, int status = 200)

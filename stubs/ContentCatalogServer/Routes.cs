@@ -280,7 +280,7 @@ namespace ContentCatalogServer
             {
                 string collectionId = call.Query["collectionId"];
                 var items = Stores(groups(call));
-                return Page(string.IsNullOrEmpty(collectionId) ? items : items.Where(group => (group["collectionIds"] as JArray ?? new JArray()).Values<string>().Contains(collectionId)), call);
+                return Page(string.IsNullOrEmpty(collectionId) || collectionId == Guid.Empty.ToString() ? items : items.Where(group => (group["collectionIds"] as JArray ?? new JArray()).Values<string>().Contains(collectionId)), call);
             });
             Map("GET", "v2/hubs/{hubId}/groups/{groupId}", call => Read(groups(call), call["groupId"]));
             Map("PATCH", "v2/hubs/{hubId}/groups/{groupId}", call => Patch(groups(call), call["groupId"], call));
