@@ -521,7 +521,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar
                                     }
                                     else if (command.Parameters.ContainsKey("ServerPath"))
                                     {
-                                        string serverPath = (string)command.Parameters["Path"];
+                                        string serverPath = (string)command.Parameters["ServerPath"];
                                         doc = _uiApp.OpenAndActivateDocument(serverPath).Document;
                                     }
                                     else if (command.Parameters.ContainsKey("FileData"))

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Handlers;
-using Autodesk.ContentCatalog.RevitToolbar.Utils.Utilities;
+using Autodesk.ContentCatalog.RevitToolbar.Utils;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
 using System.Collections.ObjectModel;
 

@@ -188,7 +188,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                 targetDoc.Close(false);
 
                 // Dismiss Clipboard contains elements that cannot be pasted into this view. There may be instances where elements from a 3D view are copied, but they are not pasted into a new 3D view.
-                Utilities.UIControlledApplication.DismissDialogBoxes(isShow: true);
+                Utilities.UIControlledApplication.DismissDialogBoxes(active: true);
 
                 // Open Source and Target Documents
                 targetDoc = uiapp.OpenAndActivateDocument(viewPath).Document;
@@ -242,7 +242,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     }
                 }
 
-                Utilities.UIControlledApplication.DismissDialogBoxes(isShow: false);
+                Utilities.UIControlledApplication.DismissDialogBoxes(active: false);
 
                 try
                 {
@@ -503,7 +503,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     throw WorkQueue.Exception!;
                 }
 
-                Utilities.UIControlledApplication.DismissDialogBoxes(isShow: true);
+                Utilities.UIControlledApplication.DismissDialogBoxes(active: true);
 
                 uiapp.PostCommand(PostableCommand.PasteFromClipboard);
             }), delayTime);
@@ -559,7 +559,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     }
                 }
 
-                Utilities.UIControlledApplication.DismissDialogBoxes(isShow: false);
+                Utilities.UIControlledApplication.DismissDialogBoxes(active: false);
 
                 sourceDoc.Close(false);
 

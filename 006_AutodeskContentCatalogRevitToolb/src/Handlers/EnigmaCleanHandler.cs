@@ -37,7 +37,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                 transaction.Start();
                 try
                 {
-                    revit.Schema.EraseSchemaAndAllEntities(schema, true);
+                    doc.EraseSchemaAndAllEntities(schema);
                 }
                 catch (Exception)
                 {

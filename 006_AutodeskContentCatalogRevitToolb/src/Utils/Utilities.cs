@@ -35,7 +35,7 @@ using Autodesk.ContentCatalog.SelroMex.Auth;
 using Autodesk.ContentCatalog.BraririaCommon.UserIdentity;
 using Autodesk.ContentCatalog.BraririaCommon.ContentCatalog;
 using Autodesk.ContentCatalog.RevitCommon;
-using Autodesk.ContentCatalog.RevitCommon.Entry.Revit;
+using static Autodesk.ContentCatalog.RevitCommon.Entry;
 using Autodesk.ContentCatalog.RevitToolbar.DataModels;
 using Autodesk.ContentCatalog.RevitToolbar.Handlers;
 using Autodesk.ContentCatalog.SelroMex.Serialization;
@@ -113,19 +113,19 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Utils
             // "STAGING". GetEnvironment reads the same name from the Content Catalog subkey and
             // accepts "QA" and "STG".
             var environment = GetConfigSetting("Environment");
-            var clientType = Enums.RaygunClientType.Prd;
+            var clientType = SelroMex.Enums.RaygunClientType.BRARIRIADesktop;
             if (!string.IsNullOrEmpty(environment))
             {
                 switch (environment.ToUpper())
                 {
                     case "DEV":
-                        clientType = Enums.RaygunClientType.Dev;
+                        clientType = SelroMex.Enums.RaygunClientType.BRARIRIADesktopAlpha;
                         break;
                     case "STAGING":
-                        clientType = Enums.RaygunClientType.Staging;
+                        clientType = SelroMex.Enums.RaygunClientType.BRARIRIADesktopStaging;
                         break;
                     default:
-                        clientType = Enums.RaygunClientType.Prd;
+                        clientType = SelroMex.Enums.RaygunClientType.BRARIRIADesktop;
                         break;
                 }
             }
@@ -556,7 +556,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Utils
             return document.PathName.Contains("BIM 360://");
         }
 
-        public static ImageSource Convert(Bitmap source)
+        public static ImageSource Convert(this Bitmap source)
         {
             // Int32Rect.Empty converts the whole bitmap with no cropping.
             return Imaging.CreateBitmapSourceFromHBitmap(
@@ -602,7 +602,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Utils
             return collisionNames;
         }
 
-        public static int NarrowId(long id)
+        public static int NarrowId(this long id)
         {
             try
             {

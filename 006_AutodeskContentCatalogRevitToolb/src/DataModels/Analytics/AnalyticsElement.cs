@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using Autodesk.ContentCatalog.RevitCommon;
+using Autodesk.ContentCatalog.RevitToolbar.Utils;
+
+namespace Autodesk.ContentCatalog.RevitToolbar.DataModels.Analytics
+{
+    /// <summary>
+    /// An element as project analytics records it: its unique id, element id, name and category,
+    /// and the unique ids of its workset, phase and level, looked up in the static maps that the
+    /// collection fills before any element is built.
+    /// </summary>
+    public class AnalyticsElement
+    {
+        public static Dictionary<int, string> Worksets { get; set; } = new Dictionary<int, string>();
+
+        public static Dictionary<int, string> Phases { get; set; } = new Dictionary<int, string>();
+
+        public static Dictionary<int, string> Levels { get; set; } = new Dictionary<int, string>();
+
+        public string Id { get; set; }
+
+        public int ElementId { get; set; }
+
+        public string Name { get; set; }
+
+        public string Category { get; set; }
+
+        public string Workset { get; set; }
+
+        public string Phase { get; set; }
+
+        public string Level { get; set; }
+
+        public AnalyticsElement()
+        {
+        }
+
+        public AnalyticsElement(IElement element)
+        {
+            Id = element.UniqueId;
+            ElementId = Utilities.NarrowId(element.Id.Value);
+            Name = element.Name;
+            Category = element.Category?.Name;
+            Workset = Lookup(Worksets, element.WorksetId?.IntegerValue);
+            Phase = Lookup(Phases, Utilities.NarrowId(element.CreatedPhaseId?.Value));
+            Level = Lookup(Levels, Utilities.NarrowId(element.LevelId?.Value));
+        }
+
+        /// <summary>
+        /// The unique id the map holds for the id, or null when the id is missing or unknown.
+        /// </summary>
+        protected static string Lookup(Dictionary<int, string> map, int? id)
+        {
+            return id.HasValue && map != null && map.TryGetValue(id.Value, out var uniqueId) ? uniqueId : null;
+        }
+    }
+}
