@@ -8,6 +8,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
     {
         [Obsolete("")]
         DisplayUnitType DisplayUnitType { get; }
+        IForgeTypeId GetUnitTypeId();
         double Value { get; }
     }
 }

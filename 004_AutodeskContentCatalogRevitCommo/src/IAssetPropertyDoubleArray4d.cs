@@ -6,6 +6,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyDoubleArray4d : IAssetProperty
     {
+        IList<double> GetValueAsDoubles();
         IDoubleArray Value { get; }
     }
 }

@@ -6,6 +6,8 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IBoundingBoxXYZ
     {
+        IXYZ Max { get; set; }
+        IXYZ Min { get; set; }
         ITransform Transform { get; set; }
     }
 }

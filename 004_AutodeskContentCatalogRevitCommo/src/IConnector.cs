@@ -6,6 +6,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IConnector
     {
+        ConnectorType ConnectorType { get; }
         IConnectorSet AllRefs { get; }
         IElement Owner { get; set; }
     }

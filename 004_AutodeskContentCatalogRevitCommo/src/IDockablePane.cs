@@ -13,5 +13,8 @@ namespace Autodesk.ContentCatalog.RevitCommon
         bool IsValidObject { get; }
         IDockablePane New(IDockablePane other);
         IDockablePane New(IDockablePaneId id);
+        Boolean PaneExists(IDockablePaneId id);
+        Boolean PaneIsBuiltIn(IDockablePaneId id);
+        Boolean PaneIsRegistered(IDockablePaneId id);
     }
 }

@@ -1,3 +1,4 @@
+using System.Windows;
 using System;
 using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
@@ -7,6 +8,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IDockablePaneProviderData
     {
         IEditorInteraction EditorInteraction { get; set; }
+        System.Windows.FrameworkElement FrameworkElement { get; set; }
         IDockablePaneProviderData New();
     }
 }

@@ -6,6 +6,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDockablePaneState
     {
+        DockPosition DockPosition { get; set; }
         IDockablePaneState New();
         IDockablePaneState New(IDockablePaneState rect);
     }

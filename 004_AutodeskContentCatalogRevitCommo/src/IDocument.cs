@@ -46,8 +46,10 @@ namespace Autodesk.ContentCatalog.RevitCommon
         event EventHandler<EventArgs> DocumentClosing;
         event EventHandler<EventArgs> DocumentSaved;
         IList<IPhase> Phases { get; }
+        DisplayUnit DisplayUnitSystem { get; }
         IModelPath GetWorksharingCentralModelPath();
         void EraseSchemaAndAllEntities(ISchema schema);
         bool Export(string folder, string name, IViewSet views, IFBXExportOptions options);
+        void ExportImage(IImageExportOptions options);
     }
 }

@@ -21,7 +21,9 @@ namespace Autodesk.ContentCatalog.RevitCommon
         IElementId ChangeTypeId(IElementId elementId);
         IParameter get_Parameter(BuiltInParameter builtInParameter);
         IParameter get_Parameter(string name);
+        IElementId CreatedPhaseId { get; set; }
         bool IsExternalFileReference();
+        IElementId LevelId { get; }
         IElementId OwnerViewId { get; }
         IWorksetId WorksetId { get; }
     }

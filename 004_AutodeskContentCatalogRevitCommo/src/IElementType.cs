@@ -1,3 +1,4 @@
+using System.Drawing;
 using System;
 using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
@@ -12,6 +13,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
         string Name { get; set; }
         string FamilyName { get; }
         IElementId Id { get; }
+        Bitmap GetPreviewImage(System.Drawing.Size size);
         string CategoryName { get; }
         IParameter GetFamilyNameBuiltInParameter();
         Type GetWrappedType();

@@ -8,5 +8,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
     {
         string GetDescriptionText();
         IFailureDefinitionId GetFailureDefinitionId();
+        FailureSeverity GetSeverity();
     }
 }

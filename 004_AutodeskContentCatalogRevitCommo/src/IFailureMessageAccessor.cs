@@ -7,6 +7,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IFailureMessageAccessor
     {
         void Dispose();
+        FailureSeverity GetSeverity();
         string GetDescriptionText();
         bool IsValidObject { get; }
     }

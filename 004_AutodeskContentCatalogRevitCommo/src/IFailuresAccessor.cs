@@ -9,7 +9,9 @@ namespace Autodesk.ContentCatalog.RevitCommon
         void Dispose();
         void DeleteWarning(IFailureMessageAccessor failure);
         IFailureHandlingOptions GetFailureHandlingOptions();
+        IList<IFailureMessageAccessor> GetFailureMessages(FailureSeverity severity);
         IList<IFailureMessageAccessor> GetFailureMessages();
+        FailureSeverity GetSeverity();
         void SetFailureHandlingOptions(IFailureHandlingOptions options);
         bool IsValidObject { get; }
     }

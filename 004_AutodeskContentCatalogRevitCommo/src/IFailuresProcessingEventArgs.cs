@@ -7,5 +7,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IFailuresProcessingEventArgs : IRevitAPIEventArgs
     {
         IFailuresAccessor GetFailuresAccessor();
+        void SetProcessingResult(FailureProcessingResultValue result);
     }
 }

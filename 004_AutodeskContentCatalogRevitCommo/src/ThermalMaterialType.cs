@@ -6,5 +6,8 @@ namespace Autodesk.ContentCatalog.RevitCommon
     /// </summary>
     public enum ThermalMaterialType
     {
+        Gas = 0,
+        Liquid = 1,
+        Solid = 2,
     }
 }

@@ -6,5 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon.Enums
     /// </summary>
     public enum ViewFamily
     {
+        Drafting = 0,
     }
 }
