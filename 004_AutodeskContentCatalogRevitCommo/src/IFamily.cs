@@ -4,7 +4,13 @@ using Autodesk.ContentCatalog.RevitCommon.Enums;
 
 namespace Autodesk.ContentCatalog.RevitCommon
 {
-    public interface IFamily
+    /// <summary>
+    /// A loadable family in a document; its types are the symbols.
+    /// </summary>
+    public interface IFamily : IElement
     {
+        ICategory FamilyCategory { get; }
+        IEnumerable<IFamilySymbol> Symbols { get; }
+        ISet<IElementId> GetFamilySymbolIds();
     }
 }

@@ -4,7 +4,11 @@ using Autodesk.ContentCatalog.RevitCommon.Enums;
 
 namespace Autodesk.ContentCatalog.RevitCommon
 {
-    public interface IFamilyInstance
+    /// <summary>
+    /// A placed instance of a family type.
+    /// </summary>
+    public interface IFamilyInstance : IInstance
     {
+        IFamilySymbol Symbol { get; }
     }
 }

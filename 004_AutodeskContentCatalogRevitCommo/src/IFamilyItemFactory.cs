@@ -4,7 +4,10 @@ using Autodesk.ContentCatalog.RevitCommon.Enums;
 
 namespace Autodesk.ContentCatalog.RevitCommon
 {
-    public interface IFamilyItemFactory
+    /// <summary>
+    /// Creates items in a family document.
+    /// </summary>
+    public interface IFamilyItemFactory : IItemFactoryBase
     {
     }
 }
