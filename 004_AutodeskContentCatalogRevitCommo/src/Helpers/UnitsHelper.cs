@@ -1180,16 +1180,6 @@ namespace Autodesk.ContentCatalog.RevitCommon.Helpers
             { BuiltInParameterGroup.PG_WALL_CROSS_SECTION_DEFINITION, "autodesk.revit.group:wallCrossSectionDefinition-1.0.0" },
         };
 
-        private static string NoVersion(string typeId)
-        {
-            if (string.IsNullOrEmpty(typeId))
-            {
-                return string.Empty;
-            }
-            var dash = typeId.LastIndexOf('-');
-            return dash > typeId.IndexOf(':') ? typeId.Substring(0, dash) : typeId;
-        }
-
         private static string ToTypeId<T>(Dictionary<T, string> table, T value)
         {
             return table.TryGetValue(value, out var typeId) ? typeId : string.Empty;
@@ -1197,10 +1187,10 @@ namespace Autodesk.ContentCatalog.RevitCommon.Helpers
 
         private static T FromTypeId<T>(Dictionary<T, string> table, string typeId, T unknown)
         {
-            var key = NoVersion(typeId);
+            var key = FTHelper.NoVersion(typeId);
             foreach (var pair in table)
             {
-                if (NoVersion(pair.Value) == key)
+                if (FTHelper.NoVersion(pair.Value) == key)
                 {
                     return pair.Key;
                 }
