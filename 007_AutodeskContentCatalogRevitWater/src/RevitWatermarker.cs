@@ -142,7 +142,7 @@ public partial class RevitWatermarker : IRevitWatermark
             var watermarkSchema = GetWatermarkSchema();
             var entity = element.GetEntity(watermarkSchema);
             if (!entity.IsValid()) entity = _revitFactory.NewEntity(watermarkSchema);
-            entity.Set("Data", JsonConvert.SerializeObject(watermarks));
+            entity.Set<string>("Data", JsonConvert.SerializeObject(watermarks));
             element.SetEntity(entity);
             return true;
         }
