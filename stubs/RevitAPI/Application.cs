@@ -1,0 +1,630 @@
+// Stand-in of the CAD host's API (RevitAPI.dll) for building and testing the add-in; not the host's code.
+// The application: open documents, the events that a start raises (with Raise... methods for a host
+// program), opening/creating/saving documents, and the shared parameter file.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Events;
+
+namespace Autodesk.Revit.ApplicationServices
+{
+    public class Application : IDisposable
+    {
+        private readonly List<Document> _documents = new List<Document>();
+
+        public Application() : this("2024") { }
+
+        public Application(string versionNumber)
+        {
+            VersionNumber = versionNumber;
+            Create = new Creation.Application(this);
+        }
+
+        public string VersionNumber { get; }
+        public string VersionName => "Autodesk Revit " + VersionNumber;
+        public string VersionBuild { get; set; } = "24.0.0.0";
+        public string SubVersionNumber => VersionNumber + ".0";
+        public ProductType Product { get; set; } = ProductType.Revit;
+        public LanguageType Language { get; set; } = LanguageType.English_USA;
+        public string Username { get; set; } = Environment.UserName;
+        public string LoginUserId { get; set; } = string.Empty;
+        public bool IsLoggedIn => !string.IsNullOrEmpty(LoginUserId);
+        public string SharedParametersFilename { get; set; } = string.Empty;
+        public string CurrentUsersDataFolderPath { get; set; } = Path.GetTempPath();
+        public string CurrentUserAddinsLocation { get; set; } = Path.GetTempPath();
+        public string AllUsersAddinsLocation { get; set; } = Path.GetTempPath();
+        public string DefaultProjectTemplate { get; set; } = string.Empty;
+        public string FamilyTemplatePath { get; set; } = string.Empty;
+        public Creation.Application Create { get; }
+        public bool IsValidObject => true;
+
+        public DocumentSet Documents => new DocumentSet(_documents);
+
+        internal void AddDocument(Document document) => _documents.Add(document);
+
+        internal void RemoveDocument(Document document) => _documents.Remove(document);
+
+        public DefinitionFile OpenSharedParameterFile() => DefinitionFile.Open(SharedParametersFilename);
+
+        /// <summary>Opens a document: one saved in this process comes back as saved; any other existing file opens empty.</summary>
+        public Document OpenDocumentFile(string fileName)
+        {
+            var opening = new DocumentOpeningEventArgs(fileName, DocumentType.Project);
+            DocumentOpening?.Invoke(this, opening);
+            if (opening.IsCancelled())
+            {
+                throw new Exceptions.OperationCanceledException("Opening was cancelled.");
+            }
+            var document = DocumentStore.Open(this, fileName);
+            DocumentOpened?.Invoke(this, new DocumentOpenedEventArgs(document, RevitAPIEventStatus.Succeeded));
+            return document;
+        }
+
+        public Document OpenDocumentFile(ModelPath modelPath, OpenOptions openOptions) =>
+            OpenDocumentFile(ModelPathUtils.ConvertModelPathToUserVisiblePath(modelPath));
+
+        public Document OpenDocumentFile(ModelPath modelPath, OpenOptions openOptions, IOpenFromCloudCallback callback) =>
+            OpenDocumentFile(modelPath, openOptions);
+
+        public Document NewProjectDocument(string templateFileName)
+        {
+            if (!string.IsNullOrEmpty(templateFileName) && !File.Exists(templateFileName))
+            {
+                throw new Exceptions.FileNotFoundException("The template file does not exist: " + templateFileName);
+            }
+            var document = DocumentStore.NewDocument(this, "Project" + (_documents.Count + 1), false, templateFileName);
+            DocumentCreated?.Invoke(this, new DocumentCreatedEventArgs(document, RevitAPIEventStatus.Succeeded));
+            return document;
+        }
+
+        public Document NewProjectDocument(UnitSystem unitSystem)
+        {
+            var document = DocumentStore.NewDocument(this, "Project" + (_documents.Count + 1), false, null);
+            using (document.BeginSetup())
+            {
+                document.SetUnits(new Units(unitSystem));
+            }
+            DocumentCreated?.Invoke(this, new DocumentCreatedEventArgs(document, RevitAPIEventStatus.Succeeded));
+            return document;
+        }
+
+        public Document NewProjectTemplateDocument(string templateFileName) => NewProjectDocument(templateFileName);
+
+        public Document NewFamilyDocument(string templateFileName)
+        {
+            if (string.IsNullOrEmpty(templateFileName) || !File.Exists(templateFileName))
+            {
+                throw new Exceptions.FileNotFoundException("The family template file does not exist: " + templateFileName);
+            }
+            var document = DocumentStore.NewDocument(this, "Family" + (_documents.Count + 1), true, templateFileName);
+            DocumentCreated?.Invoke(this, new DocumentCreatedEventArgs(document, RevitAPIEventStatus.Succeeded));
+            return document;
+        }
+
+        public event EventHandler<ApplicationInitializedEventArgs> ApplicationInitialized;
+        public event EventHandler<DocumentOpeningEventArgs> DocumentOpening;
+        public event EventHandler<DocumentOpenedEventArgs> DocumentOpened;
+        public event EventHandler<DocumentClosingEventArgs> DocumentClosing;
+        public event EventHandler<DocumentClosedEventArgs> DocumentClosed;
+        public event EventHandler<DocumentCreatingEventArgs> DocumentCreating;
+        public event EventHandler<DocumentCreatedEventArgs> DocumentCreated;
+        public event EventHandler<DocumentSavingEventArgs> DocumentSaving;
+        public event EventHandler<DocumentSavedEventArgs> DocumentSaved;
+        public event EventHandler<DocumentSavingAsEventArgs> DocumentSavingAs;
+        public event EventHandler<DocumentSavedAsEventArgs> DocumentSavedAs;
+        public event EventHandler<DocumentSynchronizingWithCentralEventArgs> DocumentSynchronizingWithCentral;
+        public event EventHandler<DocumentSynchronizedWithCentralEventArgs> DocumentSynchronizedWithCentral;
+        public event EventHandler<DocumentChangedEventArgs> DocumentChanged;
+        public event EventHandler<FileImportedEventArgs> FileImported;
+        public event EventHandler<FailuresProcessingEventArgs> FailuresProcessing;
+        public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+
+        public void RaiseApplicationInitialized() => ApplicationInitialized?.Invoke(this, new ApplicationInitializedEventArgs());
+
+        internal void RaiseDocumentChanged(DocumentChangedEventArgs args) => DocumentChanged?.Invoke(this, args);
+
+        internal void RaiseFailuresProcessing(FailuresProcessingEventArgs args) => FailuresProcessing?.Invoke(this, args);
+
+        public void RaiseFileImported(Document document, string path) => FileImported?.Invoke(this, new FileImportedEventArgs(document, path));
+
+        public void RaiseProgressChanged(string stage, int position, int upperRange) => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(stage, position, upperRange));
+
+        /// <summary>Raises DocumentSaving (cancellable) and returns false when a handler cancelled it.</summary>
+        internal bool RaiseSaving(Document document)
+        {
+            var args = new DocumentSavingEventArgs(document);
+            DocumentSaving?.Invoke(this, args);
+            return !args.IsCancelled();
+        }
+
+        internal void RaiseSaved(Document document) => DocumentSaved?.Invoke(this, new DocumentSavedEventArgs(document, RevitAPIEventStatus.Succeeded));
+
+        internal bool RaiseSavingAs(Document document, string path)
+        {
+            var args = new DocumentSavingAsEventArgs(document, path);
+            DocumentSavingAs?.Invoke(this, args);
+            return !args.IsCancelled();
+        }
+
+        internal void RaiseSavedAs(Document document, string path) => DocumentSavedAs?.Invoke(this, new DocumentSavedAsEventArgs(document, path, RevitAPIEventStatus.Succeeded));
+
+        internal bool RaiseClosing(Document document)
+        {
+            var args = new DocumentClosingEventArgs(document);
+            DocumentClosing?.Invoke(this, args);
+            return !args.IsCancelled();
+        }
+
+        internal void RaiseClosed(int documentId) => DocumentClosed?.Invoke(this, new DocumentClosedEventArgs(documentId, RevitAPIEventStatus.Succeeded));
+
+        internal bool RaiseSynchronizing(Document document, string comments)
+        {
+            var args = new DocumentSynchronizingWithCentralEventArgs(document, comments);
+            DocumentSynchronizingWithCentral?.Invoke(this, args);
+            return !args.IsCancelled();
+        }
+
+        internal void RaiseSynchronized(Document document) =>
+            DocumentSynchronizedWithCentral?.Invoke(this, new DocumentSynchronizedWithCentralEventArgs(document, RevitAPIEventStatus.Succeeded));
+
+        public void Dispose() { }
+    }
+
+    /// <summary>The application as an add-in sees it at start-up: the same events as the application's.</summary>
+    public class ControlledApplication
+    {
+        private readonly Application _application;
+
+        public ControlledApplication(Application application) { _application = application; }
+
+        internal Application Application => _application;
+        public string VersionNumber => _application.VersionNumber;
+        public string VersionName => _application.VersionName;
+        public string VersionBuild => _application.VersionBuild;
+        public string SubVersionNumber => _application.SubVersionNumber;
+        public LanguageType Language => _application.Language;
+        public ProductType Product => _application.Product;
+        public string SharedParametersFilename { get => _application.SharedParametersFilename; set => _application.SharedParametersFilename = value; }
+        public string CurrentUserAddinsLocation => _application.CurrentUserAddinsLocation;
+        public string AllUsersAddinsLocation => _application.AllUsersAddinsLocation;
+        public bool IsLateAddinLoading { get; set; }
+
+        public event EventHandler<ApplicationInitializedEventArgs> ApplicationInitialized { add => _application.ApplicationInitialized += value; remove => _application.ApplicationInitialized -= value; }
+        public event EventHandler<DocumentOpeningEventArgs> DocumentOpening { add => _application.DocumentOpening += value; remove => _application.DocumentOpening -= value; }
+        public event EventHandler<DocumentOpenedEventArgs> DocumentOpened { add => _application.DocumentOpened += value; remove => _application.DocumentOpened -= value; }
+        public event EventHandler<DocumentClosingEventArgs> DocumentClosing { add => _application.DocumentClosing += value; remove => _application.DocumentClosing -= value; }
+        public event EventHandler<DocumentClosedEventArgs> DocumentClosed { add => _application.DocumentClosed += value; remove => _application.DocumentClosed -= value; }
+        public event EventHandler<DocumentCreatingEventArgs> DocumentCreating { add => _application.DocumentCreating += value; remove => _application.DocumentCreating -= value; }
+        public event EventHandler<DocumentCreatedEventArgs> DocumentCreated { add => _application.DocumentCreated += value; remove => _application.DocumentCreated -= value; }
+        public event EventHandler<DocumentSavingEventArgs> DocumentSaving { add => _application.DocumentSaving += value; remove => _application.DocumentSaving -= value; }
+        public event EventHandler<DocumentSavedEventArgs> DocumentSaved { add => _application.DocumentSaved += value; remove => _application.DocumentSaved -= value; }
+        public event EventHandler<DocumentSavingAsEventArgs> DocumentSavingAs { add => _application.DocumentSavingAs += value; remove => _application.DocumentSavingAs -= value; }
+        public event EventHandler<DocumentSavedAsEventArgs> DocumentSavedAs { add => _application.DocumentSavedAs += value; remove => _application.DocumentSavedAs -= value; }
+        public event EventHandler<DocumentSynchronizingWithCentralEventArgs> DocumentSynchronizingWithCentral { add => _application.DocumentSynchronizingWithCentral += value; remove => _application.DocumentSynchronizingWithCentral -= value; }
+        public event EventHandler<DocumentSynchronizedWithCentralEventArgs> DocumentSynchronizedWithCentral { add => _application.DocumentSynchronizedWithCentral += value; remove => _application.DocumentSynchronizedWithCentral -= value; }
+        public event EventHandler<DocumentChangedEventArgs> DocumentChanged { add => _application.DocumentChanged += value; remove => _application.DocumentChanged -= value; }
+        public event EventHandler<FileImportedEventArgs> FileImported { add => _application.FileImported += value; remove => _application.FileImported -= value; }
+        public event EventHandler<FailuresProcessingEventArgs> FailuresProcessing { add => _application.FailuresProcessing += value; remove => _application.FailuresProcessing -= value; }
+        public event EventHandler<ProgressChangedEventArgs> ProgressChanged { add => _application.ProgressChanged += value; remove => _application.ProgressChanged -= value; }
+
+        public void RegisterFailuresProcessor(IFailuresProcessor processor) { }
+    }
+
+    public enum ProductType { Unknown = 0, Revit = 1, MEP = 2, Architecture = 3, Structure = 4, LT = 5 }
+}
+
+namespace Autodesk.Revit.DB
+{
+    using Autodesk.Revit.ApplicationServices;
+
+    public interface IOpenFromCloudCallback
+    {
+    }
+
+    public class DocumentSet : IEnumerable
+    {
+        private readonly List<Document> _items;
+        public DocumentSet() { _items = new List<Document>(); }
+        internal DocumentSet(IEnumerable<Document> items) { _items = items.ToList(); }
+        public int Size => _items.Count;
+        public bool IsEmpty => _items.Count == 0;
+        public bool Contains(Document document) => _items.Contains(document);
+        public bool Insert(Document document) { _items.Add(document); return true; }
+        public IEnumerator GetEnumerator() => _items.GetEnumerator();
+        public DocumentSetIterator ForwardIterator() => new DocumentSetIterator(_items);
+    }
+
+    public class DocumentSetIterator : IEnumerator
+    {
+        private readonly List<Document> _items;
+        private int _index = -1;
+        internal DocumentSetIterator(List<Document> items) { _items = items; }
+        public object Current => _items[_index];
+        public bool MoveNext() => ++_index < _items.Count;
+        public void Reset() => _index = -1;
+    }
+
+    /// <summary>
+    /// Documents saved in this process, by full path. The file on disk holds a short text
+    /// description (title, kind, element count) so that the path exists for other readers; the
+    /// content comes back from here when the path is opened again.
+    /// </summary>
+    internal static class DocumentStore
+    {
+        private static readonly Dictionary<string, Document> Saved = new Dictionary<string, Document>(StringComparer.OrdinalIgnoreCase);
+
+        public static Document NewDocument(Application application, string title, bool isFamily, string templatePath)
+        {
+            if (!string.IsNullOrEmpty(templatePath) && Saved.TryGetValue(Path.GetFullPath(templatePath), out var template))
+            {
+                var fromTemplate = Copy(template, application, title);
+                fromTemplate.PathName = string.Empty;
+                return fromTemplate;
+            }
+            var document = new Document(application, title, isFamily);
+            using (document.BeginSetup())
+            {
+                DocumentContent.Fill(document);
+            }
+            return document;
+        }
+
+        public static Document Open(Application application, string path)
+        {
+            var full = Path.GetFullPath(path);
+            if (!File.Exists(full))
+            {
+                throw new Exceptions.FileNotFoundException("The file does not exist: " + path);
+            }
+            var title = Path.GetFileName(full);
+            Document document;
+            if (Saved.TryGetValue(full, out var saved))
+            {
+                document = Copy(saved, application, title);
+            }
+            else
+            {
+                var isFamily = string.Equals(Path.GetExtension(full), ".rfa", StringComparison.OrdinalIgnoreCase) ||
+                               string.Equals(Path.GetExtension(full), ".rft", StringComparison.OrdinalIgnoreCase);
+                document = new Document(application, title, isFamily);
+                using (document.BeginSetup())
+                {
+                    DocumentContent.Fill(document);
+                }
+            }
+            document.PathName = full;
+            document.IsModified = false;
+            return document;
+        }
+
+        public static void Save(Document document, string path)
+        {
+            var full = Path.GetFullPath(path);
+            var directory = Path.GetDirectoryName(full);
+            if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory))
+            {
+                throw new Exceptions.InvalidOperationException("The folder does not exist: " + directory);
+            }
+            File.WriteAllLines(full, new[]
+            {
+                "Stand-in document",
+                "Title: " + document.Title,
+                "Kind: " + (document.IsFamilyDocument ? "family" : "project"),
+                "Elements: " + document.AllElements.Count(),
+            });
+            Saved[full] = Copy(document, null, document.Title);
+        }
+
+        public static Document Find(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return null;
+            return Saved.TryGetValue(Path.GetFullPath(path), out var d) ? d : null;
+        }
+
+        /// <summary>A full copy keeping ids, so references between elements stay valid.</summary>
+        public static Document Copy(Document source, Application application, string title)
+        {
+            var copy = new Document(application, title, source.IsFamilyDocument);
+            using (copy.BeginSetup())
+            {
+                copy.CopyContentFrom(source);
+            }
+            return copy;
+        }
+    }
+
+    public partial class Document
+    {
+        internal void CopyContentFrom(Document source)
+        {
+            _units = source._units;
+            _nextId = source._nextId;
+            OwnerFamily = null;
+            foreach (var element in source.ElementList)
+            {
+                var copy = element.CloneKeepingId(this);
+                ElementList.Add(copy);
+                _byId[copy.Id.Value] = copy;
+                if (copy is Phase phase) PhaseList.Add(phase);
+            }
+            if (source._familyManager != null)
+            {
+                _familyManager = source._familyManager.CopyFor(this);
+            }
+        }
+
+        public void Save() => Save(new SaveOptions());
+
+        public void Save(SaveOptions options)
+        {
+            if (string.IsNullOrEmpty(PathName))
+            {
+                throw new Exceptions.InvalidOperationException("The document has never been saved; use SaveAs.");
+            }
+            if (IsModifiable)
+            {
+                throw new Exceptions.InvalidOperationException("A document cannot be saved while a transaction is open.");
+            }
+            if (Application != null && !Application.RaiseSaving(this))
+            {
+                throw new Exceptions.OperationCanceledException("Saving was cancelled.");
+            }
+            DocumentStore.Save(this, PathName);
+            IsModified = false;
+            Application?.RaiseSaved(this);
+        }
+
+        public void SaveAs(string filepath) => SaveAs(filepath, new SaveAsOptions());
+
+        public void SaveAs(string filepath, SaveAsOptions options)
+        {
+            if (IsModifiable)
+            {
+                throw new Exceptions.InvalidOperationException("A document cannot be saved while a transaction is open.");
+            }
+            if (File.Exists(filepath) && !options.OverwriteExistingFile)
+            {
+                throw new Exceptions.InvalidOperationException("The file already exists: " + filepath);
+            }
+            if (Application != null && !Application.RaiseSavingAs(this, filepath))
+            {
+                throw new Exceptions.OperationCanceledException("Saving was cancelled.");
+            }
+            DocumentStore.Save(this, filepath);
+            PathName = Path.GetFullPath(filepath);
+            Title = Path.GetFileName(filepath);
+            IsModified = false;
+            Application?.RaiseSavedAs(this, filepath);
+        }
+
+        public void SaveAs(ModelPath path, SaveAsOptions options) => SaveAs(ModelPathUtils.ConvertModelPathToUserVisiblePath(path), options);
+
+        public bool Close() => Close(true);
+
+        public bool Close(bool saveModified)
+        {
+            if (IsModifiable)
+            {
+                throw new Exceptions.InvalidOperationException("A document cannot be closed while a transaction is open.");
+            }
+            if (Application != null && !Application.RaiseClosing(this))
+            {
+                return false;
+            }
+            if (saveModified && IsModified && !string.IsNullOrEmpty(PathName))
+            {
+                Save();
+            }
+            IsValidObject = false;
+            Application?.RemoveDocument(this);
+            Application?.RaiseClosed((int)DocumentId);
+            return true;
+        }
+
+        public void SynchronizeWithCentral(TransactWithCentralOptions transactOptions, SynchronizeWithCentralOptions syncOptions)
+        {
+            if (!IsWorkshared)
+            {
+                throw new Exceptions.InvalidOperationException("The document is not workshared.");
+            }
+            var comment = syncOptions?.Comment ?? string.Empty;
+            if (Application != null && !Application.RaiseSynchronizing(this, comment))
+            {
+                throw new Exceptions.OperationCanceledException("Synchronizing was cancelled.");
+            }
+            if (!string.IsNullOrEmpty(CentralPath))
+            {
+                DocumentStore.Save(this, CentralPath);
+            }
+            Application?.RaiseSynchronized(this);
+        }
+    }
+
+    public partial class Element
+    {
+    }
+
+    /// <summary>What a new document holds before anything is added: project information, a site, phases.</summary>
+    internal static class DocumentContent
+    {
+        public static void Fill(Document document)
+        {
+            new ProjectInfo(document);
+            if (!document.IsFamilyDocument)
+            {
+                new SiteLocation(document);
+                new Phase(document, "Existing");
+                new Phase(document, "New Construction");
+            }
+            else
+            {
+                var manager = document.FamilyManager;
+                manager.NewType(string.Empty == document.Title ? "Type 1" : "Type 1");
+            }
+        }
+    }
+
+    public class SaveOptions : IDisposable
+    {
+        public bool Compact { get; set; }
+        public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
+        public void Dispose() { }
+    }
+
+    public class SaveAsOptions : IDisposable
+    {
+        private WorksharingSaveAsOptions _worksharingOptions;
+        public bool OverwriteExistingFile { get; set; }
+        public bool Compact { get; set; }
+        public int MaximumBackups { get; set; } = 3;
+        public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
+        public bool IsValidObject => true;
+        public WorksharingSaveAsOptions GetWorksharingOptions() => _worksharingOptions;
+        public void SetWorksharingOptions(WorksharingSaveAsOptions options) => _worksharingOptions = options;
+        public void Dispose() { }
+    }
+
+    public class WorksharingSaveAsOptions : IDisposable
+    {
+        public bool SaveAsCentral { get; set; }
+        public bool ClearTransmitted { get; set; }
+        public SimpleWorksetConfiguration OpenWorksetsDefault { get; set; } = SimpleWorksetConfiguration.AskUserToSpecify;
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+
+    public class TransactWithCentralOptions : IDisposable
+    {
+        public void Dispose() { }
+    }
+
+    public class SynchronizeWithCentralOptions : IDisposable
+    {
+        public string Comment { get; set; } = string.Empty;
+        public bool Compact { get; set; }
+        public bool SaveLocalBefore { get; set; } = true;
+        public bool SaveLocalAfter { get; set; } = true;
+        public void Dispose() { }
+    }
+
+    public class OpenOptions : IDisposable
+    {
+        private WorksetConfiguration _worksets = new WorksetConfiguration();
+        public bool Audit { get; set; }
+        public bool AllowOpeningLocalByWrongUser { get; set; }
+        public DetachFromCentralOption DetachFromCentralOption { get; set; }
+        public bool IsValidObject => true;
+        public WorksetConfiguration GetOpenWorksetsConfiguration() => _worksets;
+        public void SetOpenWorksetsConfiguration(WorksetConfiguration configuration) => _worksets = configuration;
+        public void Dispose() { }
+    }
+
+    public class WorksetConfiguration : IDisposable
+    {
+        private readonly List<WorksetId> _open = new List<WorksetId>();
+        public WorksetConfiguration() { }
+        public WorksetConfiguration(WorksetConfigurationOption option) { Option = option; }
+        public WorksetConfigurationOption Option { get; }
+        public void Open(IList<WorksetId> ids) => _open.AddRange(ids);
+        public void Close(IList<WorksetId> ids) => _open.RemoveAll(ids.Contains);
+        public void Dispose() { }
+    }
+
+    public enum WorksetConfigurationOption { OpenAllWorksets = 0, CloseAllWorksets = 1, OpenLastViewed = 2 }
+
+    /// <summary>A path to a model: a file path, or a server path with its central server.</summary>
+    public class ModelPath : IDisposable
+    {
+        internal ModelPath(string path, bool serverPath)
+        {
+            UserVisiblePath = path;
+            ServerPath = serverPath;
+        }
+
+        internal string UserVisiblePath { get; }
+        public bool ServerPath { get; }
+        public string CentralServerPath => ServerPath ? UserVisiblePath.Substring(6).Split('/').FirstOrDefault() ?? string.Empty : string.Empty;
+        public bool Empty => string.IsNullOrEmpty(UserVisiblePath);
+        public bool CloudPath => false;
+        public bool IsValidObject => true;
+        public Guid GetModelGUID() => Guid.Empty;
+        public Guid GetProjectGUID() => Guid.Empty;
+        public bool Compare(ModelPath other) => string.Equals(UserVisiblePath, other?.UserVisiblePath, StringComparison.OrdinalIgnoreCase);
+        public void Dispose() { }
+    }
+
+    public class FilePath : ModelPath
+    {
+        public FilePath(string path) : base(path, false) { }
+    }
+
+    public static class ModelPathUtils
+    {
+        public static string ConvertModelPathToUserVisiblePath(ModelPath path) => path?.UserVisiblePath ?? string.Empty;
+
+        public static ModelPath ConvertUserVisiblePathToModelPath(string path) =>
+            new ModelPath(path, path != null && path.StartsWith("RSN://", StringComparison.OrdinalIgnoreCase));
+
+        public static bool IsValidUserVisibleFullServerPath(string path) =>
+            path != null && path.StartsWith("RSN://", StringComparison.OrdinalIgnoreCase) && path.Length > 6 && path.IndexOf('/', 6) > 6;
+    }
+
+    public class DocumentVersion : IDisposable
+    {
+        internal DocumentVersion(Guid versionGuid, int numberOfSaves)
+        {
+            VersionGUID = versionGuid;
+            NumberOfSaves = numberOfSaves;
+        }
+
+        public Guid VersionGUID { get; }
+        public int NumberOfSaves { get; }
+        public bool IsEqual(DocumentVersion other) => other != null && other.VersionGUID == VersionGUID && other.NumberOfSaves == NumberOfSaves;
+        public void Dispose() { }
+    }
+
+    /// <summary>What can be told of a file without opening it.</summary>
+    public class BasicFileInfo : IDisposable
+    {
+        private BasicFileInfo(string path, Document saved)
+        {
+            IsWorkshared = saved?.IsWorkshared ?? false;
+            CentralPath = saved?.CentralPath ?? string.Empty;
+            Username = Environment.UserName;
+            Format = "2024";
+            _version = new DocumentVersion(Guid.NewGuid(), 1);
+        }
+
+        private readonly DocumentVersion _version;
+
+        public static BasicFileInfo Extract(string file)
+        {
+            if (!File.Exists(file))
+            {
+                throw new Exceptions.FileNotFoundException("The file does not exist: " + file);
+            }
+            return new BasicFileInfo(file, DocumentStore.Find(file));
+        }
+
+        public bool AllLocalChangesSavedToCentral => true;
+        public string CentralPath { get; }
+        public string Format { get; }
+        public bool IsCentral => IsWorkshared && string.IsNullOrEmpty(CentralPath);
+        public bool IsCreatedLocal => false;
+        public bool IsInProgress => false;
+        public bool IsLocal => IsWorkshared && !string.IsNullOrEmpty(CentralPath);
+        public bool IsSavedInCurrentVersion => true;
+        public bool IsSavedInLaterVersion => false;
+        public bool IsValidObject => true;
+        public bool IsWorkshared { get; }
+        public LanguageType LanguageWhenSaved => LanguageType.English_USA;
+        public Guid LatestCentralEpisodeGUID => Guid.Empty;
+        public int LatestCentralVersion => 0;
+        public string Username { get; }
+        public DocumentVersion GetDocumentVersion() => _version;
+        public void Dispose() { }
+    }
+}

@@ -1,0 +1,93 @@
+// Stand-in of the CAD host's API (RevitAPI.dll) for building and testing the add-in; not the host's code.
+// Enumerations. Where the add-in casts a value to the common enum of the same name, the members and
+// numbers follow that common enum so that the casts keep their meaning.
+namespace Autodesk.Revit.DB
+{
+    public enum StorageType { None = 0, Integer = 1, Double = 2, String = 3, ElementId = 4 }
+    public enum CategoryType { Invalid = 0, Model = 1, Annotation = 2, Internal = 3, AnalyticalModel = 4 }
+    public enum ElementOnPhaseStatus { None = 0, Past = 1, Existing = 2, Demolished = 3, New = 4, Temporary = 5, Future = 6 }
+    public enum UnitSystem { Metric = 0, Imperial = 1 }
+    public enum DisplayUnit { IMPERIAL = 1, METRIC = 2 }
+    public enum DecimalSymbol { Dot = 0, Comma = 1 }
+    public enum DigitGroupingAmount { Three = 0, Two = 1 }
+    public enum DigitGroupingSymbol { Dot = 0, Comma = 1, Apostrophe = 2, Space = 3 }
+    public enum RoundingMethod { Nearest = 0, Up = 1, Down = 2 }
+    public enum AllowedValues { All = 0, NonNegative = 1 }
+    public enum Visibility { Visible = 0, Invisible = 1 }
+    public enum SetComparisonResult { LeftEmpty = 2, RightEmpty = 4, Subset = 8, Superset = 16, Overlap = 32, Disjoint = 64, Equal = 128 }
+    public enum ElementReferenceType { REFERENCE_TYPE_NONE = 0, REFERENCE_TYPE_LINEAR = 1, REFERENCE_TYPE_SURFACE = 2, REFERENCE_TYPE_FOREIGN = 3, REFERENCE_TYPE_INSTANCE = 4, REFERENCE_TYPE_CUT_EDGE = 5, REFERENCE_TYPE_MESH = 6, REFERENCE_TYPE_SUBELEMENT = 7 }
+    public enum ViewDetailLevel { Undefined = 0, Coarse = 1, Medium = 2, Fine = 3 }
+    public enum DisplayStyle { Undefined = 0, Wireframe = 1, HLR = 2, Shading = 3, ShadingWithEdges = 4, Rendering = 5, Realistic = 6, FlatColors = 7, RealisticWithEdges = 8 }
+    public enum ViewType { Undefined = 0, FloorPlan = 1, CeilingPlan = 2, Elevation = 3, ThreeD = 4, Schedule = 5, DrawingSheet = 6, ProjectBrowser = 7, Report = 8, DraftingView = 10, Legend = 11, SystemBrowser = 12, EngineeringPlan = 115, AreaPlan = 116, Section = 117, Detail = 118, CostReport = 119, LoadsReport = 120, PresureLossReport = 121, ColumnSchedule = 122, PanelSchedule = 123, Walkthrough = 124, Rendering = 125, SystemsAnalysisReport = 126, Internal = 214 }
+    public enum ViewFamily { Invalid = 0, ThreeDimensional = 102, Walkthrough = 103, ImageView = 104, CostReport = 105, LoadsReport = 106, PressureLossReport = 107, Legend = 108, Schedule = 109, FloorPlan = 110, CeilingPlan = 111, AreaPlan = 112, Section = 113, Elevation = 114, Detail = 115, Drafting = 116, Sheet = 117, GraphicalColumnSchedule = 118, PanelSchedule = 119, StructuralPlan = 120 }
+    public enum ViewDiscipline { Architectural = 1, Structural = 2, Mechanical = 4, Electrical = 8, Plumbing = 16, Coordination = 4095 }
+    public enum ViewDuplicateOption { Duplicate = 0, AsDependent = 1, WithDetailing = 2 }
+    public enum TemporaryViewMode { RevealHiddenElements = 0, TemporaryHideIsolate = 1, WorksharingDisplay = 2, RevealConstraints = 3, TemporaryViewProperties = 4, PreviewFamilyVisibility = 5 }
+    public enum PreviewFamilyVisibilityMode { Off = 0, On = 1, Uncut = 2 }
+    public enum ShowHiddenLinesValues { None = 0, ByDiscipline = 1, All = 2 }
+    public enum WorksetKind { OtherWorkset = 0, UserWorkset = 1, FamilyWorkset = 2, StandardWorkset = 3, ViewWorkset = 4 }
+    public enum SimpleWorksetConfiguration { AllWorksets = 0, AllEditable = 1, LastViewed = 2, AskUserToSpecify = 3 }
+    public enum DetachFromCentralOption { DoNotDetach = 0, DetachAndPreserveWorksets = 1, DetachAndDiscardWorksets = 2, ClearTransmittedSaveAsNewCentral = 3 }
+    public enum ImageFileType { BMP = 0, JPEGLossless = 1, JPEGMedium = 2, JPEGSmallest = 3, PNG = 4, TARGA = 5, TIFF = 6 }
+    public enum ImageResolution { DPI_72 = 0, DPI_150 = 1, DPI_300 = 2, DPI_600 = 3 }
+    public enum ImageTypeSource { Import = 0, Render = 1, Image = 2 }
+    public enum ExportRange { VisibleRegionOfCurrentView = 0, CurrentView = 1, SetOfViews = 2 }
+    public enum FitDirectionType { Horizontal = 0, Vertical = 1 }
+    public enum ZoomFitType { FitToPage = 0, Zoom = 1 }
+    public enum ZoomType { FitToPage = 0, Zoom = 1 }
+    public enum FailureSeverity { None = 0, Warning = 1, Error = 2, DocumentCorruption = 3 }
+    public enum FailureProcessingResult { Continue = 0, ProceedWithRollBack = 1, ProceedWithCommit = 2, WaitForUserInput = 3 }
+    public enum FailureResolutionType { Invalid = -1, Default = 0, MoveElements = 1, DeleteElements = 2, DetachElements = 3, SetValue = 4, SaveDocument = 5, ShowElements = 6, CreateElements = 7, FixElements = 8, UnlockConstraints = 9, SkipElements = 10, QuitEditMode = 11, Others = 12 }
+    public enum TransactionStatus { Uninitialized = 0, Started = 1, RolledBack = 2, Committed = 3, Pending = 4, Error = 5, Proceed = 6 }
+    public enum DuplicateTypeAction { UseDestinationTypes = 0, Abort = 1 }
+    public enum GraphicsStyleType { Projection = 1, Cut = 2 }
+    public enum FillPatternTarget { Drafting = 0, Model = 1 }
+    public enum FillPatternHostOrientation { ToView = 0, ToHost = 1, AsText = 2 }
+    public enum CellType { Text = 0, Parameter = 1, ParameterText = 2, Graphic = 3, CustomField = 4, CombinedParameter = 5, Inherited = 6, Calculated = 7 }
+    public enum SectionType { None = -1, Header = 0, Body = 1, Summary = 2, Footer = 3 }
+    public enum ScheduleFieldType { Instance = 0, ElementType = 1, Count = 2, ViewBased = 3, Formula = 4, Percentage = 5, Room = 6, FromRoom = 7, ToRoom = 8, ProjectInfo = 9, Material = 10, MaterialQuantity = 11, RevitLinkInstance = 12, RevitLinkType = 13, StructuralMaterial = 14, Space = 15, Analytical = 16 }
+    public enum ScheduleFilterType { Equal = 0, NotEqual = 1, GreaterThan = 2, GreaterThanOrEqual = 3, LessThan = 4, LessThanOrEqual = 5, Contains = 6, NotContains = 7, BeginsWith = 8, NotBeginsWith = 9, EndsWith = 10, NotEndsWith = 11, HasParameter = 12, HasValue = 13, HasNoValue = 14, IsAssociatedWithGlobalParameter = 15, IsNotAssociatedWithGlobalParameter = 16 }
+    public enum ScheduleSortOrder { Ascending = 0, Descending = 1 }
+    public enum ScheduleHeadingOrientation { Horizontal = 0, Vertical = 1 }
+    public enum ScheduleHorizontalAlignment { Left = 0, Center = 1, Right = 2 }
+    public enum HorizontalAlignmentStyle { Left = 1, Center = 2, Right = 4 }
+    public enum VerticalAlignmentStyle { Top = 1, Middle = 2, Bottom = 4 }
+    public enum StructuralAssetClass { Undefined = -1, Basic = 0, Generic = 1, Metal = 2, Concrete = 3, Wood = 4, Liquid = 5, Gas = 6, Plastic = 7 }
+    public enum StructuralBehavior { Isotropic = 0, Orthotropic = 1, TransverseIsotropic = 2 }
+    public enum ThermalMaterialType { Undefined = 0, Solid = 1, Liquid = 2, Gas = 3 }
+    public enum StructuralType { NonStructural = 0, Beam = 1, Brace = 2, Column = 3, Footing = 4, UnknownFraming = 5 }
+    public enum StructuralMaterialType { Undefined = 0, Steel = 1, Concrete = 2, Wood = 3, Other = 4, PrecastConcrete = 5, Generic = 6, Aluminum = 7 }
+    public enum ArrayAnchorMember { Second = 0, Last = 1 }
+    public enum SpatialElementBoundaryLocation { Finish = 0, Center = 1, CoreBoundary = 2, CoreCenter = 3 }
+    public enum LanguageType { Unknown = -1, English_USA = 0, German = 1, Spanish = 2, French = 3, Italian = 4, Dutch = 5, Chinese_Simplified = 6, Chinese_Traditional = 7, Japanese = 8, Korean = 9, Russian = 10, Czech = 11, Polish = 12, Hungarian = 13, Brazilian_Portuguese = 14, English_GB = 15 }
+    public enum AccessLevel { Public = 1, Vendor = 2, Application = 3 }
+    public enum RevisionNumbering { PerSheet = 0, PerProject = 1 }
+    public enum RevisionNumberType { None = 0, Numeric = 1, Alphanumeric = 2 }
+    public enum ConditionType { Equal = 0, NotEqual = 1, GreaterThan = 2, GreaterThanOrEqual = 3, LessThan = 4, LessThanOrEqual = 5, Contains = 6, NotContains = 7, BeginsWith = 8, NotBeginsWith = 9, EndsWith = 10, NotEndsWith = 11 }
+    public enum BaseLoadOn { kNoOfPeople = 0, kActualArea = 1 }
+    public enum OccupancyUnit { kPeopleUnit = 0, kAreaUnit = 1 }
+    public enum UndoOperation { TransactionCommitted = 0, TransactionUndone = 1, TransactionRedone = 2, TransactionRolledBack = 3, TransactionGroupRolledBack = 4, TransactionGroupCommitted = 5 }
+    public enum CoordinatePlaneVisibility { Never = 0, Always = 1, ByModel = 2 }
+    public enum PathType { Absolute = 0, Relative = 1, Server = 2, Content = 3, Cloud = 4 }
+    public enum ExternalFileReferenceType { CADLink = 0, DWFMarkup = 1, Decal = 2, RevitLink = 3, KeynoteTable = 4, AssemblyCodeTable = 5, PointCloud = 6 }
+    public enum LinkedFileStatus { Invalid = 0, Loaded = 1, Unloaded = 2, NotFound = 3 }
+    public enum ModelUpdatesStatus { CurrentWithCentral = 0, NotYetInCentral = 1, UpdatedInCentral = 2, DeletedInCentral = 3 }
+    public enum CheckoutStatus { OwnedByCurrentUser = 0, OwnedByOtherUser = 1, NotOwned = 2 }
+    public enum FamilyPlacementType { Invalid = 0, OneLevelBased = 1, OneLevelBasedHosted = 2, TwoLevelsBased = 3, ViewBased = 4, WorkPlaneBased = 5, CurveBased = 6, CurveBasedDetail = 7, CurveDrivenStructural = 8, Adaptive = 9 }
+    public enum PostableCommandStub { None = 0 }
+    public enum gbXMLBuildingType { NoOfBuildingTypes = -1, AutomotiveFacility = 0, ConventionCenter = 1, Courthouse = 2, DiningBarLoungeOrLeisure = 3, Office = 4, School = 5, Warehouse = 6 }
+    public enum MaterialFunctionAssignment { None = 0, Structure = 1, Substrate = 2, Insulation = 3, Finish1 = 4, Finish2 = 5, Membrane = 100, StructuralDeck = 200 }
+    public enum OpeningWrappingCondition { None = 0, Exterior = 1, Interior = 2, ExteriorAndInterior = 3 }
+    public enum EndCapCondition { NoEndCap = 0, Exterior = 1, Interior = 2 }
+    public enum ConnectorType { Invalid = 0, End = 1, Curve = 2, Physical = 19, Logical = 128, Reference = 256, AnyEnd = 129, NodeReference = 1024, MasterSurface = 4, BlankConnector = 8 }
+    public enum PreferredJunctionType { Tee = 0, Tap = 1 }
+    public enum RoutingPreferenceRuleGroupType { Undefined = -1, Segments = 0, Elbows = 1, Junctions = 2, Crosses = 3, Transitions = 4, Unions = 5, MechanicalJoints = 6, TransitionsRectangularToRound = 7, TransitionsRectangularToOval = 8, TransitionsOvalToRound = 9, Caps = 10 }
+    public enum GeneralTypes { Undefined = 0 }
+}
+
+namespace Autodesk.Revit.DB.Mechanical
+{
+    public enum ServiceType { Invalid = -1, Heating = 0, Cooling = 1, HeatingAndCooling = 2 }
+    public enum ReturnAirflowType { Specified = 0, SpecifiedSupply = 1, CalculatedSupply = 2 }
+    public enum SpaceType { NoSpaceType = -1, kNoOfSpaceTypes = 0 }
+}

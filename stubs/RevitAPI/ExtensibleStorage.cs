@@ -1,0 +1,304 @@
+// Stand-in of the CAD host's API (RevitAPI.dll) for building and testing the add-in; not the host's code.
+// Extensible storage: schemas registered by GUID, entities stored on elements (so per document).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Autodesk.Revit.DB.ExtensibleStorage
+{
+    public enum ContainerType { Simple = 0, Array = 1, Map = 2 }
+
+    public class Schema : IDisposable
+    {
+        private static readonly Dictionary<Guid, Schema> Registry = new Dictionary<Guid, Schema>();
+        internal readonly List<Field> Fields = new List<Field>();
+
+        internal Schema(Guid guid) { GUID = guid; }
+
+        public Guid GUID { get; }
+        public string SchemaName { get; internal set; }
+        public string VendorId { get; internal set; }
+        public string Documentation { get; internal set; } = string.Empty;
+        public Guid ApplicationGUID { get; internal set; }
+        public AccessLevel ReadAccessLevel { get; internal set; } = AccessLevel.Public;
+        public AccessLevel WriteAccessLevel { get; internal set; } = AccessLevel.Public;
+        public bool IsValidObject => Registry.ContainsKey(GUID);
+
+        public bool ReadAccessGranted() => true;
+        public bool WriteAccessGranted() => true;
+        public Field GetField(string fieldName) => Fields.FirstOrDefault(f => f.FieldName == fieldName);
+        public IList<Field> ListFields() => Fields.ToList();
+
+        public static Schema Lookup(Guid guid) => Registry.TryGetValue(guid, out var s) ? s : null;
+        public static IList<Schema> ListSchemas() => Registry.Values.ToList();
+
+        internal static void Register(Schema schema) => Registry[schema.GUID] = schema;
+
+        /// <summary>Erasing through the schema class is no longer allowed; Document.EraseSchemaAndAllEntities does it.</summary>
+        public static void EraseSchemaAndAllEntities(Schema schema, bool overrideWriteAccessWithUserPermission)
+        {
+            throw new Exceptions.InvalidOperationException("Schemas are erased per document: use Document.EraseSchemaAndAllEntities.");
+        }
+
+        internal static void Forget(Schema schema) => Registry.Remove(schema.GUID);
+
+        public void Dispose() { }
+    }
+
+    public class Field : IDisposable
+    {
+        internal Field(Schema schema, FieldBuilder builder)
+        {
+            Schema = schema;
+            FieldName = builder.Name;
+            ContainerType = builder.Container;
+            ValueType = builder.ValueType;
+            KeyType = builder.KeyType;
+            SubSchemaGUID = builder.SubSchema;
+            Documentation = builder.Documentation;
+            _spec = builder.Spec;
+        }
+
+        private readonly ForgeTypeId _spec;
+        public Schema Schema { get; }
+        public string FieldName { get; }
+        public ContainerType ContainerType { get; }
+        public Type ValueType { get; }
+        public Type KeyType { get; }
+        public Guid SubSchemaGUID { get; }
+        public string Documentation { get; }
+        public Schema SubSchema => Schema.Lookup(SubSchemaGUID);
+        public bool IsValidObject => true;
+        public ForgeTypeId GetSpecTypeId() => _spec ?? new ForgeTypeId(string.Empty);
+        public bool CompatibleUnit(ForgeTypeId unitTypeId) => _spec == null || _spec.Empty() ? unitTypeId == null || unitTypeId.Empty() : UnitUtils.IsUnit(unitTypeId);
+        public void Dispose() { }
+    }
+
+    public class FieldBuilder : IDisposable
+    {
+        internal FieldBuilder(string name, ContainerType container, Type valueType, Type keyType)
+        {
+            Name = name;
+            Container = container;
+            ValueType = valueType;
+            KeyType = keyType;
+        }
+
+        internal string Name { get; }
+        internal ContainerType Container { get; }
+        internal Type ValueType { get; }
+        internal Type KeyType { get; }
+        internal Guid SubSchema { get; private set; }
+        internal ForgeTypeId Spec { get; private set; }
+        internal string Documentation { get; private set; } = string.Empty;
+
+        public FieldBuilder SetDocumentation(string documentation) { Documentation = documentation; return this; }
+        public FieldBuilder SetSpec(ForgeTypeId specTypeId) { Spec = specTypeId; return this; }
+        public FieldBuilder SetSubSchemaGUID(Guid guid) { SubSchema = guid; return this; }
+        public bool NeedsUnits() => ValueType == typeof(double) || ValueType == typeof(float) || ValueType == typeof(XYZ) || ValueType == typeof(UV);
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+
+    public class SchemaBuilder : IDisposable
+    {
+        private readonly Schema _schema;
+        private readonly List<FieldBuilder> _fields = new List<FieldBuilder>();
+        private bool _finished;
+
+        public SchemaBuilder(Guid guid)
+        {
+            if (Schema.Lookup(guid) != null)
+            {
+                throw new Exceptions.ArgumentException("A schema with this GUID already exists.");
+            }
+            _schema = new Schema(guid);
+        }
+
+        public bool IsValidObject => !_finished;
+        public static bool SchemaExists(Guid guid) => Schema.Lookup(guid) != null;
+        public static bool GUIDIsValid(Guid guid) => guid != Guid.Empty;
+
+        public static bool AcceptableName(string name) =>
+            !string.IsNullOrEmpty(name) && (char.IsLetter(name[0]) || name[0] == '_') && name.All(c => char.IsLetterOrDigit(c) || c == '_');
+
+        public SchemaBuilder SetSchemaName(string name)
+        {
+            if (!AcceptableName(name)) throw new Exceptions.ArgumentException("The schema name is not acceptable.");
+            _schema.SchemaName = name;
+            return this;
+        }
+
+        public SchemaBuilder SetVendorId(string vendorId) { _schema.VendorId = vendorId; return this; }
+        public SchemaBuilder SetDocumentation(string documentation) { _schema.Documentation = documentation; return this; }
+        public SchemaBuilder SetApplicationGUID(Guid guid) { _schema.ApplicationGUID = guid; return this; }
+        public SchemaBuilder SetReadAccessLevel(AccessLevel level) { _schema.ReadAccessLevel = level; return this; }
+
+        public SchemaBuilder SetWriteAccessLevel(AccessLevel level)
+        {
+            if (level == AccessLevel.Vendor && string.IsNullOrEmpty(_schema.VendorId)) { }
+            _schema.WriteAccessLevel = level;
+            return this;
+        }
+
+        private FieldBuilder Add(string name, ContainerType container, Type valueType, Type keyType)
+        {
+            if (!AcceptableName(name)) throw new Exceptions.ArgumentException("The field name is not acceptable.");
+            if (_fields.Any(f => f.Name == name)) throw new Exceptions.ArgumentException("The field already exists.");
+            var builder = new FieldBuilder(name, container, valueType, keyType);
+            _fields.Add(builder);
+            return builder;
+        }
+
+        public FieldBuilder AddSimpleField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Simple, fieldType, null);
+        public FieldBuilder AddArrayField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Array, fieldType, null);
+        public FieldBuilder AddMapField(string fieldName, Type keyType, Type valueType) => Add(fieldName, ContainerType.Map, valueType, keyType);
+
+        public Schema Finish()
+        {
+            if (_finished) throw new Exceptions.InvalidOperationException("The schema has already been finished.");
+            if (string.IsNullOrEmpty(_schema.SchemaName)) throw new Exceptions.InvalidOperationException("The schema has no name.");
+            _schema.Fields.AddRange(_fields.Select(f => new Field(_schema, f)));
+            Schema.Register(_schema);
+            _finished = true;
+            return _schema;
+        }
+
+        public void Dispose() { }
+    }
+
+    /// <summary>Values of a schema's fields; copied when set on or read from an element.</summary>
+    public class Entity : IDisposable
+    {
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+        public Entity() { }
+
+        public Entity(Schema schema)
+        {
+            Schema = schema ?? throw new Exceptions.ArgumentNullException(nameof(schema));
+        }
+
+        public Entity(Guid schemaGuid) : this(Schema.Lookup(schemaGuid)) { }
+
+        public Entity(Entity other)
+        {
+            Schema = other.Schema;
+            foreach (var pair in other._values)
+            {
+                _values[pair.Key] = Copy(pair.Value);
+            }
+        }
+
+        private static object Copy(object value)
+        {
+            switch (value)
+            {
+                case Entity e: return new Entity(e);
+                case IDictionary d:
+                    var map = (IDictionary)Activator.CreateInstance(d.GetType());
+                    foreach (DictionaryEntry pair in d) map[pair.Key] = Copy(pair.Value);
+                    return map;
+                case IList l when !(value is string):
+                    var list = (IList)Activator.CreateInstance(l.GetType());
+                    foreach (var item in l) list.Add(Copy(item));
+                    return list;
+                default: return value;
+            }
+        }
+
+        public Schema Schema { get; }
+        public Guid SchemaGUID => Schema?.GUID ?? Guid.Empty;
+        public bool IsValidObject => true;
+        public bool IsValid() => Schema != null;
+        public bool ReadAccessGranted() => true;
+        public bool WriteAccessGranted() => true;
+
+        private Field Require(string fieldName)
+        {
+            if (Schema == null) throw new Exceptions.InvalidOperationException("The entity is not valid.");
+            return Schema.GetField(fieldName) ?? throw new Exceptions.ArgumentException("The schema has no field " + fieldName + ".");
+        }
+
+        private static T Default<T>(Field field)
+        {
+            if (field.ContainerType == ContainerType.Array || field.ContainerType == ContainerType.Map)
+            {
+                var type = typeof(T);
+                if (type.IsInterface && type.IsGenericType)
+                {
+                    var args = type.GetGenericArguments();
+                    type = args.Length == 1 ? typeof(List<>).MakeGenericType(args) : typeof(Dictionary<,>).MakeGenericType(args);
+                }
+                return (T)Activator.CreateInstance(type);
+            }
+            if (typeof(T) == typeof(string)) return (T)(object)string.Empty;
+            if (typeof(T) == typeof(Entity)) return (T)(object)new Entity();
+            if (typeof(T) == typeof(ElementId)) return (T)(object)ElementId.InvalidElementId;
+            return default(T);
+        }
+
+        public T Get<T>(Field field) => Get<T>(field.FieldName);
+
+        public T Get<T>(string fieldName)
+        {
+            var field = Require(fieldName);
+            if (_values.TryGetValue(fieldName, out var value))
+            {
+                return (T)Copy(value);
+            }
+            return Default<T>(field);
+        }
+
+        public T Get<T>(Field field, ForgeTypeId unitTypeId) => Convert(Get<T>(field), unitTypeId, false);
+        public T Get<T>(string fieldName, ForgeTypeId unitTypeId) => Convert(Get<T>(fieldName), unitTypeId, false);
+
+        public void Set<T>(Field field, T value) => Set(field.FieldName, value);
+
+        public void Set<T>(string fieldName, T value)
+        {
+            var field = Require(fieldName);
+            if (field.ContainerType == ContainerType.Simple && field.ValueType != typeof(T))
+            {
+                throw new Exceptions.ArgumentException("The value's type does not match the field's type.");
+            }
+            _values[fieldName] = Copy(value);
+        }
+
+        public void Set<T>(Field field, T value, ForgeTypeId unitTypeId) => Set(field.FieldName, Convert(value, unitTypeId, true));
+        public void Set<T>(string fieldName, T value, ForgeTypeId unitTypeId) => Set(fieldName, Convert(value, unitTypeId, true));
+
+        private static T Convert<T>(T value, ForgeTypeId unitTypeId, bool toInternal)
+        {
+            if (value is double d && UnitUtils.IsUnit(unitTypeId) && UnitTable.Find(unitTypeId) != null)
+            {
+                return (T)(object)(toInternal ? UnitUtils.ConvertToInternalUnits(d, unitTypeId) : UnitUtils.ConvertFromInternalUnits(d, unitTypeId));
+            }
+            return value;
+        }
+
+        public void Clear(string fieldName) => _values.Remove(fieldName);
+        public void Clear(Field field) => _values.Remove(field.FieldName);
+        public void Dispose() { }
+    }
+}
+
+namespace Autodesk.Revit.DB
+{
+    using Autodesk.Revit.DB.ExtensibleStorage;
+
+    public partial class Document
+    {
+        /// <summary>Removes the schema's entities from every element of this document.</summary>
+        public void EraseSchemaAndAllEntities(Schema schema)
+        {
+            foreach (var element in ElementList.Where(e => e.Entities.ContainsKey(schema.GUID)).ToList())
+            {
+                var old = element.Entities[schema.GUID];
+                Track(() => element.Entities[schema.GUID] = old);
+                element.Entities.Remove(schema.GUID);
+            }
+        }
+    }
+}

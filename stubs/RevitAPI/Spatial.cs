@@ -1,0 +1,237 @@
+// Stand-in of the CAD host's API (RevitAPI.dll) for building and testing the add-in; not the host's code.
+// Rooms, areas, spaces and zones, with their boundaries; MEP routing preferences.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Autodesk.Revit.DB
+{
+    public class SpatialElementBoundaryOptions : IDisposable
+    {
+        public SpatialElementBoundaryLocation SpatialElementBoundaryLocation { get; set; } = SpatialElementBoundaryLocation.Finish;
+        public bool StoreFreeBoundaryFaces { get; set; }
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+
+    public class BoundarySegment : IDisposable
+    {
+        private readonly Curve _curve;
+        internal BoundarySegment(Curve curve, ElementId elementId) { _curve = curve; ElementId = elementId; }
+        public ElementId ElementId { get; }
+        public ElementId LinkElementId => ElementId.InvalidElementId;
+        public bool IsValidObject => true;
+        public Curve GetCurve() => _curve;
+        public void Dispose() { }
+    }
+
+    public abstract class SpatialElement : Element
+    {
+        private readonly List<List<BoundarySegment>> _boundary = new List<List<BoundarySegment>>();
+
+        protected SpatialElement(Document document) : base(document) { }
+
+        public string Number { get; set; } = string.Empty;
+        public Level Level => Document.GetElement(LevelId) as Level;
+
+        /// <summary>Sets the boundary from a closed loop; area and perimeter follow from it.</summary>
+        public void SetBoundary(CurveLoop loop)
+        {
+            _boundary.Clear();
+            _boundary.Add(loop.Select(c => new BoundarySegment(c, ElementId.InvalidElementId)).ToList());
+        }
+
+        public double Perimeter => _boundary.SelectMany(l => l).Sum(s => s.GetCurve().Length);
+
+        /// <summary>Shoelace area of the boundary's points on the XY plane.</summary>
+        public double Area
+        {
+            get
+            {
+                var points = _boundary.FirstOrDefault()?.Select(s => s.GetCurve().GetEndPoint(0)).ToList() ?? new List<XYZ>();
+                var sum = 0.0;
+                for (var i = 0; i < points.Count; i++)
+                {
+                    var a = points[i];
+                    var b = points[(i + 1) % points.Count];
+                    sum += a.X * b.Y - b.X * a.Y;
+                }
+                return Math.Abs(sum) / 2;
+            }
+        }
+
+        public IList<IList<BoundarySegment>> GetBoundarySegments(SpatialElementBoundaryOptions options) =>
+            _boundary.Select(l => (IList<BoundarySegment>)l.ToList()).ToList();
+    }
+
+    public class Area : SpatialElement
+    {
+        public Area(Document document) : base(document) { }
+        public bool IsGrossInterior { get; set; }
+    }
+}
+
+namespace Autodesk.Revit.DB.Architecture
+{
+    public class Room : SpatialElement
+    {
+        public Room(Document document) : base(document) { }
+        public double BaseOffset { get; set; }
+        public double LimitOffset { get; set; }
+        public double UnboundedHeight { get; set; } = 8;
+        public Level UpperLimit { get; set; }
+        public double Volume => Area * UnboundedHeight;
+        public bool ClosedShell => true;
+        public bool IsPointInRoom(XYZ point) => false;
+        public void Unplace() => Location = null;
+    }
+}
+
+namespace Autodesk.Revit.DB.Mechanical
+{
+    using Autodesk.Revit.DB.Architecture;
+
+    public class Space : SpatialElement
+    {
+        public Space(Document document) : base(document) { }
+        public double ActualExhaustAirflow { get; set; }
+        public double ActualHVACLoad { get; set; }
+        public double ActualLightingLoad { get; set; }
+        public double ActualOtherLoad { get; set; }
+        public double ActualPowerLoad { get; set; }
+        public double ActualReturnAirflow { get; set; }
+        public double ActualSupplyAirflow { get; set; }
+        public double AreaperPerson { get; set; }
+        public double AverageEstimatedIllumination { get; set; }
+        public BaseLoadOn BaseHeatLoadOn { get; set; }
+        public double BaseOffset { get; set; }
+        public double CalculatedCoolingLoad { get; set; }
+        public double CalculatedHeatingLoad { get; set; }
+        public double CalculatedSupplyAirflow { get; set; }
+        public double CeilingReflectance { get; set; }
+        public bool ClosedShell => true;
+        public ConditionType ConditionType { get; set; }
+        public double DesignCoolingLoad { get; set; }
+        public double DesignExhaustAirflow { get; set; }
+        public double DesignHVACLoadperArea { get; set; }
+        public double DesignHeatingLoad { get; set; }
+        public double DesignLightingLoad { get; set; }
+        public double DesignOtherLoadperArea { get; set; }
+        public double DesignPowerLoad { get; set; }
+        public double DesignReturnAirflow { get; set; }
+        public double DesignSupplyAirflow { get; set; }
+        public double FloorReflectance { get; set; }
+        public double LatentHeatGainperPerson { get; set; }
+        public double LightingCalculationWorkplane { get; set; }
+        public bool LightingLoadUnit { get; set; }
+        public double LimitOffset { get; set; }
+        public double NumberofPeople { get; set; }
+        public OccupancyUnit OccupancyUnit { get; set; }
+        public bool Occupiable { get; set; } = true;
+        public bool Plenum { get; set; }
+        public bool PowerLoadUnit { get; set; }
+        public ReturnAirflowType ReturnAirflow { get; set; }
+        public Room Room { get; set; }
+        public double SensibleHeatGainperPerson { get; set; }
+        public double SpaceCavityRatio { get; set; }
+        public SpaceType SpaceType { get; set; }
+        public double UnboundedHeight { get; set; } = 8;
+        public Level UpperLimit { get; set; }
+        public double Volume => Area * UnboundedHeight;
+        public double WallReflectance { get; set; }
+        public Zone Zone { get; set; }
+    }
+
+    public class Zone : Element
+    {
+        public Zone(Document document) : base(document) { }
+        public double Area => Spaces.Cast<Space>().Sum(s => s.Area);
+        public double Volume => Spaces.Cast<Space>().Sum(s => s.Volume);
+        public double Perimeter => Spaces.Cast<Space>().Sum(s => s.Perimeter);
+        public double GrossArea => Area;
+        public double GrossVolume => Volume;
+        public CurveArray Boundary { get; } = new CurveArray();
+        public double CalculatedCoolingLoad { get; set; }
+        public double CalculatedHeatingLoad { get; set; }
+        public double CalculatedSupplyAirflow { get; set; }
+        public double CoolingAirTemperature { get; set; }
+        public double CoolingSetPoint { get; set; }
+        public double DehumidificationSetPoint { get; set; }
+        public double HeatingAirTemperature { get; set; }
+        public double HeatingSetPoint { get; set; }
+        public double HumidificationSetPoint { get; set; }
+        public bool IsDefaultZone { get; set; }
+        public Phase Phase { get; set; }
+        public ServiceType ServiceType { get; set; }
+        public SpaceSet Spaces => new SpaceSet(Document.AllElements.OfType<Space>().Where(s => s.Zone == this));
+    }
+
+    public class SpaceSet : APIObject, System.Collections.IEnumerable
+    {
+        private readonly List<Space> _items;
+        internal SpaceSet(IEnumerable<Space> items) { _items = items.ToList(); }
+        public int Size => _items.Count;
+        public bool IsEmpty => _items.Count == 0;
+        public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
+    }
+
+    public class MEPCurveType : ElementType
+    {
+        public MEPCurveType(Document document, string name) : base(document) { Name = name; }
+        public RoutingPreferenceManager RoutingPreferenceManager { get; } = new RoutingPreferenceManager();
+    }
+
+    public class DuctType : MEPCurveType
+    {
+        public DuctType(Document document, string name) : base(document, name) { }
+    }
+}
+
+namespace Autodesk.Revit.DB.Plumbing
+{
+    public class PipeType : Mechanical.MEPCurveType
+    {
+        public PipeType(Document document, string name) : base(document, name) { }
+    }
+}
+
+namespace Autodesk.Revit.DB.Electrical
+{
+    public class ConduitType : ElementType
+    {
+        public ConduitType(Document document, string name) : base(document) { Name = name; }
+    }
+}
+
+namespace Autodesk.Revit.DB.Analysis
+{
+}
+
+namespace Autodesk.Revit.DB
+{
+    public class RoutingPreferenceRule : APIObject
+    {
+        public RoutingPreferenceRule(ElementId partId, string description) { MEPPartId = partId; Description = description; }
+        public ElementId MEPPartId { get; set; }
+        public string Description { get; set; }
+        public int NumberOfCriteria => 0;
+        public RoutingCriterionBase GetCriterion(int index) => throw new Exceptions.ArgumentOutOfRangeException(nameof(index));
+    }
+
+    public abstract class RoutingCriterionBase : APIObject
+    {
+    }
+
+    public class RoutingPreferenceManager : APIObject
+    {
+        private readonly Dictionary<RoutingPreferenceRuleGroupType, List<RoutingPreferenceRule>> _rules = new Dictionary<RoutingPreferenceRuleGroupType, List<RoutingPreferenceRule>>();
+        public PreferredJunctionType PreferredJunctionType { get; set; }
+        public int GetNumberOfRules(RoutingPreferenceRuleGroupType groupType) => _rules.TryGetValue(groupType, out var l) ? l.Count : 0;
+        public RoutingPreferenceRule GetRule(RoutingPreferenceRuleGroupType groupType, int index) => _rules[groupType][index];
+        public void AddRule(RoutingPreferenceRuleGroupType groupType, RoutingPreferenceRule rule)
+        {
+            if (!_rules.TryGetValue(groupType, out var list)) _rules[groupType] = list = new List<RoutingPreferenceRule>();
+            list.Add(rule);
+        }
+    }
+}

@@ -1,0 +1,523 @@
+// Stand-in of the CAD host's UI API (RevitAPIUI.dll) for building and testing the add-in; not the host's code.
+// The UI application objects, documents and views, external commands and events, command bindings,
+// and the Idling/DialogBoxShowing events with the Raise... methods a host program calls.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Autodesk.Revit.ApplicationServices;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI.Events;
+
+namespace Autodesk.Revit.UI
+{
+    public enum Result { Failed = -1, Succeeded = 0, Cancelled = 1 }
+
+    public interface IExternalApplication
+    {
+        Result OnStartup(UIControlledApplication application);
+        Result OnShutdown(UIControlledApplication application);
+    }
+
+    public interface IExternalCommand
+    {
+        Result Execute(ExternalCommandData commandData, ref string message, ElementSet elements);
+    }
+
+    public interface IExternalCommandAvailability
+    {
+        bool IsCommandAvailable(UIApplication applicationData, CategorySet selectedCategories);
+    }
+
+    public class ExternalCommandData
+    {
+        public ExternalCommandData(UIApplication application) { Application = application; }
+        public UIApplication Application { get; }
+        public View View => Application.ActiveUIDocument?.ActiveView;
+        public IDictionary<string, string> JournalData { get; } = new Dictionary<string, string>();
+    }
+
+    public class ElementSet : System.Collections.IEnumerable
+    {
+        private readonly List<Element> _items = new List<Element>();
+        public int Size => _items.Count;
+        public bool IsEmpty => _items.Count == 0;
+        public bool Insert(Element item) { _items.Add(item); return true; }
+        public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
+    }
+
+    /// <summary>What the host keeps for the UI side of one session: panels, panes, bindings, pending events.</summary>
+    internal class UISession
+    {
+        public readonly Application Application;
+        public readonly List<RibbonPanel> Panels = new List<RibbonPanel>();
+        public readonly List<string> Tabs = new List<string>();
+        public readonly Dictionary<Guid, DockablePane> Panes = new Dictionary<Guid, DockablePane>();
+        public readonly Dictionary<string, AddInCommandBinding> Bindings = new Dictionary<string, AddInCommandBinding>();
+        public readonly Queue<RevitCommandId> PostedCommands = new Queue<RevitCommandId>();
+        public UIDocument ActiveUIDocument;
+
+        public UISession(Application application) { Application = application; }
+
+        private static readonly Dictionary<Application, UISession> Sessions = new Dictionary<Application, UISession>();
+
+        public static UISession For(Application application)
+        {
+            if (!Sessions.TryGetValue(application, out var session))
+            {
+                Sessions[application] = session = new UISession(application);
+            }
+            return session;
+        }
+    }
+
+    public class UIControlledApplication
+    {
+        private readonly UISession _session;
+
+        public UIControlledApplication(Application application)
+        {
+            _session = UISession.For(application);
+            ControlledApplication = new ControlledApplication(application);
+        }
+
+        internal Application Application => _session.Application;
+        public ControlledApplication ControlledApplication { get; }
+        public bool IsLateAddinLoading { get; set; }
+        public bool IsViewerModeActive { get; set; }
+        public IntPtr MainWindowHandle => IntPtr.Zero;
+        public bool ProductIsRS => false;
+        public string ActiveAddInId { get; set; } = string.Empty;
+
+        public event EventHandler<IdlingEventArgs> Idling;
+        public event EventHandler<DialogBoxShowingEventArgs> DialogBoxShowing;
+        public event EventHandler<ViewActivatedEventArgs> ViewActivated;
+
+        public void CreateRibbonTab(string tabName)
+        {
+            if (_session.Tabs.Contains(tabName))
+            {
+                throw new Exceptions.ArgumentException("A tab of that name already exists.");
+            }
+            _session.Tabs.Add(tabName);
+        }
+
+        public RibbonPanel CreateRibbonPanel(string panelName) => CreateRibbonPanel(Tab.AddIns, panelName);
+
+        public RibbonPanel CreateRibbonPanel(Tab tab, string panelName)
+        {
+            var panel = new RibbonPanel(panelName, tab.ToString());
+            _session.Panels.Add(panel);
+            return panel;
+        }
+
+        public RibbonPanel CreateRibbonPanel(string tabName, string panelName)
+        {
+            if (!_session.Tabs.Contains(tabName))
+            {
+                throw new Exceptions.ArgumentException("The tab does not exist: " + tabName);
+            }
+            var panel = new RibbonPanel(panelName, tabName);
+            _session.Panels.Add(panel);
+            return panel;
+        }
+
+        public List<RibbonPanel> GetRibbonPanels() => _session.Panels.Where(p => p.TabName == Tab.AddIns.ToString()).ToList();
+        public List<RibbonPanel> GetRibbonPanels(Tab tab) => _session.Panels.Where(p => p.TabName == tab.ToString()).ToList();
+        public List<RibbonPanel> GetRibbonPanels(string tabName) => _session.Panels.Where(p => p.TabName == tabName).ToList();
+
+        public void RegisterDockablePane(DockablePaneId id, string title, IDockablePaneProvider provider)
+        {
+            var data = new DockablePaneProviderData();
+            provider.SetupDockablePane(data);
+            _session.Panes[id.Guid] = new DockablePane(id, title, data.VisibleByDefault);
+        }
+
+        public DockablePane GetDockablePane(DockablePaneId id) =>
+            _session.Panes.TryGetValue(id.Guid, out var pane) ? pane : throw new Exceptions.InvalidOperationException("The pane is not registered.");
+
+        public AddInCommandBinding CreateAddInCommandBinding(RevitCommandId revitCommandId)
+        {
+            if (_session.Bindings.ContainsKey(revitCommandId.Name))
+            {
+                throw new Exceptions.InvalidOperationException("The command is already bound.");
+            }
+            var binding = new AddInCommandBinding(revitCommandId);
+            _session.Bindings[revitCommandId.Name] = binding;
+            return binding;
+        }
+
+        public void RemoveAddInCommandBinding(RevitCommandId revitCommandId) => _session.Bindings.Remove(revitCommandId.Name);
+
+        /// <summary>For a host program: one idle moment; raises Idling, then runs posted commands and pending external events.</summary>
+        public IdlingEventArgs RaiseIdling()
+        {
+            var args = new IdlingEventArgs();
+            Idling?.Invoke(new UIApplication(Application), args);
+            UIApplication.RunPending(_session, new UIApplication(Application));
+            return args;
+        }
+
+        /// <summary>For a host program: a dialog is about to show; returns the result a handler chose (0 when none).</summary>
+        public int RaiseDialogBoxShowing(string dialogId, string message)
+        {
+            var args = new TaskDialogShowingEventArgs(dialogId, message);
+            DialogBoxShowing?.Invoke(new UIApplication(Application), args);
+            return args.OverriddenResult;
+        }
+    }
+
+    public class UIApplication : IDisposable
+    {
+        private readonly UISession _session;
+
+        public UIApplication(Application application)
+        {
+            _session = UISession.For(application);
+            Application = application;
+        }
+
+        public Application Application { get; }
+        public UIDocument ActiveUIDocument => _session.ActiveUIDocument != null && _session.ActiveUIDocument.Document.IsValidObject ? _session.ActiveUIDocument : null;
+        public bool IsValidObject => true;
+        public IntPtr MainWindowHandle => IntPtr.Zero;
+
+        public event EventHandler<IdlingEventArgs> Idling;
+        public event EventHandler<DialogBoxShowingEventArgs> DialogBoxShowing;
+
+        public UIDocument OpenAndActivateDocument(string fileName)
+        {
+            var document = Application.Documents.Cast<Document>().FirstOrDefault(d => string.Equals(d.PathName, System.IO.Path.GetFullPath(fileName), StringComparison.OrdinalIgnoreCase))
+                           ?? Application.OpenDocumentFile(fileName);
+            return Activate(document);
+        }
+
+        public UIDocument OpenAndActivateDocument(ModelPath modelPath, OpenOptions openOptions, bool detachAndPrompt) =>
+            OpenAndActivateDocument(ModelPathUtils.ConvertModelPathToUserVisiblePath(modelPath));
+
+        /// <summary>For a host program: makes a document the active one.</summary>
+        public UIDocument Activate(Document document)
+        {
+            _session.ActiveUIDocument = new UIDocument(document);
+            return _session.ActiveUIDocument;
+        }
+
+        public List<RibbonPanel> GetRibbonPanels() => _session.Panels.Where(p => p.TabName == Tab.AddIns.ToString()).ToList();
+        public List<RibbonPanel> GetRibbonPanels(Tab tab) => _session.Panels.Where(p => p.TabName == tab.ToString()).ToList();
+        public List<RibbonPanel> GetRibbonPanels(string tabName) => _session.Panels.Where(p => p.TabName == tabName).ToList();
+
+        public DockablePane GetDockablePane(DockablePaneId id) =>
+            _session.Panes.TryGetValue(id.Guid, out var pane) ? pane : throw new Exceptions.InvalidOperationException("The pane is not registered.");
+
+        public bool CanPostCommand(RevitCommandId commandId) => commandId != null;
+
+        /// <summary>Queues a command; it runs at the next idle moment (a bound add-in command raises Executed).</summary>
+        public void PostCommand(RevitCommandId commandId)
+        {
+            if (_session.PostedCommands.Count > 0)
+            {
+                throw new Exceptions.InvalidOperationException("A command is already posted.");
+            }
+            _session.PostedCommands.Enqueue(commandId);
+        }
+
+        public RevitCommandId LastPostedCommand => _session.PostedCommands.LastOrDefault();
+
+        /// <summary>For a host program: one idle moment; raises Idling, then runs posted commands and pending external events.</summary>
+        public IdlingEventArgs RaiseIdling()
+        {
+            var args = new IdlingEventArgs();
+            Idling?.Invoke(this, args);
+            RunPending(_session, this);
+            return args;
+        }
+
+        internal static void RunPending(UISession session, UIApplication application)
+        {
+            while (session.PostedCommands.Count > 0)
+            {
+                var command = session.PostedCommands.Dequeue();
+                if (session.Bindings.TryGetValue(command.Name, out var binding))
+                {
+                    binding.RaiseExecuted(application);
+                }
+            }
+            ExternalEvent.RunPending(application);
+        }
+
+        public int RaiseDialogBoxShowing(string dialogId, string message)
+        {
+            var args = new TaskDialogShowingEventArgs(dialogId, message);
+            DialogBoxShowing?.Invoke(this, args);
+            return args.OverriddenResult;
+        }
+
+        public void Dispose() { }
+    }
+
+    public class UIDocument : IDisposable
+    {
+        private readonly List<UIView> _views = new List<UIView>();
+
+        public UIDocument(Document document)
+        {
+            Document = document;
+            Selection = new Selection.Selection(document);
+            ActiveView = document.AllElements.OfType<View>().FirstOrDefault();
+        }
+
+        public Document Document { get; }
+        public Selection.Selection Selection { get; }
+        public View ActiveView { get; set; }
+        public View ActiveGraphicalView => ActiveView;
+        public bool IsValidObject => Document.IsValidObject;
+
+        public IList<UIView> GetOpenUIViews()
+        {
+            if (ActiveView != null && !_views.Any(v => v.ViewId == ActiveView.Id))
+            {
+                _views.Add(new UIView(ActiveView.Id));
+            }
+            return _views.ToList();
+        }
+
+        public void RefreshActiveView() { }
+        public void ShowElements(ElementId elementId) { }
+        public void ShowElements(ICollection<ElementId> elementIds) { }
+        public void ShowElements(Element element) { }
+
+        public void PromptForFamilyInstancePlacement(FamilySymbol familySymbol)
+        {
+            throw new Exceptions.OperationCanceledException("Interactive placement needs a person at the host.");
+        }
+
+        public void PromptForFamilyInstancePlacement(FamilySymbol familySymbol, PromptForFamilyInstancePlacementOptions options) => PromptForFamilyInstancePlacement(familySymbol);
+
+        public void PostRequestForElementTypePlacement(ElementType elementType) { PlacementRequested = elementType; }
+
+        internal ElementType PlacementRequested { get; private set; }
+
+        public bool SaveAndClose()
+        {
+            if (!string.IsNullOrEmpty(Document.PathName) && Document.IsModified)
+            {
+                Document.Save();
+            }
+            return Document.Close(false);
+        }
+
+        public void Dispose() { }
+    }
+
+    public class PromptForFamilyInstancePlacementOptions
+    {
+    }
+
+    public class UIView : IDisposable
+    {
+        private XYZ _corner1 = new XYZ(-10, -10, 0);
+        private XYZ _corner2 = new XYZ(10, 10, 0);
+
+        internal UIView(ElementId viewId) { ViewId = viewId; }
+
+        public ElementId ViewId { get; }
+        public bool IsValidObject => true;
+        public IList<XYZ> GetZoomCorners() => new List<XYZ> { _corner1, _corner2 };
+        public void ZoomAndCenterRectangle(XYZ viewCorner1, XYZ viewCorner2) { _corner1 = viewCorner1; _corner2 = viewCorner2; }
+        public void ZoomToFit() { }
+        public void Close() { }
+        public void Dispose() { }
+    }
+
+    /// <summary>A command of the host, found by name; add-ins may bind their own handler to it.</summary>
+    public class RevitCommandId
+    {
+        private static readonly HashSet<string> Known = new HashSet<string>(StringComparer.Ordinal);
+
+        private RevitCommandId(string name, int id) { Name = name; Id = id; }
+
+        public string Name { get; }
+        public int Id { get; }
+        public bool CanHaveBinding => true;
+        public bool HasBinding => false;
+
+        /// <summary>For a host program: makes a command name known, as the host's own commands are.</summary>
+        public static void Register(string name) => Known.Add(name);
+
+        public static RevitCommandId LookupCommandId(string name) =>
+            Known.Contains(name) || Enum.TryParse(name.Replace("ID_", string.Empty), true, out PostableCommand _) ? new RevitCommandId(name, name.GetHashCode()) : null;
+
+        public static RevitCommandId LookupPostableCommandId(PostableCommand postableCommand) => new RevitCommandId("ID_" + postableCommand.ToString().ToUpperInvariant(), (int)postableCommand);
+    }
+
+    public class AddInCommandBinding
+    {
+        internal AddInCommandBinding(RevitCommandId commandId) { RevitCommandId = commandId; }
+
+        public RevitCommandId RevitCommandId { get; }
+        public event EventHandler<ExecutedEventArgs> Executed;
+        public event EventHandler<BeforeExecutedEventArgs> BeforeExecuted;
+        public event EventHandler<CanExecuteEventArgs> CanExecute;
+
+        internal void RaiseExecuted(UIApplication application)
+        {
+            var document = application.ActiveUIDocument?.Document;
+            var can = new CanExecuteEventArgs(document, RevitCommandId);
+            CanExecute?.Invoke(application, can);
+            var before = new BeforeExecutedEventArgs(document, RevitCommandId);
+            BeforeExecuted?.Invoke(application, before);
+            if (!before.IsCancelled())
+            {
+                Executed?.Invoke(application, new ExecutedEventArgs(document, RevitCommandId));
+            }
+        }
+    }
+
+    public enum PostableCommand
+    {
+        CopyToClipboard = 1,
+        PasteFromClipboard = 2,
+        Duplicate = 3,
+        CopyPaste = 4,
+        Paste = 5,
+        Delete = 6,
+        Undo = 7,
+        Redo = 8,
+        Save = 9,
+        Close = 10,
+        SynchronizeNow = 11,
+    }
+
+    public interface IExternalEventHandler
+    {
+        void Execute(UIApplication app);
+        string GetName();
+    }
+
+    public enum ExternalEventRequest { Accepted = 0, Pending = 1, Denied = 2, TimedOut = 3 }
+
+    /// <summary>An event an add-in raises from outside the host's API context; it runs at the next idle moment.</summary>
+    public class ExternalEvent : IDisposable
+    {
+        private static readonly List<ExternalEvent> Pending = new List<ExternalEvent>();
+        private readonly IExternalEventHandler _handler;
+        private bool _disposed;
+
+        private ExternalEvent(IExternalEventHandler handler) { _handler = handler; }
+
+        public static ExternalEvent Create(IExternalEventHandler handler) => new ExternalEvent(handler);
+
+        public bool IsPending => Pending.Contains(this);
+
+        public ExternalEventRequest Raise()
+        {
+            if (_disposed) return ExternalEventRequest.Denied;
+            if (IsPending) return ExternalEventRequest.Pending;
+            Pending.Add(this);
+            return ExternalEventRequest.Accepted;
+        }
+
+        internal static void RunPending(UIApplication application)
+        {
+            var due = Pending.ToList();
+            Pending.Clear();
+            foreach (var e in due)
+            {
+                e._handler.Execute(application);
+            }
+        }
+
+        public void Dispose()
+        {
+            _disposed = true;
+            Pending.Remove(this);
+        }
+    }
+}
+
+namespace Autodesk.Revit.UI.Selection
+{
+    public class Selection : IDisposable
+    {
+        private readonly Document _document;
+        private List<ElementId> _ids = new List<ElementId>();
+        internal Selection(Document document) { _document = document; }
+        public ICollection<ElementId> GetElementIds() => _ids.Where(id => _document.GetElement(id) != null).ToList();
+        public void SetElementIds(ICollection<ElementId> elementIds) => _ids = elementIds.ToList();
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+}
+
+namespace Autodesk.Revit.UI.Events
+{
+    using Autodesk.Revit.DB.Events;
+
+    public class IdlingEventArgs : RevitAPISingleEventArgs
+    {
+        public bool RaiseWithoutDelay => _raiseWithoutDelay;
+        private bool _raiseWithoutDelay;
+        public void SetRaiseWithoutDelay() => _raiseWithoutDelay = true;
+    }
+
+    public class ViewActivatedEventArgs : RevitAPISingleEventArgs
+    {
+    }
+
+    public class DialogBoxShowingEventArgs : RevitAPIPreEventArgs
+    {
+        protected DialogBoxShowingEventArgs(string dialogId) : base(false) { DialogId = dialogId; }
+
+        public string DialogId { get; }
+        internal int OverriddenResult { get; private set; }
+
+        public bool OverrideResult(int resultCode)
+        {
+            OverriddenResult = resultCode;
+            return true;
+        }
+    }
+
+    public class TaskDialogShowingEventArgs : DialogBoxShowingEventArgs
+    {
+        public TaskDialogShowingEventArgs(string dialogId, string message) : base(dialogId) { Message = message; }
+        public string Message { get; }
+    }
+
+    public abstract class CommandEventArgs : RevitAPIPreEventArgs
+    {
+        protected CommandEventArgs(Document document, RevitCommandId commandId, bool cancellable) : base(cancellable)
+        {
+            ActiveDocument = document;
+            CommandId = commandId;
+        }
+
+        public Document ActiveDocument { get; }
+        public RevitCommandId CommandId { get; }
+    }
+
+    public class ExecutedEventArgs : RevitAPIPostEventArgs
+    {
+        public ExecutedEventArgs(Document document, RevitCommandId commandId) : base(RevitAPIEventStatus.Succeeded)
+        {
+            ActiveDocument = document;
+            CommandId = commandId;
+        }
+
+        public Document ActiveDocument { get; }
+        public RevitCommandId CommandId { get; }
+        public IDictionary<string, string> GetJournalData() => new Dictionary<string, string>();
+    }
+
+    public class BeforeExecutedEventArgs : CommandEventArgs
+    {
+        public BeforeExecutedEventArgs(Document document, RevitCommandId commandId) : base(document, commandId, true) { }
+        public bool UsingCommandData => false;
+    }
+
+    public class CanExecuteEventArgs : CommandEventArgs
+    {
+        public CanExecuteEventArgs(Document document, RevitCommandId commandId) : base(document, commandId, false) { }
+        public bool CanExecute { get; set; } = true;
+        public CategorySet GetSelectedCategories() => new CategorySet();
+    }
+}
