@@ -6,5 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDockablePaneProvider
     {
+        void SetupDockablePane(IDockablePaneProviderData data);
     }
 }

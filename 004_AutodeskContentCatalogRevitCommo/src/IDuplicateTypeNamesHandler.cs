@@ -6,6 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDuplicateTypeNamesHandler
     {
-        IDuplicateTypeNamesHandler WrappedValue { get; }
+        DuplicateTypeAction OnDuplicateTypeNamesFound(IDuplicateTypeNamesHandlerArgs args);
     }
 }

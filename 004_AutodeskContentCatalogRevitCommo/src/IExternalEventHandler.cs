@@ -6,6 +6,8 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IExternalEventHandler
     {
+        void Execute(IUIApplication app);
+
         string GetName();
     }
 }

@@ -6,5 +6,8 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IFailuresProcessor
     {
+        FailureProcessingResultValue ProcessFailures(IFailuresAccessor data);
+
+        void Dismiss(IDocument document);
     }
 }
