@@ -4,6 +4,7 @@ using System.Linq;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB.Events;
+using UnitSystem = Autodesk.Revit.DB.UnitSystem;
 
 namespace Autodesk.ContentCatalog.Revit
 {
@@ -182,7 +183,7 @@ namespace Autodesk.ContentCatalog.Revit
                 Autodesk.Revit.DB.FailuresAccessor data)
             {
                 var ret = new FailuresAccessorWrapper(data);
-                return _clientFP.ProcessFailures(ret);
+                return (Autodesk.Revit.DB.FailureProcessingResult)_clientFP.ProcessFailures(ret);
             }
 
             public void Dismiss(Autodesk.Revit.DB.Document doc)

@@ -4,6 +4,7 @@ using System.Linq;
 using Autodesk.Revit.DB.Events;
 using Autodesk.Revit.DB;
 using Autodesk.ContentCatalog.RevitCommon;
+using FailureSeverity = Autodesk.Revit.DB.FailureSeverity;
 
 namespace Autodesk.ContentCatalog.Revit
 {
@@ -215,7 +216,7 @@ namespace Autodesk.ContentCatalog.Revit
                 // A new accessor wrapper is made on every call. The client's result goes back to
                 // the host unchanged.
                 FailuresAccessorWrapper failWrapper = new FailuresAccessorWrapper(data);
-                return _clientFP.ProcessFailures(failWrapper);
+                return (Autodesk.Revit.DB.FailureProcessingResult)_clientFP.ProcessFailures(failWrapper);
             }
 
 

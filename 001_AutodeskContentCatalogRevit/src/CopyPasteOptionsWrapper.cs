@@ -51,7 +51,7 @@ namespace Autodesk.ContentCatalog.Revit
 
             public Autodesk.Revit.DB.DuplicateTypeAction OnDuplicateTypeNamesFound(Autodesk.Revit.DB.DuplicateTypeNamesHandlerArgs args)
             {
-                return _handler.OnDuplicateTypeNamesFound(new DuplicateTypeNamesHandlerArgsWrapper(args));
+                return (Autodesk.Revit.DB.DuplicateTypeAction)_handler.OnDuplicateTypeNamesFound(new DuplicateTypeNamesHandlerArgsWrapper(args));
             }
         }
 

@@ -43,7 +43,7 @@ namespace Autodesk.ContentCatalog.Revit
         {
             get
             {
-                return _curveElement.CurveElementType;
+                return (CurveElementType)_curveElement.CurveElementType;
             }
         }
 

@@ -35,7 +35,7 @@ namespace Autodesk.ContentCatalog.Revit
         [System.Obsolete("Use Groups.get_Item() instead")]
         public IDefinitionGroup Groups_get_Item(string groupName)
         {
-            return this.Groups[groupName];
+            return this.Groups.get_Item(groupName);
         }
     }
 }

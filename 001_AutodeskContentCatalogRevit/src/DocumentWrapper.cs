@@ -9,6 +9,7 @@ namespace Autodesk.ContentCatalog.Revit
     using Revit = Autodesk.Revit.DB;
     using ApplicationServices = Autodesk.Revit.ApplicationServices;
     using Autodesk.Revit.DB;
+    using IFamilyLoadOptions = Autodesk.ContentCatalog.RevitCommon.IFamilyLoadOptions;
 
     /// <summary>
     /// Adapts a host document to IDocument; every member forwards to the wrapped document and wraps

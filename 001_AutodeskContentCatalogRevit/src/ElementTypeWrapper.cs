@@ -84,7 +84,7 @@ namespace Autodesk.ContentCatalog.Revit
         public IParameter GetFamilyNameBuiltInParameter()
         {
             // If the type lacks this parameter, the wrapper holds null.
-            return new ParameterWrapper(_elementType.get_Parameter(BuiltInParameter.ALL_MODEL_FAMILY_NAME));
+            return new ParameterWrapper(_elementType.get_Parameter(Autodesk.Revit.DB.BuiltInParameter.ALL_MODEL_FAMILY_NAME));
         }
 
 

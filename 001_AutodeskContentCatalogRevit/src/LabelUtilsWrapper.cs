@@ -26,7 +26,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// <inheritdoc cref="Autodesk.Revit.DB.LabelUtils.GetLabelFor(gbXMLBuildingType, Autodesk.Revit.DB.Document)"/>
         public string GetLabelFor(RevitCommon.Enums.gbXMLBuildingType bt, IDocument doc)
         {
-            return LabelUtils.GetLabelFor((Autodesk.Revit.DB.gbXMLBuildingType)bt, (doc as DocumentWrapper).WrappedValue);
+            return LabelUtils.GetLabelFor((Autodesk.Revit.DB.Analysis.gbXMLBuildingType)bt, (doc as DocumentWrapper).WrappedValue);
         }
 
         #region Forge Type

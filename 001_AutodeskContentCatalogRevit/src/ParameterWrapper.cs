@@ -39,7 +39,7 @@ namespace Autodesk.ContentCatalog.Revit
 
     public bool IsShared => _parameter.IsShared;
 
-    public Autodesk.ContentCatalog.RevitCommon.StorageType StorageType => _parameter.StorageType;
+    public Autodesk.ContentCatalog.RevitCommon.StorageType StorageType => (Autodesk.ContentCatalog.RevitCommon.StorageType)_parameter.StorageType;
 
     public bool UserModifiable => _parameter.UserModifiable;
 
@@ -53,7 +53,7 @@ namespace Autodesk.ContentCatalog.Revit
 
     public bool CanAssignFormula => false;
 
-    public bool IsNull => _parameter != null;
+    public bool IsNull => _parameter == null;
 
     /// <summary>
     /// The unit type id string is mapped through UnitsHelper to the older display unit enum.

@@ -23,6 +23,6 @@ namespace Autodesk.ContentCatalog.Revit
     /// <summary>
     /// Status is converted from the Revit EventStatus to the shared EventStatus type.
     /// </summary>
-    public Autodesk.ContentCatalog.RevitCommon.EventStatus Status => this._postEventArgs.Status;
+    public Autodesk.ContentCatalog.RevitCommon.EventStatus Status => (Autodesk.ContentCatalog.RevitCommon.EventStatus)this._postEventArgs.Status;
   }
 }

@@ -9,7 +9,7 @@ namespace Autodesk.ContentCatalog.Revit
     /// <summary>
     /// Radial array adapter; the array object is stored in BaseArrayWrapper and cast back here.
     /// </summary>
-    public class RadialArrayWrapper : BaseArrayWrapper, IRadialArray
+    public class RadialArrayWrapper : BaseArrayWrapper, IRadialArray, IStaticRadialArray
     {
         protected Autodesk.Revit.DB.RadialArray _radialArray
         {
@@ -60,7 +60,7 @@ namespace Autodesk.ContentCatalog.Revit
                                             ids.Select(x => ((ElementIdWrapper)x).WrappedValue).Cast<Autodesk.Revit.DB.ElementId>().ToList(), count,
                                             ((LineWrapper)axis).WrappedValue,
                                             angle,
-                                            anchorMember
+                                            (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember
                                             ).Select(x => new ElementIdWrapper(x)).Cast<IElementId>().ToList();
         }
 
@@ -77,7 +77,7 @@ namespace Autodesk.ContentCatalog.Revit
                                             count,
                                             ((LineWrapper)axis).WrappedValue,
                                             angle,
-                                            anchorMember
+                                            (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember
                                             ).Select(x => new ElementIdWrapper(x)).Cast<IElementId>().ToList();
         }
         /// <summary>
@@ -91,7 +91,7 @@ namespace Autodesk.ContentCatalog.Revit
                                             count,
                                             ((LineWrapper)axis).WrappedValue,
                                             angle,
-                                            anchorMember
+                                            (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember
 
                                             ));
         }
@@ -103,7 +103,7 @@ namespace Autodesk.ContentCatalog.Revit
                                             count,
                                             ((LineWrapper)axis).WrappedValue,
                                             angle,
-                                            anchorMember
+                                            (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember
 
                                             ));
         }

@@ -24,8 +24,8 @@ namespace Autodesk.ContentCatalog.Revit
         }
         public CoordinatePlaneVisibility CoordinatePlaneVisibility
         {
-            get { return _referencePoint.CoordinatePlaneVisibility; }
-            set { _referencePoint.CoordinatePlaneVisibility = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.CoordinatePlaneVisibility)_referencePoint.CoordinatePlaneVisibility; }
+            set { _referencePoint.CoordinatePlaneVisibility = (Autodesk.Revit.DB.CoordinatePlaneVisibility)value; }
         }
         /// <summary>
         /// Each read builds a new XYZWrapper; setting requires an XYZWrapper value.

@@ -1,6 +1,7 @@
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
 using Autodesk.Revit.DB;
+using ElementReferenceType = Autodesk.ContentCatalog.RevitCommon.Enums.ElementReferenceType;
 
 
 namespace Autodesk.ContentCatalog.Revit
@@ -23,7 +24,7 @@ namespace Autodesk.ContentCatalog.Revit
 
         public ElementReferenceType ElementReferenceType
         {
-            get { return _reference.ElementReferenceType; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.ElementReferenceType)_reference.ElementReferenceType; }
         }
         public IElementId ElementId
         {

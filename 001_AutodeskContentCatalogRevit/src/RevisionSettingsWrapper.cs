@@ -8,7 +8,7 @@ namespace Autodesk.ContentCatalog.Revit
     /// Project-wide revision settings; numbering sequences are read from the document given, not
     /// from this element.
     /// </summary>
-    public class RevisionSettingsWrapper : ElementWrapper, IRevisionSettings
+    public class RevisionSettingsWrapper : ElementWrapper, IRevisionSettings, IStaticRevisionSettings
     {
         protected Autodesk.Revit.DB.RevisionSettings _revisionSettings
         {
@@ -70,8 +70,8 @@ namespace Autodesk.ContentCatalog.Revit
 
         public RevisionNumbering RevisionNumbering
         {
-            get { return _revisionSettings.RevisionNumbering; }
-            set { _revisionSettings.RevisionNumbering = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.RevisionNumbering)_revisionSettings.RevisionNumbering; }
+            set { _revisionSettings.RevisionNumbering = (Autodesk.Revit.DB.RevisionNumbering)value; }
         }
 
         /// <summary>

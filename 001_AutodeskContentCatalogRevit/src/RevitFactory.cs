@@ -13,6 +13,8 @@ using BuiltInCategory = Autodesk.ContentCatalog.RevitCommon.BuiltInCategory;
 using BuiltInParameter = Autodesk.ContentCatalog.RevitCommon.BuiltInParameter;
 using ParameterType = Autodesk.ContentCatalog.RevitCommon.ParameterType;
 using EventArgs = System.EventArgs;
+using IFailuresPreprocessor = Autodesk.ContentCatalog.RevitCommon.IFailuresPreprocessor;
+using IFamilyLoadOptions = Autodesk.ContentCatalog.RevitCommon.IFamilyLoadOptions;
 using static System.Linq.Enumerable;
 
 namespace Autodesk.ContentCatalog.Revit

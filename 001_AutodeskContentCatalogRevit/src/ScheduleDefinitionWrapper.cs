@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.Revit.DB;
-using AutoDesk.ContentCatalog.Revit;
+using Autodesk.ContentCatalog.Revit;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
 using Autodesk.ContentCatalog.RevitCommon.Helpers;
 using ScheduleFieldType = Autodesk.ContentCatalog.RevitCommon.Enums.ScheduleFieldType;
@@ -118,11 +118,11 @@ namespace Autodesk.ContentCatalog.Revit
         }
         public  IScheduleField AddField(ScheduleFieldType fieldType)
         {
-            return new ScheduleFieldWrapper(this._scheduleDefinition.AddField(fieldType));
+            return new ScheduleFieldWrapper(this._scheduleDefinition.AddField((Autodesk.Revit.DB.ScheduleFieldType)fieldType));
         }
         public  IScheduleField AddField(ScheduleFieldType fieldType, IElementId parameterId)
         {
-            return new ScheduleFieldWrapper(this._scheduleDefinition.AddField(fieldType, (parameterId as ElementIdWrapper).WrappedValue));
+            return new ScheduleFieldWrapper(this._scheduleDefinition.AddField((Autodesk.Revit.DB.ScheduleFieldType)fieldType, (parameterId as ElementIdWrapper).WrappedValue));
         }
         public  void AddFilter(IScheduleFilter filter)
         {
@@ -240,11 +240,11 @@ namespace Autodesk.ContentCatalog.Revit
         }
         public IScheduleField InsertField(ScheduleFieldType fieldType, int index)
         {
-            return new ScheduleFieldWrapper(this._scheduleDefinition.InsertField(fieldType, index));
+            return new ScheduleFieldWrapper(this._scheduleDefinition.InsertField((Autodesk.Revit.DB.ScheduleFieldType)fieldType, index));
         }
         public IScheduleField InsertField(ScheduleFieldType fieldType, IElementId parameterId, int index)
         {
-            return new ScheduleFieldWrapper(this._scheduleDefinition.InsertField(fieldType, (parameterId as ElementIdWrapper).WrappedValue, index));
+            return new ScheduleFieldWrapper(this._scheduleDefinition.InsertField((Autodesk.Revit.DB.ScheduleFieldType)fieldType, (parameterId as ElementIdWrapper).WrappedValue, index));
         }
         public void InsertFilter(IScheduleFilter filter, int index)
         {

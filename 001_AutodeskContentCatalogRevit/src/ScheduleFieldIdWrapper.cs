@@ -1,5 +1,5 @@
 using Autodesk.ContentCatalog.RevitCommon;
-using AutoDesk.ContentCatalog.Revit;
+using Autodesk.ContentCatalog.Revit;
 using Autodesk.Revit.DB;
 
 namespace Autodesk.ContentCatalog.Revit

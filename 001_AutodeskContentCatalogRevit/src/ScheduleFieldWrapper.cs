@@ -47,7 +47,7 @@ namespace Autodesk.ContentCatalog.Revit
 
         public ScheduleFieldType FieldType
         {
-            get { return _scheduleField.FieldType; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.ScheduleFieldType)_scheduleField.FieldType; }
         }
 
         public double GridColumnWidth
@@ -105,11 +105,11 @@ namespace Autodesk.ContentCatalog.Revit
         {
             get
             {
-                return _scheduleField.HeadingOrientation;
+                return (Autodesk.ContentCatalog.RevitCommon.Enums.ScheduleHeadingOrientation)_scheduleField.HeadingOrientation;
             }
             set
             {
-                _scheduleField.HeadingOrientation= value;
+                _scheduleField.HeadingOrientation= (Autodesk.Revit.DB.ScheduleHeadingOrientation)value;
             }
         }
 
@@ -117,11 +117,11 @@ namespace Autodesk.ContentCatalog.Revit
         {
             get
             {
-                return _scheduleField.HorizontalAlignment;
+                return (Autodesk.ContentCatalog.RevitCommon.Enums.ScheduleHorizontalAlignment)_scheduleField.HorizontalAlignment;
             }
             set
             {
-                _scheduleField.HorizontalAlignment = value;
+                _scheduleField.HorizontalAlignment = (Autodesk.Revit.DB.ScheduleHorizontalAlignment)value;
             }
         }
 

@@ -48,7 +48,7 @@ namespace Autodesk.ContentCatalog.Revit
             // The "as" cast yields null for any IScheduleFieldId that is not a
             // ScheduleFieldIdWrapper, so reading WrappedValue then throws a NullReferenceException
             // instead of an invalid-cast error.
-            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, filterType);
+            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, (Autodesk.Revit.DB.ScheduleFilterType)filterType);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ScheduleFilterWrapper(IScheduleFieldId fieldId, ScheduleFilterType filterType, double value)
         {
-            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, filterType, value);
+            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, (Autodesk.Revit.DB.ScheduleFilterType)filterType, value);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace Autodesk.ContentCatalog.Revit
             // Both the field id and the element id must be the wrappers from this namespace; any
             // other implementation of the interfaces fails at the "as" cast with a null
             // dereference.
-            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, filterType, (value as ElementIdWrapper).WrappedValue);
+            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, (Autodesk.Revit.DB.ScheduleFilterType)filterType, (value as ElementIdWrapper).WrappedValue);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ScheduleFilterWrapper(IScheduleFieldId fieldId, ScheduleFilterType filterType, int value)
         {
-            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, filterType, value);
+            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, (Autodesk.Revit.DB.ScheduleFilterType)filterType, value);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ScheduleFilterWrapper(IScheduleFieldId fieldId, ScheduleFilterType filterType, string value)
         {
-            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, filterType, value);
+            _scheduleFilter = new Autodesk.Revit.DB.ScheduleFilter((fieldId as ScheduleFieldIdWrapper).WrappedValue, (Autodesk.Revit.DB.ScheduleFilterType)filterType, value);
         }
 
         /// <summary>
@@ -104,8 +104,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ScheduleFilterType FilterType
         {
-            get { return _scheduleFilter.FilterType; }
-            set { _scheduleFilter.FilterType = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.ScheduleFilterType)_scheduleFilter.FilterType; }
+            set { _scheduleFilter.FilterType = (Autodesk.Revit.DB.ScheduleFilterType)value; }
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ScheduleSortGroupFieldWrapper(IScheduleFieldId fieldId, ScheduleSortOrder sortOrder)
         {
-            _scheduleSortGroupField = new Autodesk.Revit.DB.ScheduleSortGroupField((fieldId as ScheduleFieldIdWrapper).WrappedValue, sortOrder);
+            _scheduleSortGroupField = new Autodesk.Revit.DB.ScheduleSortGroupField((fieldId as ScheduleFieldIdWrapper).WrappedValue, (Autodesk.Revit.DB.ScheduleSortOrder)sortOrder);
         }
 
         /// <summary>
@@ -128,8 +128,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ScheduleSortOrder SortOrder
         {
-            get { return _scheduleSortGroupField.SortOrder; }
-            set { _scheduleSortGroupField.SortOrder = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.ScheduleSortOrder)_scheduleSortGroupField.SortOrder; }
+            set { _scheduleSortGroupField.SortOrder = (Autodesk.Revit.DB.ScheduleSortOrder)value; }
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Autodesk.ContentCatalog.Revit
         {
             // Returning this keeps the fluent chaining of the Revit builder, so calls can be
             // strung together the same way.
-            _schemaBuilder.SetReadAccessLevel(accessLevel);
+            _schemaBuilder.SetReadAccessLevel((Autodesk.Revit.DB.AccessLevel)accessLevel);
             return this;
         }
 
@@ -40,7 +40,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ISchemaBuilder SetWriteAccessLevel(RevitCommon.Enums.AccessLevel accessLevel)
         {
-            _schemaBuilder.SetWriteAccessLevel(accessLevel);
+            _schemaBuilder.SetWriteAccessLevel((Autodesk.Revit.DB.AccessLevel)accessLevel);
             return this;
         }
 

@@ -43,7 +43,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ICategory GetCategory(BuiltInCategory catId)
         {
-            return new CategoryWrapper(_settings.Categories.get_Item(catId));
+            return new CategoryWrapper(_settings.Categories.get_Item((Autodesk.Revit.DB.BuiltInCategory)catId));
         }
         public IList<ICategory> Categories
         {

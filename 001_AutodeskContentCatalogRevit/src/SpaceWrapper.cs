@@ -113,8 +113,8 @@ namespace Autodesk.ContentCatalog.Revit
         {
             // BaseLoadOn comes from the common enums, so the Revit value must convert to it for
             // this getter and setter to compile.
-            get { return _space.BaseHeatLoadOn; }
-            set { _space.BaseHeatLoadOn = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.BaseLoadOn)_space.BaseHeatLoadOn; }
+            set { _space.BaseHeatLoadOn = (Autodesk.Revit.DB.BaseLoadOn)value; }
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ConditionType ConditionType
         {
-            get { return _space.ConditionType; }
-            set { _space.ConditionType = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.ConditionType)_space.ConditionType; }
+            set { _space.ConditionType = (Autodesk.Revit.DB.ConditionType)value; }
         }
 
         /// <summary>
@@ -307,8 +307,8 @@ namespace Autodesk.ContentCatalog.Revit
         public BaseLoadOn LightingLoadUnit
         {
             // The lighting and power load units use the same BaseLoadOn enum as BaseHeatLoadOn.
-            get { return _space.LightingLoadUnit; }
-            set { _space.LightingLoadUnit = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.BaseLoadOn)_space.LightingLoadUnit; }
+            set { _space.LightingLoadUnit = (Autodesk.Revit.DB.BaseLoadOn)value; }
         }
 
         /// <summary>
@@ -335,8 +335,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public OccupancyUnit OccupancyUnit
         {
-            get { return _space.OccupancyUnit; }
-            set { _space.OccupancyUnit = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.OccupancyUnit)_space.OccupancyUnit; }
+            set { _space.OccupancyUnit = (Autodesk.Revit.DB.OccupancyUnit)value; }
         }
 
         /// <summary>
@@ -361,8 +361,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public BaseLoadOn PowerLoadUnit
         {
-            get { return _space.PowerLoadUnit; }
-            set { _space.PowerLoadUnit = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.BaseLoadOn)_space.PowerLoadUnit; }
+            set { _space.PowerLoadUnit = (Autodesk.Revit.DB.BaseLoadOn)value; }
         }
 
         /// <summary>
@@ -370,8 +370,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public ReturnAirflowType ReturnAirflow
         {
-            get { return _space.ReturnAirflow; }
-            set { _space.ReturnAirflow = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.ReturnAirflowType)_space.ReturnAirflow; }
+            set { _space.ReturnAirflow = (Autodesk.Revit.DB.Mechanical.ReturnAirflowType)value; }
         }
 
         /// <summary>
@@ -413,8 +413,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public SpaceType SpaceType
         {
-            get { return _space.SpaceType; }
-            set { _space.SpaceType = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.SpaceType)_space.SpaceType; }
+            set { _space.SpaceType = (Autodesk.Revit.DB.Mechanical.SpaceType)value; }
         }
 
         /// <summary>

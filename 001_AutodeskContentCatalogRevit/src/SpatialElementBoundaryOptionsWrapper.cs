@@ -36,10 +36,10 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public RevitCommon.Enums.SpatialElementBoundaryLocation SpatialElementBoundaryLocation
         {
-            get { return _spatialElementBoundaryOptions.SpatialElementBoundaryLocation; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.SpatialElementBoundaryLocation)_spatialElementBoundaryOptions.SpatialElementBoundaryLocation; }
             // The common enum value passes straight to the Revit property, so the two enums must
             // stay compatible.
-            set { _spatialElementBoundaryOptions.SpatialElementBoundaryLocation = value; }
+            set { _spatialElementBoundaryOptions.SpatialElementBoundaryLocation = (Autodesk.Revit.DB.SpatialElementBoundaryLocation)value; }
         }
 
         /// <summary>

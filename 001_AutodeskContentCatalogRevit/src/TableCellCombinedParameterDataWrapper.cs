@@ -23,6 +23,11 @@ namespace Autodesk.ContentCatalog.Revit
             get { return _tableCellCombinedParameterData; }
         }
 
+        public void Create()
+        {
+            _tableCellCombinedParameterData = TableCellCombinedParameterData.Create();
+        }
+
         public IElementId CategoryId
         {
             // Each read returns a new wrapper, so two reads are distinct objects even when the ids

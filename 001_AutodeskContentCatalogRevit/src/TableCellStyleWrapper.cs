@@ -3,6 +3,8 @@ extern alias SSON;
 using RevitAPI::Autodesk.Revit.DB;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
+using HorizontalAlignmentStyle = Autodesk.ContentCatalog.RevitCommon.Enums.HorizontalAlignmentStyle;
+using VerticalAlignmentStyle = Autodesk.ContentCatalog.RevitCommon.Enums.VerticalAlignmentStyle;
 
 namespace Autodesk.ContentCatalog.Revit
 {
@@ -62,8 +64,8 @@ namespace Autodesk.ContentCatalog.Revit
 
         public HorizontalAlignmentStyle FontHorizontalAlignment
         {
-            get { return _tableCellStyle.FontHorizontalAlignment; }
-            set { _tableCellStyle.FontHorizontalAlignment = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.HorizontalAlignmentStyle)_tableCellStyle.FontHorizontalAlignment; }
+            set { _tableCellStyle.FontHorizontalAlignment = (Autodesk.Revit.DB.HorizontalAlignmentStyle)value; }
         }
 
         public string FontName
@@ -74,8 +76,8 @@ namespace Autodesk.ContentCatalog.Revit
 
         public VerticalAlignmentStyle FontVerticalAlignment
         {
-            get { return _tableCellStyle.FontVerticalAlignment; }
-            set { _tableCellStyle.FontVerticalAlignment = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.VerticalAlignmentStyle)_tableCellStyle.FontVerticalAlignment; }
+            set { _tableCellStyle.FontVerticalAlignment = (Autodesk.Revit.DB.VerticalAlignmentStyle)value; }
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ extern alias SSON;
 using RevitAPI::Autodesk.Revit.DB;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
+using SectionType = Autodesk.ContentCatalog.RevitCommon.Enums.SectionType;
 
 namespace Autodesk.ContentCatalog.Revit
 {
@@ -27,7 +28,7 @@ namespace Autodesk.ContentCatalog.Revit
         {
             // The section type passes through unchanged, and the host result is wrapped without a
             // null check.
-            return new TableSectionDataWrapper(_tableData.GetSectionData(sectionType));
+            return new TableSectionDataWrapper(_tableData.GetSectionData((Autodesk.Revit.DB.SectionType)sectionType));
         }
 
         public bool FreezeColumnsAndRows

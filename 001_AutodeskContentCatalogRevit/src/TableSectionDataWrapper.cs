@@ -7,6 +7,7 @@ using RevitAPI::Autodesk.Revit.DB;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
 using Autodesk.ContentCatalog.RevitCommon.Helpers;
+using CellType = Autodesk.ContentCatalog.RevitCommon.Enums.CellType;
 
 
 namespace Autodesk.ContentCatalog.Revit
@@ -71,12 +72,12 @@ namespace Autodesk.ContentCatalog.Revit
 
         public CellType GetCellType(int nCol)
         {
-            return _tableSectionData.GetCellType(nCol);
+            return (Autodesk.ContentCatalog.RevitCommon.Enums.CellType)_tableSectionData.GetCellType(nCol);
         }
 
         public CellType GetCellType(int nRow, int nCol)
         {
-            return _tableSectionData.GetCellType(nRow, nCol);
+            return (Autodesk.ContentCatalog.RevitCommon.Enums.CellType)_tableSectionData.GetCellType(nRow, nCol);
         }
 
         [Obsolete("Use GetCellSpec")]

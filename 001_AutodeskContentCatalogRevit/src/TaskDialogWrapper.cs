@@ -3,6 +3,10 @@ extern alias SSON;
 using RevitAPI::Autodesk.Revit.UI;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
+using TaskDialogResult = Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogResult;
+using TaskDialogCommandLinkId = Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogCommandLinkId;
+using TaskDialogCommonButtons = Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogCommonButtons;
+using TaskDialogIcon = Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogIcon;
 
 namespace Autodesk.ContentCatalog.Revit
 {
@@ -37,14 +41,14 @@ namespace Autodesk.ContentCatalog.Revit
 
         public TaskDialogCommonButtons CommonButtons
         {
-            get { return _taskDialog.CommonButtons; }
-            set { _taskDialog.CommonButtons = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogCommonButtons)_taskDialog.CommonButtons; }
+            set { _taskDialog.CommonButtons = (Autodesk.Revit.UI.TaskDialogCommonButtons)value; }
         }
 
         public TaskDialogResult DefaultButton
         {
-            get { return _taskDialog.DefaultButton; }
-            set { _taskDialog.DefaultButton = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogResult)_taskDialog.DefaultButton; }
+            set { _taskDialog.DefaultButton = (Autodesk.Revit.UI.TaskDialogResult)value; }
         }
 
         public string ExpandedContent
@@ -73,8 +77,8 @@ namespace Autodesk.ContentCatalog.Revit
 
         public TaskDialogIcon MainIcon
         {
-            get { return _taskDialog.MainIcon; }
-            set { _taskDialog.MainIcon = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogIcon)_taskDialog.MainIcon; }
+            set { _taskDialog.MainIcon = (Autodesk.Revit.UI.TaskDialogIcon)value; }
         }
 
         public string MainInstruction
@@ -104,18 +108,18 @@ namespace Autodesk.ContentCatalog.Revit
         public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent)
         {
            // Command links go onto the wrapped dialog; their ids come back as the Show result.
-           _taskDialog.AddCommandLink(id, mainContent);
+           _taskDialog.AddCommandLink((Autodesk.Revit.UI.TaskDialogCommandLinkId)id, mainContent);
         }
 
         public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent, string supportingContent)
         {
-            _taskDialog.AddCommandLink(id, mainContent, supportingContent);
+            _taskDialog.AddCommandLink((Autodesk.Revit.UI.TaskDialogCommandLinkId)id, mainContent, supportingContent);
         }
 
         public TaskDialogResult Show()
         {
            // Shows the wrapped dialog, with whatever properties were set before this call.
-           return _taskDialog.Show();
+           return (Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogResult)_taskDialog.Show();
         }
 
         public bool WasVerificationChecked()
@@ -128,18 +132,18 @@ namespace Autodesk.ContentCatalog.Revit
         {
             // These overloads call the static host TaskDialog.Show and never touch the wrapped
             // dialog, so they work after the parameterless constructor.
-            return TaskDialog.Show(title, mainInstruction);
+            return (Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogResult)TaskDialog.Show(title, mainInstruction);
         }
 
         public TaskDialogResult Show(string title, string mainInstruction, TaskDialogCommonButtons buttons)
         {
-            return TaskDialog.Show(title, mainInstruction, buttons);
+            return (Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogResult)TaskDialog.Show(title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons);
         }
 
         public TaskDialogResult Show(string title, string mainInstruction, TaskDialogCommonButtons buttons,
             TaskDialogResult defaultButton)
         {
-            return TaskDialog.Show( title, mainInstruction, buttons, defaultButton);
+            return (Autodesk.ContentCatalog.RevitCommon.Enums.TaskDialogResult)TaskDialog.Show( title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons, (Autodesk.Revit.UI.TaskDialogResult)defaultButton);
         }
     }
 }

@@ -3,6 +3,8 @@ extern alias SSON;
 using System;
 using RevitAPI::Autodesk.Revit.DB;
 using Autodesk.ContentCatalog.RevitCommon;
+using StructuralBehavior = Autodesk.ContentCatalog.RevitCommon.StructuralBehavior;
+using ThermalMaterialType = Autodesk.ContentCatalog.RevitCommon.ThermalMaterialType;
 
 
 namespace Autodesk.ContentCatalog.Revit
@@ -44,8 +46,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public StructuralBehavior Behavior
         {
-            get { return _thermalAsset.Behavior; }
-            set { _thermalAsset.Behavior = value; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.StructuralBehavior)_thermalAsset.Behavior; }
+            set { _thermalAsset.Behavior = (Autodesk.Revit.DB.StructuralBehavior)value; }
         }
 
         /// <summary>
@@ -180,7 +182,7 @@ namespace Autodesk.ContentCatalog.Revit
         public ThermalMaterialType ThermalMaterialType
         {
             // Read-only here; the type has no setter in this wrapper.
-            get { return _thermalAsset.ThermalMaterialType; }
+            get { return (Autodesk.ContentCatalog.RevitCommon.ThermalMaterialType)_thermalAsset.ThermalMaterialType; }
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace Autodesk.ContentCatalog.Revit
             => new TransmissionDataWrapper(DB.TransmissionData.ReadTransmissionData(((ModelPathWrapper) path).WrappedValue));
 
         public void SetDesiredReferenceData(IElementId id, IModelPath path, PathType pathType, bool shouldLoad) 
-            => _td.SetDesiredReferenceData(((ElementIdWrapper) id).WrappedValue, ((ModelPathWrapper) path).WrappedValue, pathType, shouldLoad);
+            => _td.SetDesiredReferenceData(((ElementIdWrapper) id).WrappedValue, ((ModelPathWrapper) path).WrappedValue, (Autodesk.Revit.DB.PathType)pathType, shouldLoad);
         
         /// <summary>
         /// Both arguments are cast to their concrete wrappers, so only data read through this class

@@ -94,7 +94,7 @@ namespace Autodesk.ContentCatalog.Revit
         }
 
         public void PostCommand(PostableCommand command) 
-            => WrappedValue.PostCommand(APIUI.RevitCommandId.LookupPostableCommandId(command));
+            => WrappedValue.PostCommand(APIUI.RevitCommandId.LookupPostableCommandId((Autodesk.Revit.UI.PostableCommand)command));
 
         public void PostCommand(string name)
             => WrappedValue.PostCommand(APIUI.RevitCommandId.LookupCommandId(name));

@@ -36,7 +36,7 @@ namespace Autodesk.ContentCatalog.Revit
 
         public List<IPanel> GetRibbonPanels() => _uiApp.GetRibbonPanels().Select(p => new PanelWrapper(p)).ToList<IPanel>();
 
-        public List<IPanel> GetRibbonPanels(Tab tab) => _uiApp.GetRibbonPanels(tab).Select(p => new PanelWrapper(p)).ToList<IPanel>();
+        public List<IPanel> GetRibbonPanels(Tab tab) => _uiApp.GetRibbonPanels((Autodesk.Revit.UI.Tab)tab).Select(p => new PanelWrapper(p)).ToList<IPanel>();
 
         public List<IPanel> GetRibbonPanels(string tabName) => 
             _uiApp.GetRibbonPanels(tabName).Select(p => new PanelWrapper(p)).ToList<IPanel>();

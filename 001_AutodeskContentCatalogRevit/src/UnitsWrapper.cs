@@ -17,20 +17,20 @@ namespace Autodesk.ContentCatalog.Revit
 
         public DecimalSymbol DecimalSymbol
         {
-            get => _units.DecimalSymbol;
-            set => _units.DecimalSymbol = value;
+            get => (Autodesk.ContentCatalog.RevitCommon.DecimalSymbol)_units.DecimalSymbol;
+            set => _units.DecimalSymbol = (Autodesk.Revit.DB.DecimalSymbol)value;
         }
 
         public DigitGroupingAmount DigitGroupingAmount
         {
-            get => _units.DigitGroupingAmount;
-            set => _units.DigitGroupingAmount = value;
+            get => (Autodesk.ContentCatalog.RevitCommon.DigitGroupingAmount)_units.DigitGroupingAmount;
+            set => _units.DigitGroupingAmount = (Autodesk.Revit.DB.DigitGroupingAmount)value;
         }
 
         public DigitGroupingSymbol DigitGroupingSymbol
         {
-            get => _units.DigitGroupingSymbol;
-            set => _units.DigitGroupingSymbol = value;
+            get => (Autodesk.ContentCatalog.RevitCommon.DigitGroupingSymbol)_units.DigitGroupingSymbol;
+            set => _units.DigitGroupingSymbol = (Autodesk.Revit.DB.DigitGroupingSymbol)value;
         }
 
         public bool IsValidObject => _units.IsValidObject;

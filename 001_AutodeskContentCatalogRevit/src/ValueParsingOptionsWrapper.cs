@@ -39,8 +39,8 @@ namespace Autodesk.ContentCatalog.Revit
 
         public RevitCommon.AllowedValues AllowedValues
         {
-            get => _valueParsingOptions.AllowedValues;
-            set => _valueParsingOptions.AllowedValues = value;
+            get => (Autodesk.ContentCatalog.RevitCommon.AllowedValues)_valueParsingOptions.AllowedValues;
+            set => _valueParsingOptions.AllowedValues = (Autodesk.Revit.DB.AllowedValues)value;
         }
 
         public bool IsValidObject => _valueParsingOptions.IsValidObject;

@@ -25,8 +25,8 @@ namespace Autodesk.ContentCatalog.Revit
 
         public RevitCommon.Enums.ShowHiddenLinesValues ShowHiddenLines
         {
-            get => _viewDisplayModel.ShowHiddenLines;
-            set => _viewDisplayModel.ShowHiddenLines = value;
+            get => (Autodesk.ContentCatalog.RevitCommon.Enums.ShowHiddenLinesValues)_viewDisplayModel.ShowHiddenLines;
+            set => _viewDisplayModel.ShowHiddenLines = (Autodesk.Revit.DB.ShowHiddenLinesValues)value;
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using Autodesk.ContentCatalog.RevitCommon;
+using Enums = Autodesk.ContentCatalog.RevitCommon.Enums;
 
 namespace Autodesk.ContentCatalog.Revit
 {
@@ -20,6 +21,6 @@ namespace Autodesk.ContentCatalog.Revit
 
         }
 
-        public Enums.ViewFamily ViewFamily => _viewFamilyType.ViewFamily;
+        public Enums.ViewFamily ViewFamily => (Enums.ViewFamily)_viewFamilyType.ViewFamily;
     }
 }

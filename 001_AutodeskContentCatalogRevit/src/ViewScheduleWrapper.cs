@@ -11,7 +11,7 @@ namespace Autodesk.ContentCatalog.Revit
     /// Wraps a Revit schedule view. The schedule lives in the base class's view field, so the base
     /// and this class always see the same element.
     /// </summary>
-    public class ViewScheduleWrapper : ViewWrapper, IViewSchedule
+    public class ViewScheduleWrapper : ViewWrapper, IViewSchedule, IStaticViewSchedule
     {
         /// <summary>
         /// Reads back through the base view field. It yields null when the stored element is not a
@@ -296,7 +296,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public string GetCellText(SectionType sectionType, int row, int col)
         {
-            return _schedule.GetCellText(sectionType, row, col);
+            return _schedule.GetCellText((Autodesk.Revit.DB.SectionType)sectionType, row, col);
         }
     }
 }

@@ -55,19 +55,19 @@ namespace Autodesk.ContentCatalog.Revit
         {
             // The enum-valued getters fall back to a default when the view is null. The setters
             // and most other members do not, and throw.
-            get => _view != null ? _view.DetailLevel : ViewDetailLevel.Undefined;
-            set => _view.DetailLevel = value;
+            get => _view != null ? (Autodesk.ContentCatalog.RevitCommon.Enums.ViewDetailLevel)_view.DetailLevel : ViewDetailLevel.Undefined;
+            set => _view.DetailLevel = (Autodesk.Revit.DB.ViewDetailLevel)value;
         }
 
         public DisplayStyle DisplayStyle
         {
-            get => _view != null ? _view.DisplayStyle : DisplayStyle.Undefined;
-            set => _view.DisplayStyle = value;
+            get => _view != null ? (Autodesk.ContentCatalog.RevitCommon.Enums.DisplayStyle)_view.DisplayStyle : DisplayStyle.Undefined;
+            set => _view.DisplayStyle = (Autodesk.Revit.DB.DisplayStyle)value;
         }
 
         public bool IsTemplate => _view != null && _view.IsTemplate;
 
-        public ViewType ViewType => _view != null ? _view.ViewType : ViewType.Undefined;
+        public ViewType ViewType => _view != null ? (Autodesk.ContentCatalog.RevitCommon.Enums.ViewType)_view.ViewType : ViewType.Undefined;
 
         public IBoundingBoxXYZ CropBox
         {
@@ -101,8 +101,8 @@ namespace Autodesk.ContentCatalog.Revit
         public ViewDiscipline Discipline
         {
             // A null view reports Coordination, not an undefined value.
-            get => _view != null ? _view.Discipline : ViewDiscipline.Coordination;
-            set => _view.Discipline = value;
+            get => _view != null ? (Autodesk.ContentCatalog.RevitCommon.Enums.ViewDiscipline)_view.Discipline : ViewDiscipline.Coordination;
+            set => _view.Discipline = (Autodesk.Revit.DB.ViewDiscipline)value;
         }
 
         public void HideElements(ICollection<IElementId> elementIdSet)
@@ -148,7 +148,7 @@ namespace Autodesk.ContentCatalog.Revit
         public IElementId Duplicate(ViewDuplicateOption option)
         {
             // Returns the id of the new view, not a wrapper around it.
-            return new ElementIdWrapper(_view.Duplicate(option));
+            return new ElementIdWrapper(_view.Duplicate((Autodesk.Revit.DB.ViewDuplicateOption)option));
         }
 
         public IViewDisplayModel GetViewDisplayModel()

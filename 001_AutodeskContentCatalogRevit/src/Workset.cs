@@ -103,6 +103,6 @@ namespace Autodesk.ContentCatalog.Revit
 
         public bool IsVisibleByDefault => _workset.IsVisibleByDefault;
 
-        public WorksetKind Kind => _workset.Kind;
+        public WorksetKind Kind => (Autodesk.ContentCatalog.RevitCommon.Enums.WorksetKind)_workset.Kind;
     }
 }

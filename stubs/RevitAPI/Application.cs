@@ -122,6 +122,11 @@ namespace Autodesk.Revit.ApplicationServices
         public event EventHandler<FailuresProcessingEventArgs> FailuresProcessing;
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
+        internal static IFailuresProcessor FailuresProcessor { get; private set; }
+
+        /// <summary>Sets the processor that handles failures no preprocessor or handler resolved.</summary>
+        public static void RegisterFailuresProcessor(IFailuresProcessor processor) => FailuresProcessor = processor;
+
         public void RaiseApplicationInitialized() => ApplicationInitialized?.Invoke(this, new ApplicationInitializedEventArgs());
 
         internal void RaiseDocumentChanged(DocumentChangedEventArgs args) => DocumentChanged?.Invoke(this, args);
@@ -356,6 +361,10 @@ namespace Autodesk.Revit.DB
             }
         }
 
+        public event System.EventHandler<DocumentClosingEventArgs> DocumentClosing;
+        public event System.EventHandler<DocumentSavedEventArgs> DocumentSaved;
+        public event System.EventHandler<DocumentSavingEventArgs> DocumentSaving;
+
         public void Save() => Save(new SaveOptions());
 
         public void Save(SaveOptions options)
@@ -368,12 +377,15 @@ namespace Autodesk.Revit.DB
             {
                 throw new Exceptions.InvalidOperationException("A document cannot be saved while a transaction is open.");
             }
-            if (Application != null && !Application.RaiseSaving(this))
+            var saving = new DocumentSavingEventArgs(this);
+            DocumentSaving?.Invoke(this, saving);
+            if (saving.IsCancelled() || (Application != null && !Application.RaiseSaving(this)))
             {
                 throw new Exceptions.OperationCanceledException("Saving was cancelled.");
             }
             DocumentStore.Save(this, PathName);
             IsModified = false;
+            DocumentSaved?.Invoke(this, new DocumentSavedEventArgs(this, RevitAPIEventStatus.Succeeded));
             Application?.RaiseSaved(this);
         }
 
@@ -410,7 +422,9 @@ namespace Autodesk.Revit.DB
             {
                 throw new Exceptions.InvalidOperationException("A document cannot be closed while a transaction is open.");
             }
-            if (Application != null && !Application.RaiseClosing(this))
+            var closing = new DocumentClosingEventArgs(this);
+            DocumentClosing?.Invoke(this, closing);
+            if (closing.IsCancelled() || (Application != null && !Application.RaiseClosing(this)))
             {
                 return false;
             }
@@ -552,7 +566,7 @@ namespace Autodesk.Revit.DB
         public bool IsValidObject => true;
         public Guid GetModelGUID() => Guid.Empty;
         public Guid GetProjectGUID() => Guid.Empty;
-        public bool Compare(ModelPath other) => string.Equals(UserVisiblePath, other?.UserVisiblePath, StringComparison.OrdinalIgnoreCase);
+        public int Compare(ModelPath other) => string.Compare(UserVisiblePath, other?.UserVisiblePath, StringComparison.OrdinalIgnoreCase);
         public void Dispose() { }
     }
 

@@ -7,7 +7,7 @@ using Autodesk.Revit.DB.Visual;
 
 namespace Autodesk.Revit.DB.Visual
 {
-    public enum AssetType { Appearance = 4, Structural = 1, Thermal = 2, Content = 3 }
+    public enum AssetType { Appearance = 4, Content = 5, Structural = 1, Thermal = 2 }
 
     public enum AssetPropertyType
     {
@@ -244,10 +244,10 @@ namespace Autodesk.Revit.DB
         public string SubClass { get; set; } = string.Empty;
         public StructuralBehavior Behavior { get; set; }
         public double Density { get; set; }
-        public XYZ PoissonRatio { get; private set; } = XYZ.Zero;
-        public XYZ ShearModulus { get; private set; } = XYZ.Zero;
-        public XYZ ThermalExpansionCoefficient { get; private set; } = XYZ.Zero;
-        public XYZ YoungModulus { get; private set; } = XYZ.Zero;
+        public XYZ PoissonRatio { get; set; } = XYZ.Zero;
+        public XYZ ShearModulus { get; set; } = XYZ.Zero;
+        public XYZ ThermalExpansionCoefficient { get; set; } = XYZ.Zero;
+        public XYZ YoungModulus { get; set; } = XYZ.Zero;
         public void SetPoissonRatio(double value) => PoissonRatio = new XYZ(value, value, value);
         public void SetShearModulus(double value) => ShearModulus = new XYZ(value, value, value);
         public void SetThermalExpansionCoefficient(double value) => ThermalExpansionCoefficient = new XYZ(value, value, value);

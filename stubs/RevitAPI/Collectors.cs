@@ -54,6 +54,7 @@ namespace Autodesk.Revit.DB
         }
 
         public Type ElementClass { get; }
+        public Type GetElementClass() => ElementClass;
 
         protected override bool Test(Element element) => ElementClass.IsInstanceOfType(element);
     }
@@ -283,6 +284,7 @@ namespace Autodesk.Revit.DB
     {
         protected WorksetFilter(bool inverted) { Inverted = inverted; }
         public bool Inverted { get; }
+        public bool IncludeStandaloneWorksetsOnly { get; set; }
         internal abstract bool Test(Workset workset);
         public bool PassesFilter(Workset workset) => Test(workset) != Inverted;
         public void Dispose() { }

@@ -2,6 +2,7 @@
 // Creation objects: the factories of a document and of the application.
 using System.Collections.Generic;
 using System.Linq;
+using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.DB;
 
 namespace Autodesk.Revit.Creation
@@ -29,11 +30,6 @@ namespace Autodesk.Revit.Creation
         public ModelCurve NewModelCurve(Curve geometryCurve, SketchPlane sketchPlane) => new ModelLine(Document, geometryCurve, sketchPlane);
 
         public DetailCurve NewDetailCurve(View view, Curve geometryCurve) => new DetailCurve(Document, geometryCurve, view);
-    }
-
-    public class Document : ItemFactoryBase
-    {
-        internal Document(DB.Document document) : base(document) { }
 
         public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, StructuralType structuralType)
         {
@@ -50,6 +46,20 @@ namespace Autodesk.Revit.Creation
             instance.LevelId = level.Id;
             return instance;
         }
+
+        public FamilyInstance NewFamilyInstance(Reference reference, XYZ location, XYZ referenceDirection, FamilySymbol symbol)
+        {
+            var instance = NewFamilyInstance(location, symbol, StructuralType.NonStructural);
+            instance.Host = Document.GetElement(reference.ElementId);
+            instance.FacingOrientation = referenceDirection;
+            return instance;
+        }
+    }
+
+    public class Document : ItemFactoryBase
+    {
+        internal Document(DB.Document document) : base(document) { }
+
     }
 
     public class FamilyItemFactory : ItemFactoryBase

@@ -19,7 +19,7 @@ namespace Autodesk.Revit.DB
         public static Color InvalidColorValue => new Color(0, 0, 0);
     }
 
-    public class Level : Element
+    public class Level : DatumPlane
     {
         public Level(Document document, string name, double elevation) : base(document) { Name = name; Elevation = elevation; }
         public double Elevation { get; set; }
@@ -28,9 +28,9 @@ namespace Autodesk.Revit.DB
         public static Level Create(Document document, double elevation) => new Level(document, "Level " + (document.AllElements.OfType<Level>().Count() + 1), elevation);
     }
 
-    public class LevelType : ElementType
+    public class LevelType : LineAndTextAttrSymbol
     {
-        public LevelType(Document document, string name) : base(document) { Name = name; }
+        public LevelType(Document document, string name) : base(document, name) { }
     }
 
     public class Material : Element
@@ -150,11 +150,6 @@ namespace Autodesk.Revit.DB
         public bool IsSuitableForModelElements => true;
     }
 
-    public class CurveElementType : ElementType
-    {
-        public CurveElementType(Document document, string name) : base(document) { Name = name; }
-    }
-
     public abstract class CurveElement : Element
     {
         private Curve _curve;
@@ -165,10 +160,10 @@ namespace Autodesk.Revit.DB
             SketchPlane = sketchPlane;
         }
 
-        public Curve GeometryCurve => _curve;
-        public SketchPlane SketchPlane { get; private set; }
+        public Curve GeometryCurve { get => _curve; set => SetGeometryCurve(value, true); }
+        public SketchPlane SketchPlane { get; set; }
         public Element LineStyle { get; set; }
-        public CurveElementType CurveElementType => Document.GetElement(GetTypeId()) as CurveElementType;
+        public CurveElementType CurveElementType => this is DetailCurve ? CurveElementType.DetailCurve : this is ModelCurve ? CurveElementType.ModelCurve : CurveElementType.Invalid;
         public Reference CenterPointReference => null;
         public ICollection<ElementId> GetLineStyleIds() => Document.AllElements.OfType<GraphicsStyle>().Select(g => g.Id).ToList();
         public void SetGeometryCurve(Curve curve, bool overrideJoins) { var old = _curve; Track(() => _curve = old); _curve = curve; }
@@ -178,6 +173,16 @@ namespace Autodesk.Revit.DB
     public class ModelCurve : CurveElement
     {
         public ModelCurve(Document document, Curve curve, SketchPlane sketchPlane) : base(document, curve, sketchPlane) { }
+
+        private bool _isReferenceLine;
+        public bool IsReferenceLine => _isReferenceLine;
+
+        public void ChangeToReferenceLine()
+        {
+            var old = _isReferenceLine;
+            Track(() => _isReferenceLine = old);
+            _isReferenceLine = true;
+        }
     }
 
     public class ModelLine : ModelCurve
@@ -275,6 +280,8 @@ namespace Autodesk.Revit.DB
     public class RevitLinkInstance : Instance
     {
         public RevitLinkInstance(Document document, RevitLinkType type) : base(document) { SetTypeId(type.Id); Name = type.Name; }
+        public static RevitLinkInstance Create(Document document, ElementId revitLinkTypeId) =>
+            new RevitLinkInstance(document, document.GetElement(revitLinkTypeId) as RevitLinkType ?? throw new Exceptions.ArgumentException("The id is not a link type."));
         public Document GetLinkDocument() => Document.Application?.Documents.Cast<Document>().FirstOrDefault(d => d.PathName == ((RevitLinkType)Document.GetElement(GetTypeId())).LinkPath);
     }
 
@@ -295,7 +302,8 @@ namespace Autodesk.Revit.DB
         public ModelPath GetAbsolutePath() => ModelPathUtils.ConvertUserVisiblePathToModelPath(System.IO.Path.GetFullPath(_path ?? "."));
         public ElementId GetReferencingId() => _referencingId;
         public LinkedFileStatus GetLinkedFileStatus() => System.IO.File.Exists(_path ?? string.Empty) ? LinkedFileStatus.Loaded : LinkedFileStatus.NotFound;
-        public static bool IsValidPathTypeForExternalFileReference(PathType pathType, ExternalFileReferenceType type) => pathType != PathType.Cloud;
+        public bool IsValidPathTypeForExternalFileReference(PathType pathType) => pathType != PathType.Cloud;
+        public static bool IsValidExternalFileReference(ExternalFileReference reference) => reference != null && !string.IsNullOrEmpty(reference._path);
     }
 
     public static class ExternalFileUtils
@@ -305,6 +313,9 @@ namespace Autodesk.Revit.DB
 
         public static ExternalFileReference GetExternalFileReference(Document document, ElementId elementId) =>
             document.GetElement(elementId)?.GetExternalFileReference();
+
+        public static string GetFileBasedTempFolder(string fileName) =>
+            System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetFileNameWithoutExtension(fileName ?? string.Empty));
 
         public static bool IsExternalFileReference(Document document, ElementId elementId) =>
             document.GetElement(elementId)?.IsExternalFileReference() ?? false;
@@ -352,7 +363,19 @@ namespace Autodesk.Revit.DB
         public void SetSegments(IList<double> segments) => _segments = segments.ToList();
         public UV GetHatchingDirection() => new UV(Math.Cos(Angle), Math.Sin(Angle));
         public UV GetSegmentDirection() => GetHatchingDirection();
-        public int GetPointLineZone(UV point) => Offset == 0 ? 0 : (int)Math.Floor((point.V - Origin.V) / Offset);
+        public int GetPointLineZone(UV point) => GetPointLineZone(point, out _);
+
+        public int GetPointLineZone(UV point, out UV nearestPoint)
+        {
+            var d = new UV(Math.Cos(Angle), Math.Sin(Angle));
+            var n = new UV(-d.V, d.U);
+            var rel = point.Subtract(Origin);
+            var across = rel.DotProduct(n);
+            var zone = Offset == 0 ? 0 : (int)Math.Round(across / Offset);
+            var along = rel.DotProduct(d) + zone * Shift;
+            nearestPoint = Origin.Add(n.Multiply(zone * Offset)).Add(d.Multiply(along - zone * Shift));
+            return zone;
+        }
         public double CalculateLinesPerLength() => Offset == 0 ? 0 : 1 / Math.Abs(Offset);
         public double CalculateLengthPerArea() => Offset == 0 ? 0 : (_segments.Count == 0 ? 1 : _segments.Where((s, i) => i % 2 == 0).Sum() / _segments.Sum()) / Math.Abs(Offset);
         public double CalculateStrokesPerArea() => Offset == 0 || _segments.Count == 0 ? 0 : _segments.Count / 2.0 / (_segments.Sum() * Math.Abs(Offset));
@@ -487,7 +510,7 @@ namespace Autodesk.Revit.DB
         }
 
         public int NumMembers { get; set; }
-        public Element Label { get; set; }
+        public FamilyParameter Label { get; set; }
         public ICollection<ElementId> GetOriginalMemberIds() => Originals.ToList();
         public ICollection<ElementId> GetCopiedMemberIds() => Copies.ToList();
 
@@ -505,6 +528,8 @@ namespace Autodesk.Revit.DB
                 }
             }
         }
+
+        public static bool IsValidArraySize(int count) => count >= 2 && count <= 200;
 
         public static bool IsElementArrayable(Document document, ElementId id) => document.GetElement(id) is Instance || document.GetElement(id) is CurveElement;
     }
@@ -612,11 +637,10 @@ namespace Autodesk.Revit.DB
         public int Size => _items.Count;
         public bool IsEmpty => _items.Count == 0;
         public new bool IsReadOnly => false;
-        public void Append(double value) => _items.Add(value);
-        public void Insert(double value, int index) => _items.Insert(index, value);
+        public void Append(ref double value) => _items.Add(value);
+        public void Insert(ref double value, int index) => _items.Insert(index, value);
         public void Clear() => _items.Clear();
-        public double get_Item(int index) => _items[index];
-        public void set_Item(int index, double value) => _items[index] = value;
+        public double this[int index] { get => _items[index]; set => _items[index] = value; }
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
@@ -703,19 +727,6 @@ namespace Autodesk.Revit.DB
         public void SetStructuralAsset(StructuralAsset asset) { var old = _structural; Track(() => _structural = old); _structural = asset; }
         public void SetThermalAsset(ThermalAsset asset) { var old = _thermal; Track(() => _thermal = old); _thermal = asset; }
         public PropertySetElement Duplicate(Document document, string name) { var copy = (PropertySetElement)CloneInto(document); copy.Name = name; return copy; }
-    }
-
-    public class EnergyDataSettings : Element
-    {
-        private EnergyDataSettings(Document document) : base(document) { Name = "Energy Settings"; }
-        public gbXMLBuildingType BuildingType { get; set; } = gbXMLBuildingType.Office;
-
-        public static EnergyDataSettings GetFromDocument(Document document)
-        {
-            var settings = document.AllElements.OfType<EnergyDataSettings>().FirstOrDefault();
-            if (settings != null) return settings;
-            using (document.BeginSetup()) return new EnergyDataSettings(document);
-        }
     }
 
     public static class ReferenceableViewUtils
@@ -877,5 +888,46 @@ namespace Autodesk.Revit.DB
         private IDuplicateTypeNamesHandler _handler;
         public IDuplicateTypeNamesHandler GetDuplicateTypeNamesHandler() => _handler;
         public void SetDuplicateTypeNamesHandler(IDuplicateTypeNamesHandler handler) => _handler = handler;
+    }
+}
+
+namespace Autodesk.Revit.DB.Analysis
+{
+    using System.Linq;
+
+    public class EnergyDataSettings : Element
+    {
+        private EnergyDataSettings(Document document) : base(document) { Name = "Energy Settings"; }
+        public gbXMLBuildingType BuildingType { get; set; } = gbXMLBuildingType.Office;
+
+        public static EnergyDataSettings GetFromDocument(Document document)
+        {
+            var settings = document.AllElements.OfType<EnergyDataSettings>().FirstOrDefault();
+            if (settings != null) return settings;
+            using (document.BeginSetup()) return new EnergyDataSettings(document);
+        }
+    }
+}
+
+namespace Autodesk.Revit.DB
+{
+    public class RevisionNumberingSequence : Element
+    {
+        private NumericRevisionSettings _numeric;
+        private AlphanumericRevisionSettings _alpha;
+
+        private RevisionNumberingSequence(Document document, string name) : base(document) { Name = name; }
+
+        public static RevisionNumberingSequence CreateNumericSequence(Document document, string name, NumericRevisionSettings settings) => new RevisionNumberingSequence(document, name) { _numeric = settings };
+        public static RevisionNumberingSequence CreateAlphanumericSequence(Document document, string name, AlphanumericRevisionSettings settings) => new RevisionNumberingSequence(document, name) { _alpha = settings };
+        public static IList<ElementId> GetAllRevisionNumberingSequences(Document document) => document.AllElements.OfType<RevisionNumberingSequence>().Select(s => s.Id).ToList();
+
+        public RevisionNumberType NumberType => _numeric != null ? RevisionNumberType.Numeric : _alpha != null ? RevisionNumberType.Alphanumeric : RevisionNumberType.None;
+        public bool HasValidNumericRevisionSettings() => _numeric != null;
+        public bool HasValidAlphanumericRevisionSettings() => _alpha != null && _alpha.GetSequence().Count > 0;
+        public NumericRevisionSettings GetNumericRevisionSettings() => _numeric;
+        public AlphanumericRevisionSettings GetAlphanumericRevisionSettings() => _alpha;
+        public void SetNumericRevisionSettings(NumericRevisionSettings settings) { _numeric = settings; _alpha = null; }
+        public void SetAlphanumericRevisionSettings(AlphanumericRevisionSettings settings) { _alpha = settings; _numeric = null; }
     }
 }

@@ -16,13 +16,17 @@ namespace Autodesk.Revit.DB.Events
         public bool IsValidObject => true;
         public bool IsCancelled() => _cancelled;
 
-        public void Cancel()
+        public bool Cancel
         {
-            if (!Cancellable)
+            get => _cancelled;
+            set
             {
-                throw new Exceptions.InvalidOperationException("This event cannot be cancelled.");
+                if (value && !Cancellable)
+                {
+                    throw new Exceptions.InvalidOperationException("This event cannot be cancelled.");
+                }
+                _cancelled = value;
             }
-            _cancelled = true;
         }
 
         public void Dispose() { }
@@ -36,6 +40,8 @@ namespace Autodesk.Revit.DB.Events
     public abstract class RevitAPIPreEventArgs : RevitAPIEventArgs
     {
         protected RevitAPIPreEventArgs(bool cancellable) : base(cancellable) { }
+
+        public new void Cancel() => base.Cancel = true;
     }
 
     public abstract class RevitAPIPostEventArgs : RevitAPIEventArgs
@@ -64,6 +70,8 @@ namespace Autodesk.Revit.DB.Events
     public abstract class PreEventArgs : RevitEventArgs
     {
         protected PreEventArgs(bool cancellable) : base(cancellable) { }
+
+        public new void Cancel() => base.Cancel = true;
     }
 
     public abstract class PostEventArgs : RevitEventArgs

@@ -105,7 +105,7 @@ namespace Autodesk.Revit.DB
         public bool IsEmpty => _items.Count == 0;
         public bool Insert(View item) { if (_items.Contains(item)) return false; _items.Add(item); return true; }
         public bool Contains(View item) => _items.Contains(item);
-        public bool Erase(View item) => _items.Remove(item);
+        public int Erase(View item) => _items.Remove(item) ? 1 : 0;
         public void Clear() => _items.Clear();
         public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
         public ViewSetIterator ForwardIterator() => new ViewSetIterator(_items);

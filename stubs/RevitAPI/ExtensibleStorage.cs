@@ -97,6 +97,8 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public FieldBuilder SetSpec(ForgeTypeId specTypeId) { Spec = specTypeId; return this; }
         public FieldBuilder SetSubSchemaGUID(Guid guid) { SubSchema = guid; return this; }
         public bool NeedsUnits() => ValueType == typeof(double) || ValueType == typeof(float) || ValueType == typeof(XYZ) || ValueType == typeof(UV);
+        public bool NeedsSubSchemaGUID() => ValueType == typeof(Entity) && SubSchema == Guid.Empty;
+        public bool Ready() => !NeedsSubSchemaGUID() && (!NeedsUnits() || Spec != null);
         public bool IsValidObject => true;
         public void Dispose() { }
     }

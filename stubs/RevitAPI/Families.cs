@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Autodesk.Revit.DB.Structure;
 
 namespace Autodesk.Revit.DB
 {
@@ -543,5 +544,16 @@ namespace Autodesk.Revit.DB
 
     public partial class Element
     {
+    }
+}
+
+namespace Autodesk.Revit.DB
+{
+    public class MEPCurve : Element
+    {
+        public MEPCurve(Document document) : base(document) { }
+        public ConnectorManager ConnectorManager { get; } = new ConnectorManager();
+        public double Diameter { get; set; }
+        public ElementId MEPSystemId => ElementId.InvalidElementId;
     }
 }

@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
-    public class Parameter : IDisposable
+    public class Parameter : APIObject
     {
         private object _value;
 
@@ -27,12 +27,12 @@ namespace Autodesk.Revit.DB
         public Element Element { get; }
         public Definition Definition { get; }
         public StorageType StorageType { get; }
-        public bool IsReadOnly { get; set; }
+        public new bool IsReadOnly { get => base.IsReadOnly; set => base.IsReadOnly = value; }
         public bool UserModifiable { get; set; } = true;
         public bool HasValue => _value != null;
         public bool IsShared => Definition is ExternalDefinition;
         public Guid GUID => Definition is ExternalDefinition e ? e.GUID : throw new Exceptions.InvalidOperationException("The parameter is not shared.");
-        public bool IsValidObject => Element != null;
+        public override bool IsValidObject => Element != null;
         public ElementId Id => Definition is InternalDefinition d ? d.Id : Definition is ExternalDefinition e ? e.Id : ElementId.InvalidElementId;
 
         public ForgeTypeId GetUnitTypeId()
@@ -97,8 +97,6 @@ namespace Autodesk.Revit.DB
         public void ClearValue() => SetRaw(null);
 
         internal void SetStored(object value) => SetRaw(value);
-
-        public void Dispose() { }
     }
 
     public class ParameterSet : IEnumerable
@@ -153,6 +151,13 @@ namespace Autodesk.Revit.DB
         public bool VariesAcrossGroups { get; set; }
         public bool Visible { get; set; } = true;
         public override ForgeTypeId GetTypeId() => BuiltInParameter == BuiltInParameter.INVALID ? new ForgeTypeId(string.Empty) : ParameterUtils.GetParameterTypeId(BuiltInParameter);
+        public ForgeTypeId GetParameterTypeId() => GetTypeId();
+
+        public ICollection<ElementId> SetAllowVaryBetweenGroups(Document document, bool allowVaryBetweenGroups)
+        {
+            VariesAcrossGroups = allowVaryBetweenGroups;
+            return new List<ElementId>();
+        }
     }
 
     public class ExternalDefinition : Definition
@@ -163,7 +168,7 @@ namespace Autodesk.Revit.DB
         {
             Name = options.Name;
             DataType = options.GetDataType();
-            GUID = options.GUID ?? Guid.NewGuid();
+            GUID = options.GUID == Guid.Empty ? Guid.NewGuid() : options.GUID;
             Visible = options.Visible;
             UserModifiable = options.UserModifiable;
             Description = options.Description ?? string.Empty;
@@ -174,7 +179,7 @@ namespace Autodesk.Revit.DB
 
         public Guid GUID { get; }
         public ElementId Id { get; }
-        public DefinitionGroup OwnerGroup { get; internal set; }
+        public DefinitionGroup OwnerGroup { get; set; }
         public bool Visible { get; }
         public bool UserModifiable { get; }
         public string Description { get; }
@@ -193,7 +198,7 @@ namespace Autodesk.Revit.DB
         }
 
         public string Name { get; set; }
-        public Guid? GUID { get; set; }
+        public Guid GUID { get; set; } = Guid.Empty;
         public bool Visible { get; set; } = true;
         public bool UserModifiable { get; set; } = true;
         public string Description { get; set; }
@@ -287,7 +292,7 @@ namespace Autodesk.Revit.DB
 
         public int Size => _groups.Count;
         public bool IsEmpty => _groups.Count == 0;
-        public DefinitionGroup get_Item(string name) => _groups.FirstOrDefault(g => g.Name == name);
+        public DefinitionGroup this[string name] => _groups.FirstOrDefault(g => g.Name == name);
         public bool Contains(DefinitionGroup group) => _groups.Contains(group);
 
         internal DefinitionGroup CreateRaw(string name)
@@ -299,7 +304,7 @@ namespace Autodesk.Revit.DB
 
         public DefinitionGroup Create(string name)
         {
-            if (get_Item(name) != null)
+            if (this[name] != null)
             {
                 throw new Exceptions.ArgumentException("A group of that name already exists.");
             }
@@ -340,7 +345,7 @@ namespace Autodesk.Revit.DB
 
         public int Size => _items.Count;
         public bool IsEmpty => _items.Count == 0;
-        public Definition get_Item(string name) => _items.FirstOrDefault(d => d.Name == name);
+        public Definition this[string name] => _items.FirstOrDefault(d => d.Name == name);
         public bool Contains(Definition definition) => _items.Contains(definition);
 
         internal Definition CreateRaw(ExternalDefinitionCreationOptions options)
@@ -352,7 +357,7 @@ namespace Autodesk.Revit.DB
 
         public Definition Create(ExternalDefinitionCreationOptions options)
         {
-            if (get_Item(options.Name) != null)
+            if (this[options.Name] != null)
             {
                 throw new Exceptions.ArgumentException("A definition of that name already exists in the group.");
             }
@@ -599,7 +604,7 @@ namespace Autodesk.Revit.DB
         public string IssueDate { get; set; } = string.Empty;
     }
 
-    public class SiteLocation : Element
+    public class SiteLocation : ElementType
     {
         public SiteLocation(Document document) : base(document) { Name = "Site Location"; }
         public double Latitude { get; set; }

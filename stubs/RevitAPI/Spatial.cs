@@ -81,7 +81,7 @@ namespace Autodesk.Revit.DB.Architecture
         public double UnboundedHeight { get; set; } = 8;
         public Level UpperLimit { get; set; }
         public double Volume => Area * UnboundedHeight;
-        public bool ClosedShell => true;
+        public GeometryElement ClosedShell => new GeometryElement();
         public bool IsPointInRoom(XYZ point) => false;
         public void Unplace() => Location = null;
     }
@@ -109,7 +109,7 @@ namespace Autodesk.Revit.DB.Mechanical
         public double CalculatedHeatingLoad { get; set; }
         public double CalculatedSupplyAirflow { get; set; }
         public double CeilingReflectance { get; set; }
-        public bool ClosedShell => true;
+        public GeometryElement ClosedShell => new GeometryElement();
         public ConditionType ConditionType { get; set; }
         public double DesignCoolingLoad { get; set; }
         public double DesignExhaustAirflow { get; set; }
@@ -123,13 +123,13 @@ namespace Autodesk.Revit.DB.Mechanical
         public double FloorReflectance { get; set; }
         public double LatentHeatGainperPerson { get; set; }
         public double LightingCalculationWorkplane { get; set; }
-        public bool LightingLoadUnit { get; set; }
+        public BaseLoadOn LightingLoadUnit { get; set; }
         public double LimitOffset { get; set; }
         public double NumberofPeople { get; set; }
         public OccupancyUnit OccupancyUnit { get; set; }
         public bool Occupiable { get; set; } = true;
         public bool Plenum { get; set; }
-        public bool PowerLoadUnit { get; set; }
+        public BaseLoadOn PowerLoadUnit { get; set; }
         public ReturnAirflowType ReturnAirflow { get; set; }
         public Room Room { get; set; }
         public double SensibleHeatGainperPerson { get; set; }
@@ -220,6 +220,13 @@ namespace Autodesk.Revit.DB
 
     public abstract class RoutingCriterionBase : APIObject
     {
+    }
+
+    public class PrimarySizeCriterion : RoutingCriterionBase
+    {
+        public PrimarySizeCriterion(double minimumSize, double maximumSize) { MinimumSize = minimumSize; MaximumSize = maximumSize; }
+        public double MinimumSize { get; set; }
+        public double MaximumSize { get; set; }
     }
 
     public class RoutingPreferenceManager : APIObject

@@ -278,6 +278,10 @@ namespace Autodesk.Revit.DB
                 document.Application.RaiseFailuresProcessing(args);
                 result = args.GetProcessingResult();
             }
+            if (result == FailureProcessingResult.Continue && document.PendingFailures.Count > 0 && ApplicationServices.Application.FailuresProcessor != null)
+            {
+                result = ApplicationServices.Application.FailuresProcessor.ProcessFailures(accessor);
+            }
             if (result == FailureProcessingResult.Continue || result == FailureProcessingResult.ProceedWithCommit)
             {
                 if (document.PendingFailures.Any(f => f.GetSeverity() >= FailureSeverity.Error))
@@ -493,7 +497,14 @@ namespace Autodesk.Revit.DB
         public void DeleteAllWarnings() => _document.PendingFailures.RemoveAll(f => f.GetSeverity() == FailureSeverity.Warning);
         public void DeleteWarning(FailureMessageAccessor failure) => _document.PendingFailures.Remove(failure.Message);
         public bool IsElementsDeletionPermitted() => true;
-        public bool IsElementsDeletionPermitted(IList<ElementId> ids) => true;
+        public bool IsElementsDeletionPermitted(IList<ElementId> ids) => ids.All(id => _document.GetElement(id) != null);
+        public bool IsElementsDeletionPermitted(IList<ElementId> ids, out string reason)
+        {
+            var ok = IsElementsDeletionPermitted(ids);
+            reason = ok ? string.Empty : "An element is not in the document.";
+            return ok;
+        }
+        public bool IsFailureResolutionPermitted() => _active;
         public bool IsFailureResolutionPermitted(FailureMessageAccessor failure) => failure.HasResolutions();
         public bool IsFailureResolutionPermitted(FailureMessageAccessor failure, FailureResolutionType type) => failure.HasResolutionOfType(type);
 
@@ -517,5 +528,28 @@ namespace Autodesk.Revit.DB
 
         public void JournalFailures(IList<FailureMessageAccessor> failures) { }
         public void Dispose() { }
+    }
+}
+
+namespace Autodesk.Revit.DB
+{
+    /// <summary>Failure kinds of the host that add-ins refer to; each is registered when first used.</summary>
+    public static class BuiltInFailures
+    {
+        internal static FailureDefinitionId Define(string guid, FailureSeverity severity, string message)
+        {
+            var id = new FailureDefinitionId(new System.Guid(guid));
+            if (FailureDefinition.Find(id) == null)
+            {
+                FailureDefinition.CreateFailureDefinition(id, severity, message);
+            }
+            return id;
+        }
+
+        public static class CopyPasteFailures
+        {
+            public static FailureDefinitionId CannotCopyDuplicates => Define("6a3f1d52-95c1-4a0f-8c0e-1b2d3e4f5a01", FailureSeverity.Warning, "Duplicate types were renamed or not copied.");
+            public static FailureDefinitionId CannotPasteDuplicates => Define("6a3f1d52-95c1-4a0f-8c0e-1b2d3e4f5a02", FailureSeverity.Warning, "Duplicate types were not pasted.");
+        }
     }
 }

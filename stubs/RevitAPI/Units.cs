@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using Autodesk.Revit.DB.Analysis;
 
 namespace Autodesk.Revit.DB
 {
@@ -13,7 +14,7 @@ namespace Autodesk.Revit.DB
         public ForgeTypeId() : this(string.Empty) { }
         public ForgeTypeId(string typeId) { TypeId = typeId ?? string.Empty; }
 
-        public string TypeId { get; private set; }
+        public string TypeId { get; set; }
         public bool IsValidObject => true;
 
         /// <summary>The id without its version: "schema:name".</summary>
@@ -732,5 +733,15 @@ namespace Autodesk.Revit.DB
         public static string GetLabelForBuiltInParameter(ForgeTypeId parameterTypeId) => FromTypeId(parameterTypeId);
         public static string GetLabelForDiscipline(ForgeTypeId disciplineTypeId) => FromTypeId(disciplineTypeId);
         public static string GetLabelForGroup(ForgeTypeId groupTypeId) => FromTypeId(groupTypeId);
+    }
+}
+
+namespace Autodesk.Revit.DB
+{
+    public static class SpecUtils
+    {
+        public static bool IsSpec(ForgeTypeId specTypeId) => specTypeId != null && ForgeTypeId.SchemaOf(specTypeId.TypeId).StartsWith("autodesk.spec", System.StringComparison.Ordinal) && !ForgeTypeId.SchemaOf(specTypeId.TypeId).StartsWith("autodesk.spec.discipline", System.StringComparison.Ordinal);
+        public static bool IsValidDataType(ForgeTypeId dataType) => IsSpec(dataType) || Category.IsBuiltInCategory(dataType);
+        public static System.Collections.Generic.IList<ForgeTypeId> GetAllSpecs() => UnitUtils.GetAllMeasurableSpecs();
     }
 }

@@ -57,6 +57,7 @@ namespace Autodesk.Revit.DB
         public void SetViewDisplayModel(ViewDisplayModel model) => _displayModel = model;
         public IList<ElementId> GetReferenceCallouts() => new List<ElementId>();
         public ViewCropRegionShapeManager GetCropRegionShapeManager() => new ViewCropRegionShapeManager();
+        public static ViewCropRegionShapeManager GetCropRegionShapeManagerForReferenceCallout(Document document, ElementId callout) => new ViewCropRegionShapeManager();
 
         public ElementId Duplicate(ViewDuplicateOption option)
         {
@@ -316,7 +317,7 @@ namespace Autodesk.Revit.DB
         public ForgeTypeId GetSpecTypeId() => new ForgeTypeId(string.Empty);
         public bool CanTotal() => FieldType != ScheduleFieldType.Count;
         public bool CanTotalByAssemblyType() => false;
-        public bool CreatesCircularReferences() => false;
+        public bool CreatesCircularReferences(ScheduleFieldId fieldId) => fieldId != null && fieldId.Equals(FieldId);
         public void ResetOverride() => IsOverridden = false;
         public FormatOptions GetFormatOptions() => new FormatOptions();
         public void SetFormatOptions(FormatOptions options) { }
@@ -437,6 +438,7 @@ namespace Autodesk.Revit.DB
             return added;
         }
 
+        public ScheduleField InsertField(ScheduleFieldType fieldType, int index) => InsertField(new SchedulableField(fieldType), index);
         public ScheduleField InsertField(ScheduleFieldType fieldType, ElementId parameterId, int index) => InsertField(new SchedulableField(fieldType, parameterId), index);
 
         public void RemoveField(ScheduleFieldId fieldId) => _fields.RemoveAll(f => f.FieldId.Equals(fieldId));
@@ -621,7 +623,8 @@ namespace Autodesk.Revit.DB
         internal TableData(ViewSchedule schedule) { _schedule = schedule; }
         public int NumberOfSections => 4;
         public bool FreezeColumnsAndRows { get; set; }
-        public double Width => _schedule.Definition.GetFieldCount();
+        private double? _width;
+        public double Width { get => _width ?? _schedule.Definition.GetFieldCount(); set => _width = value; }
         public int WidthInPixels => (int)(Width * 96);
         public TableSectionData GetSectionData(SectionType sectionType) => new TableSectionData(_schedule, sectionType);
         public TableSectionData GetSectionData(int section) => new TableSectionData(_schedule, (SectionType)section);
@@ -700,14 +703,21 @@ namespace Autodesk.Revit.DB
             NumberOfColumns = _rows.Select(r => r.Count).DefaultIfEmpty(0).Max();
         }
 
-        public int NumberOfRows => _rows.Count;
-        public int NumberOfColumns { get; }
+        public int NumberOfRows
+        {
+            get => _rows.Count;
+            set { while (_rows.Count < value) _rows.Add(new List<string>()); while (_rows.Count > value) _rows.RemoveAt(_rows.Count - 1); }
+        }
+
+        public int NumberOfColumns { get; set; }
         public int FirstRowNumber => 0;
         public int FirstColumnNumber => 0;
         public int LastRowNumber => NumberOfRows - 1;
         public int LastColumnNumber => NumberOfColumns - 1;
         public string GetCellText(int row, int column) => row >= 0 && row < _rows.Count && column >= 0 && column < _rows[row].Count ? _rows[row][column] : string.Empty;
         public CellType GetCellType(int row, int column) => CellType.Text;
+        public CellType GetCellType(int column) => CellType.Text;
+        public FormatOptions GetCellFormatOptions(int column, Document document) => new FormatOptions();
         public ForgeTypeId GetCellSpec(int row, int column) => new ForgeTypeId(string.Empty);
         public FormatOptions GetCellFormatOptions(int row, int column, Document document) => new FormatOptions();
         public TableCellCalculatedValueData GetCellCalculatedValue(int row, int column) => new TableCellCalculatedValueData();

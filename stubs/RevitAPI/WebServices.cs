@@ -23,7 +23,8 @@ namespace Autodesk.Revit
         public string GetExchangeUrl() => "https://127.0.0.1/";
         public bool IsLoggedIn() => !string.IsNullOrEmpty(_token) && !IsLoginExpired();
         public bool IsLoginExpired() => DateTime.UtcNow >= _expiry;
-        public DateTime GetLoginExpiryDate() => _expiry;
+        /// <summary>The expiry as seconds since 1970-01-01 UTC (0 when nobody is signed in).</summary>
+        public int GetLoginExpiryDate() => _expiry == DateTime.MinValue ? 0 : (int)(_expiry - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
         public string GetLoginUserName() => _userName;
         public string GetUserId() => _userId;
         public string GetOAuth2AccessToken() => IsLoggedIn() ? _token : string.Empty;

@@ -372,20 +372,7 @@ namespace Autodesk.Revit.UI
         }
     }
 
-    public enum PostableCommand
-    {
-        CopyToClipboard = 1,
-        PasteFromClipboard = 2,
-        Duplicate = 3,
-        CopyPaste = 4,
-        Paste = 5,
-        Delete = 6,
-        Undo = 7,
-        Redo = 8,
-        Save = 9,
-        Close = 10,
-        SynchronizeNow = 11,
-    }
+    public enum PostableCommand { CopyPaste = 0, CopyToClipboard = 1, Duplicate = 2, LinkedModel = 3, Paste = 4, PasteFromClipboard = 5, Delete = 6, Undo = 7, Redo = 8, Save = 9, Close = 10, SynchronizeNow = 11 }
 
     public interface IExternalEventHandler
     {
@@ -452,8 +439,10 @@ namespace Autodesk.Revit.UI.Events
 {
     using Autodesk.Revit.DB.Events;
 
-    public class IdlingEventArgs : RevitAPISingleEventArgs
+    public class IdlingEventArgs : RevitAPIPreEventArgs
     {
+        public IdlingEventArgs() : base(false) { }
+
         public bool RaiseWithoutDelay => _raiseWithoutDelay;
         private bool _raiseWithoutDelay;
         public void SetRaiseWithoutDelay() => _raiseWithoutDelay = true;
