@@ -6,5 +6,8 @@ namespace Autodesk.ContentCatalog.RevitCommon
     /// </summary>
     public enum FillPatternHostOrientation
     {
+        ToView = 0,
+        ToHost = 1,
+        AsText = 2
     }
 }
