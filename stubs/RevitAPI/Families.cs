@@ -14,9 +14,9 @@ namespace Autodesk.Revit.DB
     {
         public Family(Document document, string name, Category category) : base(document)
         {
+            // The family element itself is in no category; its types and instances are.
             Name = name;
             FamilyCategory = category;
-            Category = category;
         }
 
         /// <summary>The family document this family was loaded from, kept so it can be edited again.</summary>
