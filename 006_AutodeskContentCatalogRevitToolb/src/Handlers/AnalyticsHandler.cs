@@ -17,6 +17,7 @@ using Autodesk.ContentCatalog.RevitToolbar.Views;
 using Autodesk.ContentCatalog.SelroMex.Abstract;
 using Autodesk.ContentCatalog.SelroMex.Enums;
 using Autodesk.ContentCatalog.SelroMex.ProjectAnalytics;
+using Autodesk.ContentCatalog.SelroMex.Util;
 using JetBrains.Annotations;
 using Ninject;
 

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
 using Autodesk.ContentCatalog.RevitWatermarking;
+using Autodesk.ContentCatalog.RevitWatermarking.Interfaces;
 using Ninject;
 
 namespace Autodesk.ContentCatalog.RevitToolbar.Helpers

@@ -224,7 +224,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Utils
             string ModelProjectPath = "";
             if (doc.IsWorkshared)
             {
-                ModelProjectPath = ModelPathUtils.ConvertModelPathToUserVisiblePath(doc.GetWorksharingCentralModelPath());
+                ModelProjectPath = Entry.Revit.ModelPathUtils.ConvertModelPathToUserVisiblePath(doc.GetWorksharingCentralModelPath());
             }
             return ModelProjectPath;
         }

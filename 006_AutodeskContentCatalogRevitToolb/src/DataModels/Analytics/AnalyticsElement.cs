@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
@@ -11,7 +12,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.DataModels.Analytics
     /// </summary>
     public class AnalyticsElement
     {
-        public static Dictionary<int, string> Worksets { get; set; } = new Dictionary<int, string>();
+        public static Dictionary<int, Guid> Worksets { get; set; } = new Dictionary<int, Guid>();
 
         public static Dictionary<int, string> Phases { get; set; } = new Dictionary<int, string>();
 
@@ -25,7 +26,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.DataModels.Analytics
 
         public string Category { get; set; }
 
-        public string Workset { get; set; }
+        public Guid? Workset { get; set; }
 
         public string Phase { get; set; }
 
@@ -41,7 +42,8 @@ namespace Autodesk.ContentCatalog.RevitToolbar.DataModels.Analytics
             ElementId = Utilities.NarrowId(element.Id.Value);
             Name = element.Name;
             Category = element.Category?.Name;
-            Workset = Lookup(Worksets, element.WorksetId?.IntegerValue);
+            var worksetId = element.WorksetId?.IntegerValue;
+            Workset = worksetId.HasValue && Worksets != null && Worksets.TryGetValue(worksetId.Value, out var workset) ? workset : null;
             Phase = Lookup(Phases, Utilities.NarrowId(element.CreatedPhaseId?.Value));
             Level = Lookup(Levels, Utilities.NarrowId(element.LevelId?.Value));
         }

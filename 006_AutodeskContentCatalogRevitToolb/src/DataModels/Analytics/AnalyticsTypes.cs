@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
@@ -6,7 +7,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.DataModels.Analytics
 {
     public class AnalyticsWorkset
     {
-        public string Id { get; set; }
+        public Guid Id { get; set; }
 
         public string Kind { get; set; }
 

@@ -2,9 +2,8 @@ using System;
 using System.Linq;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Properties;
-using Autodesk.ContentCatalog.RevitToolbar.Utils;
 
-namespace Autodesk.ContentCatalog.RevitToolbar.Helpers
+namespace Autodesk.ContentCatalog.RevitToolbar.Utils
 {
     /// <summary>
     /// State of the ribbon's shared parameter button: enabled while the web app has a cloud

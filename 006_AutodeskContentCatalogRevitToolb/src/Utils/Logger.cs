@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
 
-namespace Autodesk.ContentCatalog.RevitToolbar.Helpers
+namespace Autodesk.ContentCatalog.RevitToolbar.Utils
 {
     /// <summary>
     /// Writes progress lines to the trace listeners, tagged with the caller's type.
