@@ -115,6 +115,33 @@ namespace Revit.Tests
         }
 
         [Fact]
+        public void SchemaErasedThroughTheDocumentTakesItsEntitiesAway()
+        {
+            var builder = _factory.NewSchemaBuilder(Guid.NewGuid()).SetSchemaName("Enigma");
+            builder.AddSimpleField("Key", typeof(string));
+            var schema = builder.Finish();
+            var entity = _factory.NewEntity(schema);
+            entity.Set<string>("Key", "k");
+            var transaction = _factory.NewTransaction(Document, "Clean");
+            transaction.Start();
+            Footing.SetEntity(entity);
+            Document.EraseSchemaAndAllEntities(schema);
+            transaction.Commit();
+
+            Assert.False(Footing.GetEntity(schema).IsValid());
+        }
+
+        [Fact]
+        public void DocumentWithAnOpenTransactionDoesNotClose()
+        {
+            var transaction = _factory.NewTransaction(Document, "Open");
+            transaction.Start();
+
+            Assert.False(Document.Close());
+            Assert.True(_document.IsValidObject);
+        }
+
+        [Fact]
         public void UnitTypeIdConvertsToInternalUnits()
         {
             var millimeters = _factory.UnitTypeId.Millimeters;
