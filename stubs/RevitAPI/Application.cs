@@ -253,9 +253,9 @@ namespace Autodesk.Revit.DB
     }
 
     /// <summary>
-    /// Documents saved in this process, by full path. The file on disk holds a short text
-    /// description (title, kind, element count) so that the path exists for other readers; the
-    /// content comes back from here when the path is opened again.
+    /// Documents saved in this process. The file on disk holds a short text description (title,
+    /// kind, element count) and the key of its content here, so that the content comes back when
+    /// the file is opened again, also after it was copied or moved (as the host reads the file).
     /// </summary>
     internal static class DocumentStore
     {
@@ -263,7 +263,7 @@ namespace Autodesk.Revit.DB
 
         public static Document NewDocument(Application application, string title, bool isFamily, string templatePath)
         {
-            if (!string.IsNullOrEmpty(templatePath) && Saved.TryGetValue(Path.GetFullPath(templatePath), out var template))
+            if (!string.IsNullOrEmpty(templatePath) && Find(templatePath) is Document template)
             {
                 var fromTemplate = Copy(template, application, title);
                 fromTemplate.PathName = string.Empty;
@@ -286,7 +286,7 @@ namespace Autodesk.Revit.DB
             }
             var title = Path.GetFileName(full);
             Document document;
-            if (Saved.TryGetValue(full, out var saved))
+            if (Find(full) is Document saved)
             {
                 document = Copy(saved, application, title);
             }
@@ -313,20 +313,23 @@ namespace Autodesk.Revit.DB
             {
                 throw new Exceptions.InvalidOperationException("The folder does not exist: " + directory);
             }
+            var key = Guid.NewGuid().ToString();
             File.WriteAllLines(full, new[]
             {
                 "Stand-in document",
                 "Title: " + document.Title,
                 "Kind: " + (document.IsFamilyDocument ? "family" : "project"),
                 "Elements: " + document.AllElements.Count(),
+                "Content: " + key,
             });
-            Saved[full] = Copy(document, null, document.Title);
+            Saved[key] = Copy(document, null, document.Title);
         }
 
         public static Document Find(string path)
         {
-            if (string.IsNullOrEmpty(path)) return null;
-            return Saved.TryGetValue(Path.GetFullPath(path), out var d) ? d : null;
+            if (string.IsNullOrEmpty(path) || !File.Exists(path)) return null;
+            var key = File.ReadLines(path).FirstOrDefault(l => l.StartsWith("Content: "))?.Substring(9);
+            return key != null && Saved.TryGetValue(key, out var d) ? d : null;
         }
 
         /// <summary>A full copy keeping ids, so references between elements stay valid.</summary>

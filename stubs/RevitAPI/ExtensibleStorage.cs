@@ -202,6 +202,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
                     var map = (IDictionary)Activator.CreateInstance(d.GetType());
                     foreach (DictionaryEntry pair in d) map[pair.Key] = Copy(pair.Value);
                     return map;
+                case Array a: return a.Clone();
                 case IList l when !(value is string):
                     var list = (IList)Activator.CreateInstance(l.GetType());
                     foreach (var item in l) list.Add(Copy(item));
