@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Autodesk.ContentCatalog.Communicator;
+using Autodesk.ContentCatalog.RevitToolbar;
 using Autodesk.ContentCatalog.SelroMex.Entities;
 using Xunit;
 
@@ -90,6 +91,31 @@ namespace RevitToolbar.Tests
 
             await SendText(client, "{not json");
             Assert.Contains("\"name\":\"InvalidCommand\"", await Receive(client));
+        }
+
+        [Fact]
+        public async Task TheProjectNameIsSentOnlyWhenItChanges()
+        {
+            using var client = await Connect();
+
+            await AddinCommunicator.Instance.UpdateProjectName("Annex", CancellationToken.None);
+            await AddinCommunicator.Instance.UpdateProjectName("Annex", CancellationToken.None);
+            await AddinCommunicator.Instance.UpdateProjectName("Tower", CancellationToken.None);
+
+            Assert.Contains("\"projectName\":\"Annex\"", await Receive(client));
+            Assert.Contains("\"projectName\":\"Tower\"", await Receive(client));
+        }
+
+        [Fact]
+        public async Task ACommandCarryingACompanyIdTellsTheUsersCompany()
+        {
+            using var client = await Connect();
+            var companyId = Guid.NewGuid();
+
+            await SendText(client, "{\"Action\":\"GetAuth\",\"Parameters\":{\"CompanyId\":\"" + companyId + "\"}}");
+            Dequeue();
+
+            Assert.Equal(companyId, BraririaClient.CompanyId);
         }
     }
 }
