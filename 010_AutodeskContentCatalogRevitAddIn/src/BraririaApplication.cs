@@ -23,6 +23,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using ExecutedEventArgs = Autodesk.Revit.UI.Events.ExecutedEventArgs;
+using FailureSeverity = Autodesk.Revit.DB.FailureSeverity;
 
 namespace Autodesk.ContentCatalog.RevitAddIn
 {
