@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
+using Autodesk.ContentCatalog.Revit;
+using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Helpers;
+using Autodesk.ContentCatalog.RevitToolbar.Interfaces;
+using Autodesk.ContentCatalog.RevitToolbar.Utils;
+using Ninject;
 using Xunit;
 
 namespace RevitToolbar.Tests
@@ -56,6 +61,33 @@ namespace RevitToolbar.Tests
 
             Assert.Same(failure, seen);
             Assert.Null(WorkQueue.Exception);
+        }
+
+        [Fact]
+        public void OnceTheHostIsKnownEachIdleRunsOneStepAndAsksForTheNextIdleAtOnce()
+        {
+            Utilities.Kernel = new RevitKernel();
+            Utilities.Shim = new Shim(Utilities.Kernel.Get<ISchemaHandler>(), null);
+            var host = new Autodesk.Revit.UI.UIControlledApplication(new Autodesk.Revit.ApplicationServices.Application());
+            Utilities.UIControlledApplication = new UIControlledApplicationWrapper(host);
+            var seen = new List<IUIApplication>();
+            try
+            {
+                WorkQueue.Add(app => seen.Add(app));
+                WorkQueue.Add(app => seen.Add(app));
+
+                Assert.True(host.RaiseIdling().RaiseWithoutDelay);
+                Assert.Single(seen);
+                Assert.NotNull(seen[0].Application);
+
+                host.RaiseIdling();
+                Assert.Equal(2, seen.Count);
+                Assert.False(host.RaiseIdling().RaiseWithoutDelay);
+            }
+            finally
+            {
+                Utilities.UIControlledApplication = null;
+            }
         }
     }
 }
