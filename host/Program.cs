@@ -1,6 +1,7 @@
 // The start: a console program that plays the CAD host's part for the add-in, on the stand-in of
 // the host's API (stubs/RevitAPI, stubs/RevitAPIUI); not the host's code.
 using Autodesk.ContentCatalog.RevitAddIn;
+using Autodesk.ContentCatalog.RevitToolbar.Utils;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -36,7 +37,11 @@ namespace Host
             var addin = new BraririaApplication();
             Document document = null;
 
-            var ran = Step("OnStartup", () => addin.OnStartup(uiApplication))
+            var started = Step("OnStartup", () => addin.OnStartup(uiApplication));
+            // The templates come before anything else that startup hooks or builds.
+            Console.WriteLine("  templates: " + Utilities.TemplatePath + ", " + Utilities.MaterialTemplatePath);
+
+            var ran = started
                 && Step("ApplicationInitialized", () =>
                 {
                     application.RaiseApplicationInitialized();
@@ -97,27 +102,60 @@ namespace Host
             return callee == null ? where : where + ", calling " + callee.DeclaringType?.FullName + "." + callee.Name;
         }
 
+        /// <summary>
+        /// The first call that the statement at this IL offset makes (the offset that a frame
+        /// reports is the start of its statement).
+        /// </summary>
         private static MethodBase CallAt(MethodBase method, int offset)
         {
             var il = method.GetMethodBody()?.GetILAsByteArray();
-            if (il == null || offset < 0 || offset + 4 >= il.Length)
+            var position = 0;
+            while (il != null && position < il.Length)
             {
-                return null;
+                var opCode = il[position] == 0xFE ? TwoByte[il[position + 1]] : OneByte[il[position]];
+                var operand = position + opCode.Size;
+                if (position >= offset && (opCode == OpCodes.Call || opCode == OpCodes.Callvirt || opCode == OpCodes.Newobj))
+                {
+                    return method.Module.ResolveMethod(BitConverter.ToInt32(il, operand));
+                }
+
+                position = operand + OperandSize(opCode, il, operand);
             }
 
-            var opCode = il[offset];
-            if (opCode != OpCodes.Call.Value && opCode != OpCodes.Callvirt.Value && opCode != OpCodes.Newobj.Value)
-            {
-                return null;
-            }
+            return null;
+        }
 
-            try
+        private static readonly OpCode[] OneByte = new OpCode[256];
+        private static readonly OpCode[] TwoByte = new OpCode[256];
+
+        static Program()
+        {
+            foreach (var field in typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
-                return method.Module.ResolveMethod(BitConverter.ToInt32(il, offset + 1));
+                var opCode = (OpCode)field.GetValue(null);
+                (opCode.Size == 1 ? OneByte : TwoByte)[opCode.Value & 0xFF] = opCode;
             }
-            catch (ArgumentException)
+        }
+
+        private static int OperandSize(OpCode opCode, byte[] il, int operand)
+        {
+            switch (opCode.OperandType)
             {
-                return null;
+                case OperandType.InlineNone:
+                    return 0;
+                case OperandType.ShortInlineBrTarget:
+                case OperandType.ShortInlineI:
+                case OperandType.ShortInlineVar:
+                    return 1;
+                case OperandType.InlineVar:
+                    return 2;
+                case OperandType.InlineI8:
+                case OperandType.InlineR:
+                    return 8;
+                case OperandType.InlineSwitch:
+                    return 4 + 4 * BitConverter.ToInt32(il, operand);
+                default:
+                    return 4;
             }
         }
 
