@@ -27,7 +27,8 @@ namespace RevitToolbar.Tests
 
             Assert.Equal(3, entries.Count);
             Assert.Equal(",Width##length##millimeters,Note##other##", entries[0]);
-            Assert.Equal("\"W12, heavy\",305,\"two\r\nlines\"".Replace("\r\n", System.Environment.NewLine), entries[2]);
+            Assert.Equal("W10x12,254,plain", entries[1]);
+            Assert.Equal("\"W12, heavy\",305,\"two" + System.Environment.NewLine + "lines\"", entries[2]);
 
             var offset = 0;
             var fields = TypeCatalogHelper.GetTypeCatalogEntry(new List<string> { "\"W12, heavy\",305,\"two", "lines\"", "W14,356" }, ',', ref offset);
