@@ -307,7 +307,7 @@ namespace Autodesk.Revit.DB
         public bool IsFamilyDocument { get; }
         public bool IsReadOnly { get; set; }
         public bool IsReadOnlyFile { get; set; }
-        public bool IsModifiable => UndoLogs.Count > 0;
+        public bool IsModifiable => OpenTransaction != null;
         public bool IsModified { get; internal set; }
         public bool IsWorkshared { get; set; }
         public bool IsDetached { get; set; }
@@ -367,7 +367,7 @@ namespace Autodesk.Revit.DB
         /// <summary>Records an undo step; a change outside an open transaction is refused.</summary>
         internal void Track(Action undo)
         {
-            if (UndoLogs.Count == 0)
+            if (!IsModifiable)
             {
                 if (_setup > 0)
                 {

@@ -449,6 +449,7 @@ namespace Autodesk.Revit.DB
                 {
                     if (p.IsInstance) continue;
                     type.Values.TryGetValue(p, out var value);
+                    if (value is ElementId referenced) value = Carry(familyDocument, referenced);
                     var parameter = symbol.LookupParameter(p.Definition.Name) ?? symbol.AddParameter(p.Definition, p.StorageType);
                     if (value != null && (overwrite || !parameter.HasValue))
                     {
@@ -487,9 +488,23 @@ namespace Autodesk.Revit.DB
             return family != null;
         }
 
-        public Family LoadFamily(Document targetDocument) => targetDocument.LoadFamilyFrom(this, OwnerFamilyName, null);
+        public Family LoadFamily(Document targetDocument) => LoadFamily(targetDocument, null);
 
-        public Family LoadFamily(Document targetDocument, IFamilyLoadOptions familyLoadOptions) => targetDocument.LoadFamilyFrom(this, OwnerFamilyName, familyLoadOptions);
+        /// <summary>Loads this family document into the target in a transaction of its own; the target must have none open.</summary>
+        public Family LoadFamily(Document targetDocument, IFamilyLoadOptions familyLoadOptions)
+        {
+            if (targetDocument.IsModifiable)
+            {
+                throw new Exceptions.InvalidOperationException("The target document is currently modifiable.");
+            }
+            using (var transaction = new Transaction(targetDocument, "Load Family"))
+            {
+                transaction.Start();
+                var family = targetDocument.LoadFamilyFrom(this, OwnerFamilyName, familyLoadOptions);
+                transaction.Commit();
+                return family;
+            }
+        }
 
         private string OwnerFamilyName => OwnerFamily?.Name ?? Path.GetFileNameWithoutExtension(Title);
 
@@ -537,8 +552,48 @@ namespace Autodesk.Revit.DB
             using (familyDocument.BeginSetup())
             {
                 familyDocument.OwnerFamily = new Family(familyDocument, loadedFamily.Name, loadedFamily.FamilyCategory);
+                // The family's types take the values their symbols have in this project, with the
+                // materials and patterns that these name.
+                var manager = familyDocument.FamilyManager;
+                foreach (var symbol in AllElements.OfType<FamilySymbol>().Where(s => s.FamilyId == loadedFamily.Id))
+                {
+                    var type = manager.Types.Cast<FamilyType>().FirstOrDefault(t => t.Name == symbol.Name);
+                    foreach (var parameter in symbol.ParameterList.Where(p => p.HasValue))
+                    {
+                        var familyParameter = manager.get_Parameter(parameter.Definition.Name);
+                        if (type == null || familyParameter == null || familyParameter.IsInstance) continue;
+                        type.Values[familyParameter] = parameter.Stored is ElementId id ? familyDocument.Carry(this, id) : parameter.Stored;
+                    }
+                }
             }
             return familyDocument;
+        }
+
+        /// <summary>
+        /// The id here of an element that a family's parameter value names in the source document
+        /// (a material with its assets, a fill pattern), copied here as loading or editing the
+        /// family does unless an element of its class and name is here already; other ids are kept.
+        /// </summary>
+        internal ElementId Carry(Document source, ElementId id)
+        {
+            var element = source.GetElement(id);
+            if (!(element is Material || element is FillPatternElement || element is AppearanceAssetElement || element is PropertySetElement))
+            {
+                return id;
+            }
+            var same = AllElements.FirstOrDefault(e => e.GetType() == element.GetType() && e.Name == element.Name);
+            if (same != null)
+            {
+                return same.Id;
+            }
+            var copy = element.CloneInto(this);
+            if (copy is Material material)
+            {
+                material.AppearanceAssetId = Carry(source, material.AppearanceAssetId);
+                material.StructuralAssetId = Carry(source, material.StructuralAssetId);
+                material.ThermalAssetId = Carry(source, material.ThermalAssetId);
+            }
+            return copy.Id;
         }
     }
 

@@ -97,6 +97,8 @@ namespace Autodesk.Revit.DB
         public void ClearValue() => SetRaw(null);
 
         internal void SetStored(object value) => SetRaw(value);
+
+        internal object Stored => _value;
     }
 
     public class ParameterSet : IEnumerable

@@ -33,6 +33,16 @@ namespace ToolbarContent.Tests
             Utilities.UIControlledApplication = new UIControlledApplicationWrapper(new Autodesk.Revit.UI.UIControlledApplication(Application));
             Utilities.TemplatePath = Path.Combine(Folder(), "Blank.rte");
             Application.NewProjectDocument(DB.UnitSystem.Metric).SaveAs(Utilities.TemplatePath);
+            // The material template: one type with a type parameter "Material" that carries a
+            // material or fill pattern in and out of projects.
+            var template = new DB.Document(Application, "Material.rfa", true);
+            using (template.BeginSetup())
+            {
+                template.FamilyManager.NewType("Material");
+                template.FamilyManager.AddParameter("Material", DB.GroupTypeId.Data, DB.SpecTypeId.Reference.Material, false);
+            }
+            Utilities.MaterialTemplatePath = Path.Combine(Folder(), "Material.rfa");
+            template.SaveAs(Utilities.MaterialTemplatePath);
         }
 
         public static T Get<T>() => Utilities.Kernel.Get<T>();
