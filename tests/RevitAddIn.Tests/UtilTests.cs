@@ -1,5 +1,6 @@
 using Autodesk.ContentCatalog.RevitAddIn.Commands;
 using Autodesk.Revit.ApplicationServices;
+using Autodesk.Revit.DB;
 using Xunit;
 
 namespace RevitAddIn.Tests
