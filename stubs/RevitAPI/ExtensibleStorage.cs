@@ -302,6 +302,12 @@ namespace Autodesk.Revit.DB
                 Track(() => element.Entities[schema.GUID] = old);
                 element.Entities.Remove(schema.GUID);
             }
+            // The schema leaves memory once no open document holds an entity of it.
+            if (Application == null || !Application.Documents.Cast<Document>().Any(d => d.ElementList.Any(e => e.Entities.ContainsKey(schema.GUID))))
+            {
+                Track(() => Schema.Register(schema));
+                Schema.Forget(schema);
+            }
         }
     }
 }
