@@ -19,6 +19,9 @@ namespace Autodesk.Revit.DB
         OST_Viewers = -2990010,
         OST_Views = -2990011,
         OST_GenericModel = -2000151,
+        OST_Walls = -2000011,
+        OST_Assemblies = -2000267,
+        OST_IOSModelGroups = -2000095,
     }
 
     public enum BuiltInParameter

@@ -444,6 +444,7 @@ namespace Autodesk.Revit.DB
     {
         public static string Label(BuiltInCategory category)
         {
+            if (category == BuiltInCategory.OST_IOSModelGroups) return "Model Groups";
             var name = category.ToString();
             if (name.StartsWith("OST_", StringComparison.Ordinal))
             {

@@ -101,8 +101,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Exporters
                     return null;
                 }
 
-                WatermarkHelper.SetTargetElementId(targetDoc, Utilities.NarrowId(copied.Id.Value));
                 transaction.Commit();
+                // The watermark is written in a transaction of its own, so after the copy's.
+                WatermarkHelper.SetTargetElementId(targetDoc, Utilities.NarrowId(copied.Id.Value));
                 targetDoc.SaveAs(filename);
                 targetDoc.Close(false);
 
