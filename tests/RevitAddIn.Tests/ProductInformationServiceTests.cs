@@ -31,17 +31,21 @@ namespace RevitAddIn.Tests
 
         private static async Task<Dictionary<string, RegionInfo>> RegionsFrom(CatalogServer server)
         {
+            // The client reads the address once and keeps it: the setting is held only that long,
+            // since other test runs on this machine read it too.
             using (new Setting(Setting.ContentCatalog, "ApiBaseUrl", server.BaseAddress))
             {
                 ContentCatalogApiClient.Reset();
-                try
-                {
-                    return await new ProductInformationService().GetRegionsAsync("test-token", LanguageType.English_USA);
-                }
-                finally
-                {
-                    ContentCatalogApiClient.Reset();
-                }
+                ContentCatalogApiClient.GetSdkManager();
+            }
+
+            try
+            {
+                return await new ProductInformationService().GetRegionsAsync("test-token", LanguageType.English_USA);
+            }
+            finally
+            {
+                ContentCatalogApiClient.Reset();
             }
         }
 
