@@ -23,7 +23,8 @@ namespace Autodesk.ContentCatalog.RevitAddIn.Commands
         /// <summary>
         /// The web app's address from the region and environment tables in Utilities: the
         /// environment set on this machine, and the region set beside it ("US" when none is
-        /// set). A region name that the table lacks gives null, so the callers open nothing.
+        /// set). A region name that the table lacks gives null, so the callers open nothing. The
+        /// same address serves every document, and none (doc is null before one is open).
         /// </summary>
         public static string GetUrl(Application app, Document doc)
         {
