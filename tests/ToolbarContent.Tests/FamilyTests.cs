@@ -44,5 +44,15 @@ namespace ToolbarContent.Tests
             Assert.False(imported.ModifiedInProject);
             Assert.Equal(imported.Types[0].SystemTypeId.Value, typeId.Value);
         }
+
+        [Fact]
+        public void ATypeCatalogShrinksToItsHeaderAndTheNamedTypes()
+        {
+            var catalog = new[] { ",Width##length##millimeters", "W10,254", "\"W12, heavy\",305", "w14,356", "W16,406" };
+
+            var kept = FamilyHandler.ShrinkTypeCatalog(new[] { "W12, heavy", "W14", "W16" }, catalog);
+
+            Assert.Equal(new[] { catalog[0], catalog[2], catalog[4] }, kept);
+        }
     }
 }
