@@ -60,6 +60,38 @@ namespace ToolbarContent.Tests
         }
 
         [Fact]
+        public void OverwriteReplacesTheProjectsTypeOfAnotherRevisionAndMovesItsInstances()
+        {
+            var source = Host.NewProject();
+            var target = Host.NewProject();
+            DB.Element wall;
+            DB.ElementType old;
+            using (source.BeginSetup())
+            using (target.BeginSetup())
+            {
+                Type(new DB.WallType(source, null), "Generic 200", DB.BuiltInCategory.OST_Walls, "Basic Wall");
+                old = Type(new DB.WallType(target, null), "Generic 200", DB.BuiltInCategory.OST_Walls, "Basic Wall");
+                wall = new DB.Wall(target);
+                wall.ChangeTypeId(old.Id);
+            }
+            using (var transaction = new DB.Transaction(target, "Revision"))
+            {
+                transaction.Start();
+                Host.Get<ISchemaHandler>().SetRevisionId(Autodesk.ContentCatalog.Revit.RevitFactory.Wrap(old), Guid.NewGuid());
+                transaction.Commit();
+            }
+            var data = List(source).Single(f => f.Name == "Basic Wall").Types.Single();
+            var served = Host.Served(_handler.Export(Host.Wrap(source), data, Host.NewBatch()), Guid.NewGuid(), "Basic Wall - Generic 200.rvt");
+
+            var id = _handler.Import(Host.App, Host.Wrap(target), served, "Basic Wall - Generic 200", "Basic Wall - Generic 200", "Overwrite");
+
+            var type = new DB.FilteredElementCollector(target).OfClass(typeof(DB.WallType)).Single();
+            Assert.Equal(id.Value, type.Id.Value);
+            Assert.Equal("Generic 200", type.Name);
+            Assert.Equal(type.Id, wall.GetTypeId());
+        }
+
+        [Fact]
         public void AssembliesAndModelGroupsGoThroughTheirOwnExporters()
         {
             var source = Host.NewProject();
