@@ -77,5 +77,29 @@ namespace ToolbarContent.Tests
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(written));
             File.Delete(written);
         }
+
+        [Fact]
+        public void RenameExistingGivesTheProjectsMaterialTheAliasAndPlaceExistingTakesIt()
+        {
+            var source = Host.NewProject();
+            var target = Host.NewProject();
+            DB.ElementId existing;
+            using (source.BeginSetup())
+            using (target.BeginSetup())
+            {
+                DB.Material.Create(source, "Brick");
+                existing = DB.Material.Create(target, "Brick");
+            }
+            var handler = Host.Get<MaterialsHandler>();
+            var exported = handler.Export(Host.Wrap(source), handler.GetAllMaterials(Host.Get<DataCollector>().GetProjectDataForInsertion(Host.Wrap(source)).Materials).Single(), Host.NewBatch());
+            var copy = Path.Combine(Utilities.TempPath, Guid.NewGuid() + ".rfa");
+            File.Copy(exported, copy);
+
+            var importedId = handler.Import(Host.Wrap(target), copy, "Brick", "Brick", "RenameExisting", "Old Brick");
+
+            Assert.Equal("Old Brick", target.GetElement(existing).Name);
+            Assert.Equal("Brick", target.GetElement(new DB.ElementId(importedId.Value)).Name);
+            Assert.Equal(importedId.Value, handler.Import(Host.Wrap(target), copy, "Brick", "Brick", "PlaceExisting").Value);
+        }
     }
 }
