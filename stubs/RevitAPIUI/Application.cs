@@ -240,6 +240,10 @@ namespace Autodesk.Revit.UI
                 {
                     binding.RaiseExecuted(application);
                 }
+                else
+                {
+                    Clipboard.Run(command, application.ActiveUIDocument);
+                }
             }
             ExternalEvent.RunPending(application);
         }
@@ -258,16 +262,27 @@ namespace Autodesk.Revit.UI
     {
         private readonly List<UIView> _views = new List<UIView>();
 
+        /// <summary>The selection and active view are the document's: every UIDocument of it shares them.</summary>
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Document, Tuple<Selection.Selection, View[]>> States =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Document, Tuple<Selection.Selection, View[]>>();
+
+        private readonly Tuple<Selection.Selection, View[]> _state;
+
         public UIDocument(Document document)
         {
             Document = document;
-            Selection = new Selection.Selection(document);
-            ActiveView = document.AllElements.OfType<View>().FirstOrDefault();
+            _state = States.GetValue(document, d => Tuple.Create(new Selection.Selection(d), new View[1]));
         }
 
         public Document Document { get; }
-        public Selection.Selection Selection { get; }
-        public View ActiveView { get; set; }
+        public Selection.Selection Selection => _state.Item1;
+
+        public View ActiveView
+        {
+            get => _state.Item2[0] != null && _state.Item2[0].IsValidObject ? _state.Item2[0] : Document.AllElements.OfType<View>().FirstOrDefault();
+            set => _state.Item2[0] = value;
+        }
+
         public View ActiveGraphicalView => ActiveView;
         public bool IsValidObject => Document.IsValidObject;
 
@@ -281,9 +296,14 @@ namespace Autodesk.Revit.UI
         }
 
         public void RefreshActiveView() { }
-        public void ShowElements(ElementId elementId) { }
-        public void ShowElements(ICollection<ElementId> elementIds) { }
-        public void ShowElements(Element element) { }
+        /// <summary>Shows the elements in a view of their document, which becomes the active document.</summary>
+        public void ShowElements(ElementId elementId) => ShowElements(new List<ElementId> { elementId });
+        public void ShowElements(ICollection<ElementId> elementIds)
+        {
+            if (Document.Application != null) new UIApplication(Document.Application).Activate(Document);
+        }
+
+        public void ShowElements(Element element) => ShowElements(element.Id);
 
         public void PromptForFamilyInstancePlacement(FamilySymbol familySymbol)
         {
@@ -310,6 +330,43 @@ namespace Autodesk.Revit.UI
 
     public class PromptForFamilyInstancePlacementOptions
     {
+    }
+
+    /// <summary>
+    /// The host's clipboard for the posted copy and paste commands: a copy takes the active
+    /// document's selection; a paste brings those elements (views with what they own) into the
+    /// active document.
+    /// </summary>
+    internal static class Clipboard
+    {
+        private static Document _source;
+        private static List<ElementId> _ids = new List<ElementId>();
+
+        public static void Run(RevitCommandId command, UIDocument active)
+        {
+            if (active == null) return;
+            if (command.Name == "ID_COPYTOCLIPBOARD" || command.Name == "ID_COPYPASTE")
+            {
+                _source = active.Document;
+                _ids = active.Selection.GetElementIds().ToList();
+            }
+            else if ((command.Name == "ID_PASTEFROMCLIPBOARD" || command.Name == "ID_PASTE") && _source != null && _source.IsValidObject && _ids.Count > 0 && _source != active.Document)
+            {
+                var target = active.Document;
+                var transaction = new Transaction(target, "Paste");
+                transaction.Start();
+                var copies = ElementTransformUtils.CopyElements(_source, _ids, target, Transform.Identity, new CopyPasteOptions()).ToList();
+                for (var i = 0; i < copies.Count; i++)
+                {
+                    var owned = _source.AllElements.Where(e => e.OwnerViewId == _ids[i]).Select(e => e.Id).ToList();
+                    if (owned.Count > 0 && _source.GetElement(_ids[i]) is View view && target.GetElement(copies[i]) is View copy)
+                    {
+                        ElementTransformUtils.CopyElements(view, owned, copy, Transform.Identity, new CopyPasteOptions());
+                    }
+                }
+                transaction.Commit();
+            }
+        }
     }
 
     public class UIView : IDisposable
