@@ -80,7 +80,9 @@ namespace ToolbarProject.Tests
                 SystemTypes = systemTypes.GetAllSystemTypes(data.SystemTypes),
                 Views = views.GetAllDraftingViews(data.DraftingViews)
             };
-            var json = JObject.Parse(JsonConvert.SerializeObject(new BatchExportContainer { Content = content }, new JsonSerializerSettings { ContractResolver = new BatchExportDataSerializationResolver() }))["Content"];
+            JToken json = JObject.Parse(JsonConvert.SerializeObject(new BatchExportContainer { Application = BatchExportApplication.GetAppInfo(), Content = content }, new JsonSerializerSettings { ContractResolver = new BatchExportDataSerializationResolver() }));
+            Assert.Equal(2024, (int)json["Application"]["Year"]);
+            json = json["Content"];
 
             Assert.Equal(new[] { "Footing Tag" }, json["Tags"].Single()["Families"].Select(f => (string)f["Name"]));
             Assert.Equal(new[] { "1200", "1600" }, json["Families"].Single()["Families"].Single()["Types"].Select(t => (string)t["Name"]));
@@ -92,7 +94,9 @@ namespace ToolbarProject.Tests
             var oak = json["Materials"].Single(m => (string)m["Name"] == "Oak");
             Assert.Equal(JTokenType.Integer, oak["MaterialId"].Type);
             Assert.Equal("Oak", document.GetElement((long)oak["MaterialId"]).Name);
-            Assert.Equal(data.ProjectContents.Sheets.Select(s => s.Name).OrderBy(n => n), new[] { "Plans", "Sections" });
+            Assert.Equal(new[] { "Plans", "Sections" }, data.ProjectContents.Sheets.Select(s => s.Name).OrderBy(n => n));
+            // The project id is made once and stored, so the web app sees the same project again.
+            Assert.Equal(data.ProjectContents.ProjectId, collector.GetProjectData(document, true).ProjectContents.ProjectId);
         }
 
         [Fact]
