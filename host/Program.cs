@@ -8,8 +8,6 @@ using Autodesk.Revit.UI;
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
-using System.Reflection.Emit;
 
 namespace Host
 {
@@ -84,79 +82,13 @@ namespace Host
         }
 
         /// <summary>
-        /// The add-in's method that threw and, when it could not even call the next method (a
-        /// method is compiled as a whole, so one that names a type of a missing assembly fails
-        /// before its first line), the call it could not make.
+        /// The add-in's method that threw (a method is compiled as a whole, so one that names a
+        /// type of a missing assembly fails before its first line).
         /// </summary>
         private static string Where(Exception ex)
         {
-            var frame = new StackTrace(ex).GetFrame(0);
-            var method = frame?.GetMethod();
-            if (method == null)
-            {
-                return "(no stack)";
-            }
-
-            var where = method.DeclaringType?.FullName + "." + method.Name;
-            var callee = CallAt(method, frame.GetILOffset());
-            return callee == null ? where : where + ", calling " + callee.DeclaringType?.FullName + "." + callee.Name;
-        }
-
-        /// <summary>
-        /// The first call that the statement at this IL offset makes (the offset that a frame
-        /// reports is the start of its statement).
-        /// </summary>
-        private static MethodBase CallAt(MethodBase method, int offset)
-        {
-            var il = method.GetMethodBody()?.GetILAsByteArray();
-            var position = 0;
-            while (il != null && position < il.Length)
-            {
-                var opCode = il[position] == 0xFE ? TwoByte[il[position + 1]] : OneByte[il[position]];
-                var operand = position + opCode.Size;
-                if (position >= offset && (opCode == OpCodes.Call || opCode == OpCodes.Callvirt || opCode == OpCodes.Newobj))
-                {
-                    return method.Module.ResolveMethod(BitConverter.ToInt32(il, operand));
-                }
-
-                position = operand + OperandSize(opCode, il, operand);
-            }
-
-            return null;
-        }
-
-        private static readonly OpCode[] OneByte = new OpCode[256];
-        private static readonly OpCode[] TwoByte = new OpCode[256];
-
-        static Program()
-        {
-            foreach (var field in typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static))
-            {
-                var opCode = (OpCode)field.GetValue(null);
-                (opCode.Size == 1 ? OneByte : TwoByte)[opCode.Value & 0xFF] = opCode;
-            }
-        }
-
-        private static int OperandSize(OpCode opCode, byte[] il, int operand)
-        {
-            switch (opCode.OperandType)
-            {
-                case OperandType.InlineNone:
-                    return 0;
-                case OperandType.ShortInlineBrTarget:
-                case OperandType.ShortInlineI:
-                case OperandType.ShortInlineVar:
-                    return 1;
-                case OperandType.InlineVar:
-                    return 2;
-                case OperandType.InlineI8:
-                case OperandType.InlineR:
-                    return 8;
-                case OperandType.InlineSwitch:
-                    return 4 + 4 * BitConverter.ToInt32(il, operand);
-                default:
-                    return 4;
-            }
+            var method = new StackTrace(ex).GetFrame(0)?.GetMethod();
+            return method == null ? "(no stack)" : method.DeclaringType?.FullName + "." + method.Name;
         }
 
         private static string Why(Exception ex)
