@@ -333,9 +333,9 @@ namespace Autodesk.Revit.UI
     }
 
     /// <summary>
-    /// The host's clipboard for the posted copy and paste commands: a copy takes the active
-    /// document's selection; a paste brings those elements (views with what they own) into the
-    /// active document.
+    /// The host's clipboard for the posted copy, duplicate and paste commands: a copy or a
+    /// duplicate takes the active document's selection; a paste brings those elements (views
+    /// with what they own) into the active document.
     /// </summary>
     internal static class Clipboard
     {
@@ -345,7 +345,7 @@ namespace Autodesk.Revit.UI
         public static void Run(RevitCommandId command, UIDocument active)
         {
             if (active == null) return;
-            if (command.Name == "ID_COPYTOCLIPBOARD" || command.Name == "ID_COPYPASTE")
+            if (command.Name == "ID_COPYTOCLIPBOARD" || command.Name == "ID_COPYPASTE" || command.Name == "ID_DUPLICATE")
             {
                 _source = active.Document;
                 _ids = active.Selection.GetElementIds().ToList();

@@ -134,34 +134,40 @@ namespace ToolbarProject.Tests
         }
 
         [Fact]
-        public void PlaceholderSheetsAreExportedAndCopiedIntoAProject()
+        public void SheetsAreExportedAndCopiedIntoAProject()
         {
             var source = OpenProject("Sheets", d =>
             {
                 DB.ViewSheet.CreatePlaceholder(d).Name = "Sections";
                 DB.ViewSheet.CreatePlaceholder(d).Name = "Elevations";
+                DB.ViewSheet.Create(d, DB.ElementId.InvalidElementId).Name = "Plans";
             });
             var handler = Host.Get<SheetHandler>();
             var files = new List<(string File, string Preview, bool Success)>();
 
+            // A placeholder sheet is copied at once; another sheet is duplicated and pasted
+            // into a new project through the queued steps.
             foreach (var sheet in handler.GetAllSheets(Host.Get<DataCollector>().GetProjectData(Host.Wrap(source), false).Sheets))
             {
                 handler.Export(Host.UIApp, Host.Wrap(source), sheet, Host.NewBatch(), (file, preview, success) => files.Add((file, preview, success)));
+                RunQueue();
             }
 
-            Assert.Equal(new[] { "[P2] - Elevations.rvtsheet", "[P1] - Sections.rvtsheet" }, files.Select(f => Path.GetFileName(f.File)));
+            Assert.Equal(new[] { "[P2] - Elevations.rvtsheet", "[A3] - Plans.rvtsheet", "[P1] - Sections.rvtsheet" }, files.Select(f => Path.GetFileName(f.File)));
             Assert.All(files, f => Assert.True(f.Success && File.Exists(f.File)));
+            Assert.Equal(new[] { "Elevations", "Plans", "Sections" }, Names<DB.ViewSheet>(source));
+            Assert.Same(source, new Autodesk.Revit.UI.UIApplication(Host.Application).ActiveUIDocument.Document);
 
             // The idle worker's own handler inserts (the export window resolves its own).
             handler = Host.Get<SheetHandler>();
             var target = OpenProject("Target", d => { });
             Assert.True(handler.Copy(Host.UIApp, Served(files[0].File), Host.Wrap(target), "Elevations", "Elevations"));
             RunQueue();
-            Assert.True(handler.Copy(Host.UIApp, Served(files[1].File), Host.Wrap(target), "Sections", "Sections"));
+            Assert.True(handler.Copy(Host.UIApp, Served(files[1].File), Host.Wrap(target), "Plans", "Plans"));
             RunQueue();
 
-            Assert.Equal(new[] { "Elevations", "Sections" }, Names<DB.ViewSheet>(target));
-            Assert.All(new DB.FilteredElementCollector(target).OfClass(typeof(DB.ViewSheet)).Cast<DB.ViewSheet>(), s => Assert.True(s.IsPlaceholder));
+            Assert.Equal(new[] { "Elevations", "Plans" }, Names<DB.ViewSheet>(target));
+            Assert.Equal(new[] { true, false }, new DB.FilteredElementCollector(target).OfClass(typeof(DB.ViewSheet)).Cast<DB.ViewSheet>().OrderBy(s => s.Name).Select(s => s.IsPlaceholder));
         }
     }
 }
