@@ -335,7 +335,8 @@ namespace Autodesk.Revit.DB
         /// <summary>A full copy keeping ids, so references between elements stay valid.</summary>
         public static Document Copy(Document source, Application application, string title)
         {
-            var copy = new Document(application, title, source.IsFamilyDocument);
+            // A file keeps its worksharing state and central model.
+            var copy = new Document(application, title, source.IsFamilyDocument) { IsWorkshared = source.IsWorkshared, CentralPath = source.CentralPath };
             using (copy.BeginSetup())
             {
                 copy.CopyContentFrom(source);

@@ -6,7 +6,10 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Autodesk.ContentCatalog.Communicator;
+using Autodesk.ContentCatalog.Revit;
 using Autodesk.ContentCatalog.RevitToolbar;
+using Autodesk.ContentCatalog.RevitToolbar.Commands;
+using Autodesk.ContentCatalog.RevitToolbar.Utils;
 using Autodesk.ContentCatalog.SelroMex.Entities;
 using Xunit;
 
@@ -116,6 +119,25 @@ namespace RevitToolbar.Tests
             Dequeue();
 
             Assert.Equal(companyId, BraririaClient.CompanyId);
+        }
+
+        [Fact]
+        public async Task SharedParametersUpdateWhileTheWebAppHasACloudFileAndTheHostTakesTheDownload()
+        {
+            using var client = await Connect();
+            var update = new UpdateSharedParameterBase();
+
+            // SharedParameterCloudExists sets the button's state.
+            SharedParameterUtilities.IsBtnEnabled = false;
+            Assert.False(update.IsCommandAvailable());
+            SharedParameterUtilities.IsBtnEnabled = true;
+            Assert.True(update.IsCommandAvailable());
+
+            // UpdateSharedParameterResponse, with no update shown on the button.
+            var host = new Autodesk.Revit.ApplicationServices.Application();
+            SharedParameterUtilities.UpdateSharedParameterFile(new UIApplicationWrapper(new Autodesk.Revit.UI.UIApplication(host)), "/tmp/shared.txt");
+            Assert.Equal("/tmp/shared.txt", host.SharedParametersFilename);
+            Assert.True(DateTime.UtcNow - SharedParameterUtilities.LastCheckUtc < TimeSpan.FromMinutes(1));
         }
     }
 }
