@@ -60,6 +60,21 @@ namespace ToolbarContent.Tests
         }
 
         [Fact]
+        public void GetSystemTypeInfoReadsTheFamilyNameFromAnExportedFile()
+        {
+            var source = Host.NewProject();
+            using (source.BeginSetup())
+            {
+                Type(new DB.WallType(source, null), "Generic 200", DB.BuiltInCategory.OST_Walls, "Basic Wall");
+            }
+            var exported = _handler.Export(Host.Wrap(source), List(source).Single().Types.Single(), Host.NewBatch());
+            var copy = Path.ChangeExtension(exported, ".rvt");
+            File.Copy(exported, copy, true);
+
+            Assert.Equal("Basic Wall", _handler.GetFamilyName(Host.App, Host.Wrap(source), copy));
+        }
+
+        [Fact]
         public void OverwriteReplacesTheProjectsTypeOfAnotherRevisionAndMovesItsInstances()
         {
             var source = Host.NewProject();

@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Autodesk.ContentCatalog.Revit;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Helpers;
@@ -7,6 +9,7 @@ using Autodesk.ContentCatalog.RevitToolbar.Interfaces;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
 using Autodesk.ContentCatalog.SelroMex.Abstract;
 using Ninject;
+using Xunit;
 using DB = Autodesk.Revit.DB;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -67,6 +70,22 @@ namespace ToolbarProject.Tests
             var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
             return folder;
+        }
+
+        /// <summary>
+        /// Raises the host's idle until the add-in's queue has run empty. A copy's last step (retry
+        /// or error message, then the served file deleted) names MessageBox and fails under Mono,
+        /// so each copy is run to the end before the next is queued (as one LoadFamily a time).
+        /// </summary>
+        public static void RunQueue()
+        {
+            var clock = Stopwatch.StartNew();
+            while (WorkQueue.Count > 0 && clock.ElapsedMilliseconds < 20000)
+            {
+                UIControlled.RaiseIdling();
+                Thread.Sleep(2);
+            }
+            Assert.Equal(0, WorkQueue.Count);
         }
 
         /// <summary>A batch id no other run has used (the handlers export into TempPath\batchId).</summary>

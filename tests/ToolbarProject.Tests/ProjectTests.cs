@@ -10,6 +10,7 @@ using Autodesk.ContentCatalog.RevitToolbar.DataModels;
 using Autodesk.ContentCatalog.RevitToolbar.Handlers;
 using Autodesk.ContentCatalog.RevitToolbar.Helpers;
 using Autodesk.ContentCatalog.RevitToolbar.Interfaces;
+using Autodesk.ContentCatalog.RevitToolbar.Utils;
 using Autodesk.ContentCatalog.SelroMex.Util;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -185,6 +186,40 @@ namespace ToolbarProject.Tests
             Assert.True(EnigmaCleanHandler.CleanProject(Host.Wrap(project), Host.Get<IRevitFactory>()));
             Assert.Empty(project.ProjectInformation.GetEntitySchemaGuids());
             Assert.Null(DB.ExtensibleStorage.Schema.Lookup(enigma.GUID));
+        }
+
+        [Fact]
+        public void EditFamilyOpensTheFamilyAsTheActiveDocument()
+        {
+            var path = Path.Combine(Host.Folder(), "Chair.rfa");
+            var family = new DB.Document(Host.Application, "Chair.rfa", true);
+            family.SaveAs(path);
+            family.Close(false);
+
+            Host.Get<FamilyHandler>().EditFamily(path);
+            Host.RunQueue();
+
+            var active = new Autodesk.Revit.UI.UIApplication(Host.Application).ActiveUIDocument.Document;
+            Assert.Equal(path, active.PathName);
+            Assert.True(active.IsFamilyDocument);
+        }
+
+        /// <summary>The project facts that analytics' data collection reads.</summary>
+        [Fact]
+        public void AnalyticsReadsTheSiteBuildingTypeRevisionNumberingAndFileSize()
+        {
+            var project = Host.NewProject(d =>
+            {
+                d.SiteLocation.Latitude = Math.PI / 4;
+                d.SiteLocation.Longitude = -Math.PI / 2;
+            });
+            project.SaveAs(Path.Combine(Host.Folder(), "Site.rvt"));
+            var document = Host.Wrap(project);
+
+            Assert.Equal("45,-90", ProjectDataModel.GetSiteLatLon(document));
+            Assert.Equal("Office", ProjectDataModel.GetBuildingType(document));
+            Assert.Equal("PerProject", ProjectDataModel.GetRevisionSettings(document).RevisionNumbering);
+            Assert.Equal(new FileInfo(project.PathName).Length, Utilities.GetFileSizeBytes(document));
         }
     }
 }

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using Autodesk.ContentCatalog.RevitToolbar.Handlers;
 using Autodesk.ContentCatalog.RevitToolbar.Helpers;
 using Xunit;
@@ -39,22 +37,6 @@ namespace ToolbarProject.Tests
             return view;
         }
 
-        /// <summary>
-        /// Raises the host's idle until the add-in's queue has run empty. A copy's last step (retry
-        /// or error message, then the served file deleted) names MessageBox and fails under Mono,
-        /// so each copy is run to the end before the next is queued (as one LoadFamily a time).
-        /// </summary>
-        private static void RunQueue()
-        {
-            var clock = Stopwatch.StartNew();
-            while (WorkQueue.Count > 0 && clock.ElapsedMilliseconds < 20000)
-            {
-                Host.UIControlled.RaiseIdling();
-                Thread.Sleep(2);
-            }
-            Assert.Equal(0, WorkQueue.Count);
-        }
-
         /// <summary>The file as LoadFamily hands it to Copy: beside it with the .rvt extension.</summary>
         private static string Served(string file)
         {
@@ -76,7 +58,7 @@ namespace ToolbarProject.Tests
             foreach (var view in handler.GetAllDraftingViews(Host.Get<DataCollector>().GetProjectData(Host.Wrap(source), false).DraftingViews))
             {
                 handler.Export(Host.Wrap(source), view, Host.NewBatch(), (file, preview, success) => files.Add((file, preview, success)));
-                RunQueue();
+                Host.RunQueue();
             }
 
             Assert.Equal(new[] { "Roof Detail.view", "Wall Detail.view" }, files.Select(f => Path.GetFileName(f.File)));
@@ -92,9 +74,9 @@ namespace ToolbarProject.Tests
             handler = Host.Get<DraftingViewHandler>();
             var target = OpenProject("Target", d => { });
             Assert.True(handler.Copy(Host.UIApp, Served(files[0].File), Host.Wrap(target), "Roof Detail", "Roof Detail"));
-            RunQueue();
+            Host.RunQueue();
             Assert.True(handler.Copy(Host.UIApp, Served(files[1].File), Host.Wrap(target), "Wall Detail", "Wall Detail 2"));
-            RunQueue();
+            Host.RunQueue();
 
             Assert.Equal(new[] { "Roof Detail", "Wall Detail 2" }, Names<DB.ViewDrafting>(target));
             Assert.Equal(2, new DB.FilteredElementCollector(target).OfClass(typeof(DB.DetailCurve)).GetElementCount());
@@ -114,7 +96,7 @@ namespace ToolbarProject.Tests
             foreach (var schedule in handler.GetAllScheduleViews(Host.Get<DataCollector>().GetProjectData(Host.Wrap(source), false).Schedules))
             {
                 handler.Export(Host.Wrap(source), schedule, Host.NewBatch(), (file, preview, success) => files.Add((file, preview, success)));
-                RunQueue();
+                Host.RunQueue();
             }
 
             Assert.Equal(new[] { "Cable Tray Schedule.schedule", "Generic Model Schedule.schedule" }, files.Select(f => Path.GetFileName(f.File)));
@@ -125,9 +107,9 @@ namespace ToolbarProject.Tests
             handler = Host.Get<ScheduleHandler>();
             var target = OpenProject("Target", d => { });
             Assert.True(handler.Copy(Host.UIApp, Served(files[0].File), Host.Wrap(target), "Cable Tray Schedule", "Cable Tray Schedule"));
-            RunQueue();
+            Host.RunQueue();
             Assert.True(handler.Copy(Host.UIApp, Served(files[1].File), Host.Wrap(target), "Generic Model Schedule", "Models"));
-            RunQueue();
+            Host.RunQueue();
 
             Assert.Equal(new[] { "Cable Tray Schedule", "Models" }, Names<DB.ViewSchedule>(target));
             Assert.Empty(Names<DB.ViewDrafting>(target));
@@ -150,7 +132,7 @@ namespace ToolbarProject.Tests
             foreach (var sheet in handler.GetAllSheets(Host.Get<DataCollector>().GetProjectData(Host.Wrap(source), false).Sheets))
             {
                 handler.Export(Host.UIApp, Host.Wrap(source), sheet, Host.NewBatch(), (file, preview, success) => files.Add((file, preview, success)));
-                RunQueue();
+                Host.RunQueue();
             }
 
             Assert.Equal(new[] { "[P2] - Elevations.rvtsheet", "[A3] - Plans.rvtsheet", "[P1] - Sections.rvtsheet" }, files.Select(f => Path.GetFileName(f.File)));
@@ -162,9 +144,9 @@ namespace ToolbarProject.Tests
             handler = Host.Get<SheetHandler>();
             var target = OpenProject("Target", d => { });
             Assert.True(handler.Copy(Host.UIApp, Served(files[0].File), Host.Wrap(target), "Elevations", "Elevations"));
-            RunQueue();
+            Host.RunQueue();
             Assert.True(handler.Copy(Host.UIApp, Served(files[1].File), Host.Wrap(target), "Plans", "Plans"));
-            RunQueue();
+            Host.RunQueue();
 
             Assert.Equal(new[] { "Elevations", "Plans" }, Names<DB.ViewSheet>(target));
             Assert.Equal(new[] { true, false }, new DB.FilteredElementCollector(target).OfClass(typeof(DB.ViewSheet)).Cast<DB.ViewSheet>().OrderBy(s => s.Name).Select(s => s.IsPlaceholder));

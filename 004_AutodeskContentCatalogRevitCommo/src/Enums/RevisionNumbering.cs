@@ -6,5 +6,7 @@ namespace Autodesk.ContentCatalog.RevitCommon.Enums
     /// </summary>
     public enum RevisionNumbering
     {
+        PerSheet = 0,
+        PerProject = 1
     }
 }
