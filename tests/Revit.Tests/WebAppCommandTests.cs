@@ -21,16 +21,16 @@ namespace Revit.Tests
         }
 
         private readonly IRevitFactory _factory = new RevitFactory();
+        private readonly Autodesk.Revit.ApplicationServices.Application _application = new Autodesk.Revit.ApplicationServices.Application();
         private readonly DB.Document _saved;
         private readonly IUIApplication _uiApp;
         private readonly string _folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
         public WebAppCommandTests()
         {
-            var application = new Autodesk.Revit.ApplicationServices.Application();
-            _uiApp = new UIApplicationWrapper(new Autodesk.Revit.UI.UIApplication(application));
+            _uiApp = new UIApplicationWrapper(new Autodesk.Revit.UI.UIApplication(_application));
             Directory.CreateDirectory(_folder);
-            _saved = application.NewProjectDocument(DB.UnitSystem.Metric);
+            _saved = _application.NewProjectDocument(DB.UnitSystem.Metric);
         }
 
         [Fact]
@@ -88,7 +88,7 @@ namespace Revit.Tests
 
             // LoadFamilyTemplate: a new family from the .rft, saved beside it as .rfa.
             var familyTemplate = Path.Combine(_folder, "Chair.rft");
-            var rft = new DB.Document(_saved.Application, "Chair.rft", true);
+            var rft = new DB.Document(_application, "Chair.rft", true);
             rft.SaveAs(familyTemplate);
             rft.Close(false);
             var family = _uiApp.Application.NewFamilyDocument(familyTemplate);
@@ -105,7 +105,7 @@ namespace Revit.Tests
         [Fact]
         public void GetParameterNamesReadsTheFamilysParameters()
         {
-            var family = new DB.Document(_saved.Application, "Desk.rfa", true);
+            var family = new DB.Document(_application, "Desk.rfa", true);
             using (family.BeginSetup())
             {
                 family.FamilyManager.AddParameter("Width", DB.GroupTypeId.Geometry, DB.SpecTypeId.Length, false);

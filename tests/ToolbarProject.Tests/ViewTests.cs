@@ -138,6 +138,7 @@ namespace ToolbarProject.Tests
             Assert.Equal(new[] { "[P2] - Elevations.rvtsheet", "[A3] - Plans.rvtsheet", "[P1] - Sections.rvtsheet" }, files.Select(f => Path.GetFileName(f.File)));
             Assert.All(files, f => Assert.True(f.Success && File.Exists(f.File)));
             Assert.Equal(new[] { "Elevations", "Plans", "Sections" }, Names<DB.ViewSheet>(source));
+            Assert.Empty(Names<DB.ViewDrafting>(source));
             Assert.Same(source, new Autodesk.Revit.UI.UIApplication(Host.Application).ActiveUIDocument.Document);
 
             // The idle worker's own handler inserts (the export window resolves its own).
