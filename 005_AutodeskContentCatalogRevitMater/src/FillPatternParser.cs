@@ -15,11 +15,8 @@ namespace Autodesk.ContentCatalog.RevitMaterials
   {
     private const int PreviewSize = 256;
 
-    private readonly IRevitFactory _revitFactory;
-
     public FillPatternParser(IRevitFactory revitFactory)
     {
-      _revitFactory = revitFactory;
     }
 
     /// <summary>

@@ -1,14 +1,10 @@
 namespace Autodesk.ContentCatalog.SelroMex.Enums
 {
     /// <summary>
-    /// Fields a search looks in (the names SearchFilterSettings.DefaultSearchFields holds)
+    /// A field a search looks in; only the obsolete IncludeSearchFields names it, and no code names
+    /// a member.
     /// </summary>
     public enum SearchField
     {
-        Title,
-        Family,
-        Category,
-        MaterialClass,
-        Tag
     }
 }

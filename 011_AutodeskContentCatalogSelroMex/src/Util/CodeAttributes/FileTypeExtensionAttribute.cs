@@ -10,9 +10,6 @@ namespace Autodesk.ContentCatalog.SelroMex.Util.CodeAttributes
     {
         public FileTypeExtensionAttribute(string extension)
         {
-            Extension = extension;
         }
-
-        public string Extension { get; }
     }
 }

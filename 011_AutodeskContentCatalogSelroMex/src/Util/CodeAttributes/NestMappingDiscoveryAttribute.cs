@@ -10,9 +10,6 @@ namespace Autodesk.ContentCatalog.SelroMex.Util.CodeAttributes
     {
         public NestMappingDiscoveryAttribute(string indexName)
         {
-            IndexName = indexName;
         }
-
-        public string IndexName { get; }
     }
 }

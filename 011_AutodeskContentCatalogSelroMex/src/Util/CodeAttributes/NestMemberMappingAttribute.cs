@@ -12,10 +12,7 @@ namespace Autodesk.ContentCatalog.SelroMex.Util.CodeAttributes
     {
         public NestMemberMappingAttribute(string indexName)
         {
-            IndexName = indexName;
         }
-
-        public string IndexName { get; }
 
         public NestMappingType ElasticType { get; set; }
 

@@ -10,9 +10,6 @@ namespace Autodesk.ContentCatalog.SelroMex.Util.CodeAttributes
     {
         public StringValueAttribute(string value)
         {
-            Value = value;
         }
-
-        public string Value { get; }
     }
 }
