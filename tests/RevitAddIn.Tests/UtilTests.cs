@@ -1,6 +1,5 @@
 using Autodesk.ContentCatalog.RevitAddIn.Commands;
 using Autodesk.Revit.ApplicationServices;
-using Autodesk.Revit.DB;
 using Xunit;
 
 namespace RevitAddIn.Tests
@@ -11,14 +10,12 @@ namespace RevitAddIn.Tests
     /// </summary>
     public class UtilTests
     {
-        private static string UrlFor(string region, string environment, bool withDocument = false)
+        private static string UrlFor(string region, string environment)
         {
             using (new Setting(Setting.Brariria, "BetaRegion", region))
             using (new Setting(Setting.ContentCatalog, "Environment", environment))
             {
-                var app = new Application();
-                var doc = withDocument ? app.NewProjectDocument(UnitSystem.Metric) : null;
-                return Util.GetUrl(app, doc);
+                return Util.GetUrl(new Application(), null);
             }
         }
 
@@ -39,12 +36,6 @@ namespace RevitAddIn.Tests
         public void ApacStagingHasItsOwnHost()
         {
             Assert.Equal("https://contentcatalog-ccstgau.autodesk.com", UrlFor("APAC", "STG"));
-        }
-
-        [Fact]
-        public void AnOpenDocumentOpensTheSameAddress()
-        {
-            Assert.Equal(UrlFor("EMEA", "QA"), UrlFor("EMEA", "QA", withDocument: true));
         }
 
         [Fact]

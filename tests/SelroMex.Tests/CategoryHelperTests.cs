@@ -7,13 +7,6 @@ namespace SelroMex.Tests
     public class CategoryHelperTests
     {
         [Fact]
-        public void IdAndName_LookUpEachOther()
-        {
-            Assert.Equal("Doors", CategoryHelper.GetCategoryName(-2000023));
-            Assert.Equal(-2000023, CategoryHelper.GetCategoryId("Doors"));
-        }
-
-        [Fact]
         public void UnknownIdOrName_GivesSentinel()
         {
             Assert.Equal("INVALID", CategoryHelper.GetCategoryName(42));
@@ -21,8 +14,10 @@ namespace SelroMex.Tests
         }
 
         [Fact]
-        public void EveryEntry_RoundTrips()
+        public void IdAndName_LookUpEachOther()
         {
+            Assert.Equal("Doors", CategoryHelper.GetCategoryName(-2000023));
+            Assert.Equal(-2000023, CategoryHelper.GetCategoryId("Doors"));
             var notMirrored = CategoryHelper.CategoryIdToEnglishName
                 .Where(e => CategoryHelper.GetCategoryId(e.Value) != e.Key)
                 .Concat(CategoryHelper.EnglishNameToCategoryId

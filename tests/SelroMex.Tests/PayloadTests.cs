@@ -11,19 +11,13 @@ namespace SelroMex.Tests
             JsonConvert.DeserializeObject<Payload>("{\"un\":\"jo\",\"e\":\"" + DateTime.UtcNow.Add(span).ToString("o") + "\"}");
 
         [Fact]
-        public void FreshToken_NeitherExpiredNorExpiringSoon()
+        public void TokenWithLessThanHalfItsLifeLeft_ExpiresSoon()
         {
-            var payload = TokenExpiringIn(TimeSpan.FromMinutes(Payload.MinutesTokenValidFor));
-
-            Assert.False(payload.IsExpired());
-            Assert.False(payload.ExpiresSoon());
-        }
-
-        [Fact]
-        public void TokenWithLittleTimeLeft_ExpiresSoon()
-        {
+            var fresh = TokenExpiringIn(TimeSpan.FromMinutes(Payload.MinutesTokenValidFor));
             var payload = TokenExpiringIn(TimeSpan.FromMinutes(29));
 
+            Assert.False(fresh.IsExpired());
+            Assert.False(fresh.ExpiresSoon());
             Assert.False(payload.IsExpired());
             Assert.True(payload.ExpiresSoon());
         }
