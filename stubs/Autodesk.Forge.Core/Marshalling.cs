@@ -1,6 +1,5 @@
 // Stand-in of the maker's HTTP plumbing package (Autodesk.Forge.Core) for building and testing the add-in; not the maker's code.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -64,21 +63,11 @@ namespace Autodesk.Forge.Core
 
         private static string ToText(object value)
         {
-            switch (value)
+            if (value is bool flag)
             {
-                case null:
-                    return string.Empty;
-                case DateTime date:
-                    return date.ToString("o", CultureInfo.InvariantCulture);
-                case bool flag:
-                    return flag ? "true" : "false";
-                case string text:
-                    return text;
-                case IEnumerable items:
-                    return string.Join(",", items.Cast<object>().Select(ToText));
-                default:
-                    return Convert.ToString(value, CultureInfo.InvariantCulture);
+                return flag ? "true" : "false";
             }
+            return Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
         }
     }
 }

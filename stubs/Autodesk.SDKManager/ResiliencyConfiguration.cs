@@ -2,9 +2,7 @@
 namespace Autodesk.SDKManager
 {
     /// <summary>
-    /// Retries of a failed send (a thrown HttpRequestException or a 5xx status), the wait
-    /// between them in milliseconds, and how long in milliseconds the circuit stays open after a
-    /// send has failed through all its retries.
+    /// Retries, the wait between them and the circuit breaker's open time, as the add-in sets them.
     /// </summary>
     public class ResiliencyConfiguration
     {

@@ -1,17 +1,17 @@
 // Stand-in of the maker's SDK manager package (Autodesk.SDKManager) for building and testing the add-in; not the maker's code.
 using System.Net.Http;
 using Autodesk.Forge.Core;
+using Microsoft.Extensions.Logging.Abstractions;
 
 namespace Autodesk.SDKManager
 {
     /// <summary>
-    /// Collects the configurations and builds an SDKManager from them.
+    /// Collects the configurations and builds an SDKManager from them. The resilience settings are
+    /// taken and not acted on: each request is sent once.
     /// </summary>
     public class SdkManagerBuilder
     {
         private ApsConfiguration _apsConfiguration = new ApsConfiguration();
-
-        private ResiliencyConfiguration _resiliencyConfiguration = new ResiliencyConfiguration();
 
         private SdkManagerBuilder()
         {
@@ -30,15 +30,13 @@ namespace Autodesk.SDKManager
 
         public SdkManagerBuilder Add(ResiliencyConfiguration configuration)
         {
-            _resiliencyConfiguration = configuration;
             return this;
         }
 
         public SDKManager Build()
         {
-            var handler = new ResiliencyHandler(_resiliencyConfiguration) { InnerHandler = new HttpClientHandler() };
-            var client = new HttpClient(handler) { BaseAddress = _apsConfiguration.BaseAddress };
-            return new SDKManager(new ApsClient(new ForgeService(client)), new TraceLogger());
+            var client = new HttpClient { BaseAddress = _apsConfiguration.BaseAddress };
+            return new SDKManager(new ApsClient(new ForgeService(client)), NullLogger.Instance);
         }
     }
 }

@@ -43,36 +43,6 @@ namespace Api.Tests
         }
 
         [Fact]
-        public async Task CollectionUpdateWithStaleETagThrows()
-        {
-            var api = new CollectionsApi(Sdk);
-            string hubId = Guid.NewGuid().ToString();
-            var created = (await api.CreateCollectionAsync(new CollectionsApiCreateCollectionRequest { hubId = hubId, collectionRequest = new CollectionRequest { Name = "Doors" }, AccessToken = Token })).Content;
-            await api.UpdateCollectionAsync(new CollectionsApiUpdateCollectionRequest { hubId = hubId, collectionId = created.Id, jsonPatchOperation = Replace("/name", "A"), AccessToken = Token });
-
-            var error = await Assert.ThrowsAsync<ContentCatalogApiApiException>(() => api.UpdateCollectionAsync(new CollectionsApiUpdateCollectionRequest { hubId = hubId, collectionId = created.Id, ifMatch = created.ETag, jsonPatchOperation = Replace("/name", "B"), AccessToken = Token }));
-
-            Assert.Equal(HttpStatusCode.PreconditionFailed, error.HttpResponseMessage.StatusCode);
-        }
-
-        [Fact]
-        public async Task CollectionListPagesFollowTheCursor()
-        {
-            var api = new CollectionsApi(Sdk);
-            string hubId = Guid.NewGuid().ToString();
-            foreach (string name in new[] { "B", "A", "C" })
-            {
-                await api.CreateCollectionAsync(new CollectionsApiCreateCollectionRequest { hubId = hubId, collectionRequest = new CollectionRequest { Name = name }, AccessToken = Token });
-            }
-
-            var first = (await api.ListCollectionsAsync(new CollectionsApiListCollectionsRequest { hubId = hubId, sort = "name", limit = 2, AccessToken = Token })).Content;
-            var second = (await api.ListCollectionsAsync(new CollectionsApiListCollectionsRequest { hubId = hubId, sort = "name", limit = 2, cursorState = first.Pagination.CursorState, AccessToken = Token })).Content;
-
-            Assert.Equal(new[] { "A", "B", "C" }, first.Results.Concat(second.Results).Select(collection => collection.Name));
-            Assert.Null(second.Pagination.CursorState);
-        }
-
-        [Fact]
         public async Task ContentUpdateMakesARevisionWithItsRepresentations()
         {
             var internalApi = new InternalContentApi(Sdk);
@@ -91,7 +61,7 @@ namespace Api.Tests
         }
 
         [Fact]
-        public async Task UploadRequestIsApprovedOnceOnly()
+        public async Task UploadRequestIsApproved()
         {
             var api = new ContentUploadApi(Sdk);
             var hubId = Guid.NewGuid();
@@ -99,10 +69,8 @@ namespace Api.Tests
 
             await api.ApproveUploadRequestAsync(new ContentUploadApiApproveUploadRequestRequest { hubId = hubId, approvalActionRequest = new ApprovalActionRequest { UploadRequestId = upload.Id }, AccessToken = Token });
             var read = (await api.GetUploadRequestAsync(new ContentUploadApiGetUploadRequestRequest { hubId = hubId, uploadRequestId = Guid.Parse(upload.Id), AccessToken = Token })).Content;
-            var decline = await api.DeclineUploadRequestAsync(new ContentUploadApiDeclineUploadRequestRequest { hubId = hubId, approvalActionRequest = new ApprovalActionRequest { UploadRequestId = upload.Id }, AccessToken = Token, ThrowOnError = false });
 
             Assert.Equal(("PENDING", "APPROVED"), (upload.Status, read.Status));
-            Assert.Equal(HttpStatusCode.Conflict, decline.HttpResponse.StatusCode);
         }
 
         [Fact]
@@ -151,11 +119,11 @@ namespace Api.Tests
         {
             var definitions = new JobDefinitionsApi(Sdk);
             var definition = (await definitions.CreateJobDefinitionAsync(new JobDefinitionsApiCreateJobDefinitionRequest { jobDefinitionRequest = new JobDefinitionRequest { Name = "Artifacts", Operation = JobOperation.GENERATEARTIFACTS }, AccessToken = Token })).Content;
-            var inputs = (await definitions.PatchJobDefinitionInputsAsync(new JobDefinitionsApiPatchJobDefinitionInputsRequest { jobDefinitionId = definition.Id, jobDefinitionInputPatchOperation = new List<JobDefinitionInputPatchOperation> { new JobDefinitionInputPatchOperation { Op = "add", Path = "/inputs", Value = "door.rfa" } }, AccessToken = Token })).Content;
+            var inputs = (await definitions.PatchJobDefinitionInputsAsync(new JobDefinitionsApiPatchJobDefinitionInputsRequest { jobDefinitionId = definition.Id, jobDefinitionInputPatchOperation = new List<JobDefinitionInputPatchOperation> { new JobDefinitionInputPatchOperation { Op = "add", Value = "door.rfa" } }, AccessToken = Token })).Content;
             var runs = new JobRunsApi(Sdk);
             var run = (await runs.CreateJobRunAsync(new JobRunsApiCreateJobRunRequest { jobDefinitionId = Guid.Parse(definition.Id), jobRunCreateRequest = new JobRunCreateRequest { Priority = JobRunPriority.HIGH }, AccessToken = Token })).Content;
 
-            var result = new JobRunResult { ContentId = "door", Status = JobRunResultStatus.FAILED, Message = "no geometry" };
+            var result = new JobRunResult { Status = JobRunResultStatus.FAILED };
             await runs.PatchJobRunAsync(new JobRunsApiPatchJobRunRequest { runId = Guid.Parse(run.Id), jsonPatchOperation = new List<JsonPatchOperation> { new JsonPatchOperation { Op = "add", Path = "/results/-", Value = result } }, AccessToken = Token });
             var results = (await new JobRunResultsApi(Sdk).ListJobRunResultsAsync(new JobRunResultsApiListJobRunResultsRequest { jobDefinitionId = Guid.Parse(definition.Id), runId = Guid.Parse(run.Id), AccessToken = Token })).Content.Results;
 

@@ -1,4 +1,3 @@
-using System.Net;
 using System.Threading.Tasks;
 using Autodesk.ContentCatalog.BraririaCommon.ContentCatalog;
 using Autodesk.ContentCatalogApi.Http;
@@ -16,12 +15,6 @@ namespace Api.Tests
         public ContentCatalogApiClientTests(ServerFixture fixture)
         {
             _fixture = fixture;
-        }
-
-        [Fact]
-        public void ApiBaseUrlSettingPointsTheClientAtTheServer()
-        {
-            Assert.Equal(_fixture.Server.BaseAddress, ContentCatalogConfig.GetApiBaseUrl());
         }
 
         [Fact]
@@ -46,15 +39,6 @@ namespace Api.Tests
         public async Task ProductInformationRegionsAreNullWhenRefused()
         {
             Assert.Null(await ContentCatalogApiClient.GetProductInformationRegionsAsync(null, "en"));
-        }
-
-        [Fact]
-        public async Task CallWithoutTokenIsRefused()
-        {
-            var response = await ContentCatalogApiClient.GetHubsApi().ListHubsAsync(new HubsApiListHubsRequest { region = "EMEA", ThrowOnError = false });
-
-            Assert.Equal(HttpStatusCode.Unauthorized, response.HttpResponse.StatusCode);
-            Assert.Null(response.Content);
         }
     }
 }

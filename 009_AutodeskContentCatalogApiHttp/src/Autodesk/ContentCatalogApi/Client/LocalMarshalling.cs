@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Globalization;
-using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
@@ -14,28 +12,11 @@ namespace Autodesk.ContentCatalogApi.Client
     public static class LocalMarshalling
     {
         /// <summary>
-        /// Dates as ISO 8601, lists as comma-separated values, anything else in the invariant
-        /// culture.
+        /// A header value as text in the invariant culture (null as empty).
         /// </summary>
         public static string ParameterToString(object obj)
         {
-            switch (obj)
-            {
-                case null:
-                    return string.Empty;
-                case DateTime dateTime:
-                    return dateTime.ToString("o", CultureInfo.InvariantCulture);
-                case DateTimeOffset dateTimeOffset:
-                    return dateTimeOffset.ToString("o", CultureInfo.InvariantCulture);
-                case bool flag:
-                    return flag ? "true" : "false";
-                case string text:
-                    return text;
-                case IEnumerable items:
-                    return string.Join(",", items.Cast<object>().Select(ParameterToString));
-                default:
-                    return Convert.ToString(obj, CultureInfo.InvariantCulture);
-            }
+            return Convert.ToString(obj, CultureInfo.InvariantCulture) ?? string.Empty;
         }
 
         /// <summary>
