@@ -25,21 +25,11 @@ namespace Autodesk.Revit.ApplicationServices
 
         public string VersionNumber { get; }
         public string VersionName => "Autodesk Revit " + VersionNumber;
-        public string VersionBuild { get; set; } = "24.0.0.0";
-        public string SubVersionNumber => VersionNumber + ".0";
-        public ProductType Product { get; set; } = ProductType.Revit;
-        public LanguageType Language { get; set; } = LanguageType.English_USA;
-        public string Username { get; set; } = Environment.UserName;
-        public string LoginUserId { get; set; } = string.Empty;
-        public bool IsLoggedIn => !string.IsNullOrEmpty(LoginUserId);
+        public string VersionBuild { get; } = "24.0.0.0";
+        public string Username { get; } = Environment.UserName;
+        public string LoginUserId { get; } = string.Empty;
         public string SharedParametersFilename { get; set; } = string.Empty;
-        public string CurrentUsersDataFolderPath { get; set; } = Path.GetTempPath();
-        public string CurrentUserAddinsLocation { get; set; } = Path.GetTempPath();
-        public string AllUsersAddinsLocation { get; set; } = Path.GetTempPath();
-        public string DefaultProjectTemplate { get; set; } = string.Empty;
-        public string FamilyTemplatePath { get; set; } = string.Empty;
         public Creation.Application Create { get; }
-        public bool IsValidObject => true;
 
         public DocumentSet Documents => new DocumentSet(_documents);
 
@@ -52,7 +42,7 @@ namespace Autodesk.Revit.ApplicationServices
         /// <summary>Opens a document: one saved in this process comes back as saved; any other existing file opens empty.</summary>
         public Document OpenDocumentFile(string fileName)
         {
-            var opening = new DocumentOpeningEventArgs(fileName, DocumentType.Project);
+            var opening = new DocumentOpeningEventArgs();
             DocumentOpening?.Invoke(this, opening);
             if (opening.IsCancelled())
             {
@@ -65,9 +55,6 @@ namespace Autodesk.Revit.ApplicationServices
 
         public Document OpenDocumentFile(ModelPath modelPath, OpenOptions openOptions) =>
             OpenDocumentFile(ModelPathUtils.ConvertModelPathToUserVisiblePath(modelPath));
-
-        public Document OpenDocumentFile(ModelPath modelPath, OpenOptions openOptions, IOpenFromCloudCallback callback) =>
-            OpenDocumentFile(modelPath, openOptions);
 
         public Document NewProjectDocument(string templateFileName)
         {
@@ -91,8 +78,6 @@ namespace Autodesk.Revit.ApplicationServices
             return document;
         }
 
-        public Document NewProjectTemplateDocument(string templateFileName) => NewProjectDocument(templateFileName);
-
         public Document NewFamilyDocument(string templateFileName)
         {
             if (string.IsNullOrEmpty(templateFileName) || !File.Exists(templateFileName))
@@ -113,8 +98,6 @@ namespace Autodesk.Revit.ApplicationServices
         public event EventHandler<DocumentCreatedEventArgs> DocumentCreated;
         public event EventHandler<DocumentSavingEventArgs> DocumentSaving;
         public event EventHandler<DocumentSavedEventArgs> DocumentSaved;
-        public event EventHandler<DocumentSavingAsEventArgs> DocumentSavingAs;
-        public event EventHandler<DocumentSavedAsEventArgs> DocumentSavedAs;
         public event EventHandler<DocumentSynchronizingWithCentralEventArgs> DocumentSynchronizingWithCentral;
         public event EventHandler<DocumentSynchronizedWithCentralEventArgs> DocumentSynchronizedWithCentral;
         public event EventHandler<DocumentChangedEventArgs> DocumentChanged;
@@ -133,10 +116,6 @@ namespace Autodesk.Revit.ApplicationServices
 
         internal void RaiseFailuresProcessing(FailuresProcessingEventArgs args) => FailuresProcessing?.Invoke(this, args);
 
-        public void RaiseFileImported(Document document, string path) => FileImported?.Invoke(this, new FileImportedEventArgs(document, path));
-
-        public void RaiseProgressChanged(string stage, int position, int upperRange) => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(stage, position, upperRange));
-
         /// <summary>Raises DocumentSaving (cancellable) and returns false when a handler cancelled it.</summary>
         internal bool RaiseSaving(Document document)
         {
@@ -147,15 +126,6 @@ namespace Autodesk.Revit.ApplicationServices
 
         internal void RaiseSaved(Document document) => DocumentSaved?.Invoke(this, new DocumentSavedEventArgs(document, RevitAPIEventStatus.Succeeded));
 
-        internal bool RaiseSavingAs(Document document, string path)
-        {
-            var args = new DocumentSavingAsEventArgs(document, path);
-            DocumentSavingAs?.Invoke(this, args);
-            return !args.IsCancelled();
-        }
-
-        internal void RaiseSavedAs(Document document, string path) => DocumentSavedAs?.Invoke(this, new DocumentSavedAsEventArgs(document, path, RevitAPIEventStatus.Succeeded));
-
         internal bool RaiseClosing(Document document)
         {
             var args = new DocumentClosingEventArgs(document);
@@ -163,17 +133,7 @@ namespace Autodesk.Revit.ApplicationServices
             return !args.IsCancelled();
         }
 
-        internal void RaiseClosed(int documentId) => DocumentClosed?.Invoke(this, new DocumentClosedEventArgs(documentId, RevitAPIEventStatus.Succeeded));
-
-        internal bool RaiseSynchronizing(Document document, string comments)
-        {
-            var args = new DocumentSynchronizingWithCentralEventArgs(document, comments);
-            DocumentSynchronizingWithCentral?.Invoke(this, args);
-            return !args.IsCancelled();
-        }
-
-        internal void RaiseSynchronized(Document document) =>
-            DocumentSynchronizedWithCentral?.Invoke(this, new DocumentSynchronizedWithCentralEventArgs(document, RevitAPIEventStatus.Succeeded));
+        internal void RaiseClosed() => DocumentClosed?.Invoke(this, new DocumentClosedEventArgs(RevitAPIEventStatus.Succeeded));
 
         public void Dispose() { }
     }
@@ -184,38 +144,19 @@ namespace Autodesk.Revit.ApplicationServices
         private readonly Application _application;
 
         public ControlledApplication(Application application) { _application = application; }
-
-        internal Application Application => _application;
         public string VersionNumber => _application.VersionNumber;
         public string VersionName => _application.VersionName;
         public string VersionBuild => _application.VersionBuild;
-        public string SubVersionNumber => _application.SubVersionNumber;
-        public LanguageType Language => _application.Language;
-        public ProductType Product => _application.Product;
-        public string SharedParametersFilename { get => _application.SharedParametersFilename; set => _application.SharedParametersFilename = value; }
-        public string CurrentUserAddinsLocation => _application.CurrentUserAddinsLocation;
-        public string AllUsersAddinsLocation => _application.AllUsersAddinsLocation;
-        public bool IsLateAddinLoading { get; set; }
 
         public event EventHandler<ApplicationInitializedEventArgs> ApplicationInitialized { add => _application.ApplicationInitialized += value; remove => _application.ApplicationInitialized -= value; }
-        public event EventHandler<DocumentOpeningEventArgs> DocumentOpening { add => _application.DocumentOpening += value; remove => _application.DocumentOpening -= value; }
         public event EventHandler<DocumentOpenedEventArgs> DocumentOpened { add => _application.DocumentOpened += value; remove => _application.DocumentOpened -= value; }
         public event EventHandler<DocumentClosingEventArgs> DocumentClosing { add => _application.DocumentClosing += value; remove => _application.DocumentClosing -= value; }
-        public event EventHandler<DocumentClosedEventArgs> DocumentClosed { add => _application.DocumentClosed += value; remove => _application.DocumentClosed -= value; }
-        public event EventHandler<DocumentCreatingEventArgs> DocumentCreating { add => _application.DocumentCreating += value; remove => _application.DocumentCreating -= value; }
-        public event EventHandler<DocumentCreatedEventArgs> DocumentCreated { add => _application.DocumentCreated += value; remove => _application.DocumentCreated -= value; }
         public event EventHandler<DocumentSavingEventArgs> DocumentSaving { add => _application.DocumentSaving += value; remove => _application.DocumentSaving -= value; }
         public event EventHandler<DocumentSavedEventArgs> DocumentSaved { add => _application.DocumentSaved += value; remove => _application.DocumentSaved -= value; }
-        public event EventHandler<DocumentSavingAsEventArgs> DocumentSavingAs { add => _application.DocumentSavingAs += value; remove => _application.DocumentSavingAs -= value; }
-        public event EventHandler<DocumentSavedAsEventArgs> DocumentSavedAs { add => _application.DocumentSavedAs += value; remove => _application.DocumentSavedAs -= value; }
         public event EventHandler<DocumentSynchronizingWithCentralEventArgs> DocumentSynchronizingWithCentral { add => _application.DocumentSynchronizingWithCentral += value; remove => _application.DocumentSynchronizingWithCentral -= value; }
         public event EventHandler<DocumentSynchronizedWithCentralEventArgs> DocumentSynchronizedWithCentral { add => _application.DocumentSynchronizedWithCentral += value; remove => _application.DocumentSynchronizedWithCentral -= value; }
-        public event EventHandler<DocumentChangedEventArgs> DocumentChanged { add => _application.DocumentChanged += value; remove => _application.DocumentChanged -= value; }
-        public event EventHandler<FileImportedEventArgs> FileImported { add => _application.FileImported += value; remove => _application.FileImported -= value; }
         public event EventHandler<FailuresProcessingEventArgs> FailuresProcessing { add => _application.FailuresProcessing += value; remove => _application.FailuresProcessing -= value; }
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged { add => _application.ProgressChanged += value; remove => _application.ProgressChanged -= value; }
-
-        public void RegisterFailuresProcessor(IFailuresProcessor processor) { }
     }
 
     public enum ProductType { Unknown = 0, Revit = 1, MEP = 2, Architecture = 3, Structure = 4, LT = 5 }
@@ -225,31 +166,12 @@ namespace Autodesk.Revit.DB
 {
     using Autodesk.Revit.ApplicationServices;
 
-    public interface IOpenFromCloudCallback
-    {
-    }
-
     public class DocumentSet : IEnumerable
     {
         private readonly List<Document> _items;
-        public DocumentSet() { _items = new List<Document>(); }
         internal DocumentSet(IEnumerable<Document> items) { _items = items.ToList(); }
         public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Contains(Document document) => _items.Contains(document);
-        public bool Insert(Document document) { _items.Add(document); return true; }
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
-        public DocumentSetIterator ForwardIterator() => new DocumentSetIterator(_items);
-    }
-
-    public class DocumentSetIterator : IEnumerator
-    {
-        private readonly List<Document> _items;
-        private int _index = -1;
-        internal DocumentSetIterator(List<Document> items) { _items = items; }
-        public object Current => _items[_index];
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
     }
 
     /// <summary>
@@ -367,7 +289,6 @@ namespace Autodesk.Revit.DB
 
         public event System.EventHandler<DocumentClosingEventArgs> DocumentClosing;
         public event System.EventHandler<DocumentSavedEventArgs> DocumentSaved;
-        public event System.EventHandler<DocumentSavingEventArgs> DocumentSaving;
 
         public void Save() => Save(new SaveOptions());
 
@@ -381,9 +302,7 @@ namespace Autodesk.Revit.DB
             {
                 throw new Exceptions.InvalidOperationException("A document cannot be saved while a transaction is open.");
             }
-            var saving = new DocumentSavingEventArgs(this);
-            DocumentSaving?.Invoke(this, saving);
-            if (saving.IsCancelled() || (Application != null && !Application.RaiseSaving(this)))
+            if (Application != null && !Application.RaiseSaving(this))
             {
                 throw new Exceptions.OperationCanceledException("Saving was cancelled.");
             }
@@ -405,15 +324,10 @@ namespace Autodesk.Revit.DB
             {
                 throw new Exceptions.InvalidOperationException("The file already exists: " + filepath);
             }
-            if (Application != null && !Application.RaiseSavingAs(this, filepath))
-            {
-                throw new Exceptions.OperationCanceledException("Saving was cancelled.");
-            }
             DocumentStore.Save(this, filepath);
             PathName = Path.GetFullPath(filepath);
             Title = Path.GetFileName(filepath);
             IsModified = false;
-            Application?.RaiseSavedAs(this, filepath);
         }
 
         public void SaveAs(ModelPath path, SaveAsOptions options) => SaveAs(ModelPathUtils.ConvertModelPathToUserVisiblePath(path), options);
@@ -438,26 +352,8 @@ namespace Autodesk.Revit.DB
             }
             IsValidObject = false;
             Application?.RemoveDocument(this);
-            Application?.RaiseClosed((int)DocumentId);
+            Application?.RaiseClosed();
             return true;
-        }
-
-        public void SynchronizeWithCentral(TransactWithCentralOptions transactOptions, SynchronizeWithCentralOptions syncOptions)
-        {
-            if (!IsWorkshared)
-            {
-                throw new Exceptions.InvalidOperationException("The document is not workshared.");
-            }
-            var comment = syncOptions?.Comment ?? string.Empty;
-            if (Application != null && !Application.RaiseSynchronizing(this, comment))
-            {
-                throw new Exceptions.OperationCanceledException("Synchronizing was cancelled.");
-            }
-            if (!string.IsNullOrEmpty(CentralPath))
-            {
-                DocumentStore.Save(this, CentralPath);
-            }
-            Application?.RaiseSynchronized(this);
         }
     }
 
@@ -487,8 +383,6 @@ namespace Autodesk.Revit.DB
 
     public class SaveOptions : IDisposable
     {
-        public bool Compact { get; set; }
-        public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
         public void Dispose() { }
     }
 
@@ -514,20 +408,6 @@ namespace Autodesk.Revit.DB
         public void Dispose() { }
     }
 
-    public class TransactWithCentralOptions : IDisposable
-    {
-        public void Dispose() { }
-    }
-
-    public class SynchronizeWithCentralOptions : IDisposable
-    {
-        public string Comment { get; set; } = string.Empty;
-        public bool Compact { get; set; }
-        public bool SaveLocalBefore { get; set; } = true;
-        public bool SaveLocalAfter { get; set; } = true;
-        public void Dispose() { }
-    }
-
     public class OpenOptions : IDisposable
     {
         private WorksetConfiguration _worksets = new WorksetConfiguration();
@@ -535,8 +415,6 @@ namespace Autodesk.Revit.DB
         public bool AllowOpeningLocalByWrongUser { get; set; }
         public DetachFromCentralOption DetachFromCentralOption { get; set; }
         public bool IsValidObject => true;
-        public WorksetConfiguration GetOpenWorksetsConfiguration() => _worksets;
-        public void SetOpenWorksetsConfiguration(WorksetConfiguration configuration) => _worksets = configuration;
         public void Dispose() { }
     }
 
@@ -544,14 +422,8 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<WorksetId> _open = new List<WorksetId>();
         public WorksetConfiguration() { }
-        public WorksetConfiguration(WorksetConfigurationOption option) { Option = option; }
-        public WorksetConfigurationOption Option { get; }
-        public void Open(IList<WorksetId> ids) => _open.AddRange(ids);
-        public void Close(IList<WorksetId> ids) => _open.RemoveAll(ids.Contains);
         public void Dispose() { }
     }
-
-    public enum WorksetConfigurationOption { OpenAllWorksets = 0, CloseAllWorksets = 1, OpenLastViewed = 2 }
 
     /// <summary>A path to a model: a file path, or a server path with its central server.</summary>
     public class ModelPath : IDisposable
@@ -565,18 +437,11 @@ namespace Autodesk.Revit.DB
         internal string UserVisiblePath { get; }
         public bool ServerPath { get; }
         public string CentralServerPath => ServerPath ? UserVisiblePath.Substring(6).Split('/').FirstOrDefault() ?? string.Empty : string.Empty;
-        public bool Empty => string.IsNullOrEmpty(UserVisiblePath);
-        public bool CloudPath => false;
         public bool IsValidObject => true;
         public Guid GetModelGUID() => Guid.Empty;
         public Guid GetProjectGUID() => Guid.Empty;
         public int Compare(ModelPath other) => string.Compare(UserVisiblePath, other?.UserVisiblePath, StringComparison.OrdinalIgnoreCase);
         public void Dispose() { }
-    }
-
-    public class FilePath : ModelPath
-    {
-        public FilePath(string path) : base(path, false) { }
     }
 
     public static class ModelPathUtils

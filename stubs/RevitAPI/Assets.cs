@@ -19,25 +19,20 @@ namespace Autodesk.Revit.DB.Visual
     {
         private readonly List<AssetProperty> _connected = new List<AssetProperty>();
 
-        protected AssetProperty(string name, AssetPropertyType type) { Name = name; Type = type; }
+        protected AssetProperty(string name) { Name = name; }
 
         public string Name { get; }
-        public AssetPropertyType Type { get; }
-        public bool IsReadOnlyProperty => false;
         public int NumberOfConnectedProperties => _connected.Count;
         public IList<AssetProperty> GetAllConnectedProperties() => _connected.ToList();
         public AssetProperty GetConnectedProperty(int index) => _connected[index];
         public void AddConnectedAsset(string schemaId) => _connected.Add(new Asset(schemaId, schemaId, AssetType.Appearance));
-        public void RemoveConnectedAsset() => _connected.Clear();
-        public bool IsEditable() => true;
-        public static string GetTypeName(AssetPropertyType type) => type.ToString();
     }
 
     public abstract class AssetProperties : AssetProperty
     {
         protected readonly List<AssetProperty> Properties = new List<AssetProperty>();
 
-        protected AssetProperties(string name, AssetPropertyType type) : base(name, type) { }
+        protected AssetProperties(string name) : base(name) { }
 
         public int Size => Properties.Count;
         public AssetProperty Get(int index) => Properties[index];
@@ -48,7 +43,7 @@ namespace Autodesk.Revit.DB.Visual
 
     public class Asset : AssetProperties
     {
-        public Asset(string name, string title, AssetType assetType) : base(name, AssetPropertyType.Asset)
+        public Asset(string name, string title, AssetType assetType) : base(name)
         {
             Title = title;
             AssetType = assetType;
@@ -56,57 +51,50 @@ namespace Autodesk.Revit.DB.Visual
 
         public string Title { get; set; }
         public AssetType AssetType { get; }
-        public string LibraryName { get; set; } = string.Empty;
-        public Asset Copy()
-        {
-            var copy = new Asset(Name, Title, AssetType) { LibraryName = LibraryName };
-            copy.Properties.AddRange(Properties);
-            return copy;
-        }
+        public string LibraryName { get; } = string.Empty;
     }
 
     public class AssetPropertyBoolean : AssetProperty
     {
-        public AssetPropertyBoolean(string name, bool value) : base(name, AssetPropertyType.Boolean) { Value = value; }
+        public AssetPropertyBoolean(string name, bool value) : base(name) { Value = value; }
         public bool Value { get; set; }
     }
 
     public class AssetPropertyInteger : AssetProperty
     {
-        public AssetPropertyInteger(string name, int value) : base(name, AssetPropertyType.Integer) { Value = value; }
+        public AssetPropertyInteger(string name, int value) : base(name) { Value = value; }
         public int Value { get; set; }
-        public bool IsValidValue(int value) => true;
     }
 
     public class AssetPropertyInt64 : AssetProperty
     {
-        public AssetPropertyInt64(string name, long value) : base(name, AssetPropertyType.Longlong) { Value = value; }
-        public long Value { get; set; }
+        public AssetPropertyInt64(string name, long value) : base(name) { Value = value; }
+        public long Value { get; }
     }
 
     public class AssetPropertyUInt64 : AssetProperty
     {
-        public AssetPropertyUInt64(string name, ulong value) : base(name, AssetPropertyType.ULonglong) { Value = value; }
-        public ulong Value { get; set; }
+        public AssetPropertyUInt64(string name, ulong value) : base(name) { Value = value; }
+        public ulong Value { get; }
     }
 
     public class AssetPropertyEnum : AssetProperty
     {
-        public AssetPropertyEnum(string name, int value) : base(name, AssetPropertyType.Enumeration) { Value = value; }
+        public AssetPropertyEnum(string name, int value) : base(name) { Value = value; }
         public int Value { get; set; }
         public bool IsValidValue(int value) => value >= 0;
     }
 
     public class AssetPropertyFloat : AssetProperty
     {
-        public AssetPropertyFloat(string name, float value) : base(name, AssetPropertyType.Float) { Value = value; }
+        public AssetPropertyFloat(string name, float value) : base(name) { Value = value; }
         public float Value { get; set; }
         public bool IsValidValue(float value) => !float.IsNaN(value);
     }
 
     public class AssetPropertyDouble : AssetProperty
     {
-        public AssetPropertyDouble(string name, double value) : base(name, AssetPropertyType.Double1) { Value = value; }
+        public AssetPropertyDouble(string name, double value) : base(name) { Value = value; }
         public double Value { get; set; }
         public bool IsValidValue(double value) => !double.IsNaN(value);
     }
@@ -114,40 +102,40 @@ namespace Autodesk.Revit.DB.Visual
     public class AssetPropertyDistance : AssetProperty
     {
         private readonly ForgeTypeId _unit;
-        public AssetPropertyDistance(string name, double value, ForgeTypeId unitTypeId) : base(name, AssetPropertyType.Distance) { Value = value; _unit = unitTypeId; }
-        public double Value { get; set; }
+        public AssetPropertyDistance(string name, double value, ForgeTypeId unitTypeId) : base(name) { Value = value; _unit = unitTypeId; }
+        public double Value { get; }
         public ForgeTypeId GetUnitTypeId() => _unit;
         public bool IsValidValue(double value) => value >= 0;
     }
 
     public class AssetPropertyString : AssetProperty
     {
-        public AssetPropertyString(string name, string value) : base(name, AssetPropertyType.String) { Value = value; }
+        public AssetPropertyString(string name, string value) : base(name) { Value = value; }
         public string Value { get; set; }
         public bool IsValidValue(string value) => value != null;
     }
 
     public class AssetPropertyTime : AssetProperty
     {
-        public AssetPropertyTime(string name, DateTime value) : base(name, AssetPropertyType.Time) { Value = value; }
-        public DateTime Value { get; set; }
+        public AssetPropertyTime(string name, DateTime value) : base(name) { Value = value; }
+        public DateTime Value { get; }
     }
 
     public class AssetPropertyReference : AssetProperty
     {
-        public AssetPropertyReference(string name) : base(name, AssetPropertyType.Reference) { }
+        public AssetPropertyReference(string name) : base(name) { }
     }
 
     public class AssetPropertyDoubleArray2d : AssetProperty
     {
-        public AssetPropertyDoubleArray2d(string name, DoubleArray value) : base(name, AssetPropertyType.Double2) { Value = value; }
-        public DoubleArray Value { get; set; }
+        public AssetPropertyDoubleArray2d(string name, DoubleArray value) : base(name) { Value = value; }
+        public DoubleArray Value { get; }
     }
 
     public class AssetPropertyDoubleArray3d : AssetProperty
     {
         private double[] _values;
-        public AssetPropertyDoubleArray3d(string name, XYZ value) : base(name, AssetPropertyType.Double3) { _values = new[] { value.X, value.Y, value.Z }; }
+        public AssetPropertyDoubleArray3d(string name, XYZ value) : base(name) { _values = new[] { value.X, value.Y, value.Z }; }
         public IList<double> GetValueAsDoubles() => _values.ToList();
         public XYZ GetValueAsXYZ() => new XYZ(_values[0], _values[1], _values[2]);
         public bool IsValidValue(XYZ value) => value != null;
@@ -157,7 +145,7 @@ namespace Autodesk.Revit.DB.Visual
     public class AssetPropertyDoubleArray4d : AssetProperty
     {
         private double[] _values;
-        public AssetPropertyDoubleArray4d(string name, IList<double> value) : base(name, AssetPropertyType.Double4) { _values = value.ToArray(); }
+        public AssetPropertyDoubleArray4d(string name, IList<double> value) : base(name) { _values = value.ToArray(); }
         public IList<double> GetValueAsDoubles() => _values.ToList();
         public Color GetValueAsColor() => new Color((byte)Math.Round(_values[0] * 255), (byte)Math.Round(_values[1] * 255), (byte)Math.Round(_values[2] * 255));
         public bool IsValidValue(Color value) => value != null;
@@ -168,21 +156,21 @@ namespace Autodesk.Revit.DB.Visual
 
     public class AssetPropertyDoubleMatrix44 : AssetProperty
     {
-        public AssetPropertyDoubleMatrix44(string name, DoubleArray value) : base(name, AssetPropertyType.Double44) { Value = value; }
-        public DoubleArray Value { get; set; }
+        public AssetPropertyDoubleMatrix44(string name, DoubleArray value) : base(name) { Value = value; }
+        public DoubleArray Value { get; }
     }
 
     public class AssetPropertyFloatArray : AssetProperty
     {
         private readonly IList<float> _values;
-        public AssetPropertyFloatArray(string name, IList<float> value) : base(name, AssetPropertyType.Float3) { _values = value.ToList(); }
+        public AssetPropertyFloatArray(string name, IList<float> value) : base(name) { _values = value.ToList(); }
         public IList<float> GetValue() => _values.ToList();
     }
 
     public class AssetPropertyList : AssetProperty
     {
         private List<AssetProperty> _values = new List<AssetProperty>();
-        public AssetPropertyList(string name) : base(name, AssetPropertyType.List) { }
+        public AssetPropertyList(string name) : base(name) { }
         public IList<AssetProperty> GetValue() => _values.ToList();
         public void SetValue(IList<AssetProperty> value) => _values = value.ToList();
         public bool IsValidValue(IList<AssetProperty> value) => value != null;
@@ -193,27 +181,6 @@ namespace Autodesk.Revit.DB.Visual
         public void InsertNewAssetPropertyDouble(double value, int index) => _values.Insert(index, new AssetPropertyDouble(Name, value));
         public void InsertNewAssetPropertyInteger(int value, int index) => _values.Insert(index, new AssetPropertyInteger(Name, value));
         public void RemoveAssetProperty(int index) => _values.RemoveAt(index);
-    }
-
-    public class AppearanceAssetEditScope : IDisposable
-    {
-        private readonly Document _document;
-        private AppearanceAssetElement _element;
-        private Asset _editable;
-
-        public AppearanceAssetEditScope(Document document) { _document = document; }
-
-        public bool IsActive => _element != null;
-        public Asset Start(ElementId assetElementId)
-        {
-            _element = _document.GetElement(assetElementId) as AppearanceAssetElement ?? throw new Exceptions.ArgumentException("Not an appearance asset element.");
-            _editable = _element.GetRenderingAsset().Copy();
-            return _editable;
-        }
-
-        public void Commit(bool updateRenderingAsset) { _element.SetRenderingAsset(_editable); _element = null; }
-        public void Cancel() => _element = null;
-        public void Dispose() { }
     }
 }
 
@@ -226,9 +193,6 @@ namespace Autodesk.Revit.DB
         private AppearanceAssetElement(Document document, string name, Asset asset) : base(document) { Name = name; _asset = asset; }
 
         public static AppearanceAssetElement Create(Document document, string name, Asset asset) => new AppearanceAssetElement(document, name, asset);
-
-        public static AppearanceAssetElement GetAppearanceAssetElementByName(Document document, string name) =>
-            document.AllElements.OfType<AppearanceAssetElement>().FirstOrDefault(a => a.Name == name);
 
         public Asset GetRenderingAsset() => _asset;
         public void SetRenderingAsset(Asset asset) { var old = _asset; Track(() => _asset = old); _asset = asset; }
@@ -255,7 +219,6 @@ namespace Autodesk.Revit.DB
         public double ConcreteBendingReinforcement { get; set; }
         public double ConcreteCompression { get; set; }
         public double ConcreteShearReinforcement { get; set; }
-        public double ConcreteShearStrengthReduction { get; set; }
         public bool Lightweight { get; set; }
         public double MetalReductionFactor { get; set; }
         public double MetalResistanceCalculationStrength { get; set; }

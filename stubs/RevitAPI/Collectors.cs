@@ -12,7 +12,6 @@ namespace Autodesk.Revit.DB
         protected ElementFilter(bool inverted) { Inverted = inverted; }
 
         public bool Inverted { get; }
-        public bool IsValidObject => true;
 
         /// <summary>The test itself; Inverted turns it round.</summary>
         protected abstract bool Test(Element element);
@@ -96,43 +95,6 @@ namespace Autodesk.Revit.DB
         protected override bool Test(Element element) => element.Category != null && _ids.Contains(element.Category.Id);
     }
 
-    public class ElementIsElementTypeFilter : ElementQuickFilter
-    {
-        public ElementIsElementTypeFilter() : base(false) { }
-        public ElementIsElementTypeFilter(bool inverted) : base(inverted) { }
-
-        protected override bool Test(Element element) => element is ElementType;
-    }
-
-    public class ElementOwnerViewFilter : ElementQuickFilter
-    {
-        private readonly ElementId _viewId;
-        public ElementOwnerViewFilter(ElementId viewId) : this(viewId, false) { }
-        public ElementOwnerViewFilter(ElementId viewId, bool inverted) : base(inverted) { _viewId = viewId; }
-        protected override bool Test(Element element) => element.OwnerViewId == _viewId;
-    }
-
-    public class ExclusionFilter : ElementQuickFilter
-    {
-        private readonly HashSet<ElementId> _ids;
-        public ExclusionFilter(ICollection<ElementId> ids) : base(false) { _ids = new HashSet<ElementId>(ids); }
-        protected override bool Test(Element element) => !_ids.Contains(element.Id);
-    }
-
-    public class FamilySymbolFilter : ElementQuickFilter
-    {
-        private readonly ElementId _familyId;
-        public FamilySymbolFilter(ElementId familyId) : base(false) { _familyId = familyId; }
-        protected override bool Test(Element element) => element is FamilySymbol s && s.FamilyId == _familyId;
-    }
-
-    public class FamilyInstanceFilter : ElementSlowFilter
-    {
-        private readonly ElementId _symbolId;
-        public FamilyInstanceFilter(Document document, ElementId familySymbolId) : base(false) { _symbolId = familySymbolId; }
-        protected override bool Test(Element element) => element is FamilyInstance i && i.GetTypeId() == _symbolId;
-    }
-
     public abstract class ElementLogicalFilter : ElementFilter
     {
         protected readonly List<ElementFilter> Filters;
@@ -140,25 +102,19 @@ namespace Autodesk.Revit.DB
         protected ElementLogicalFilter(IList<ElementFilter> filters, bool inverted) : base(inverted) { Filters = filters.ToList(); }
 
         public IList<ElementFilter> GetFilters() => Filters.ToList();
-        public void SetFilters(IList<ElementFilter> filters) { Filters.Clear(); Filters.AddRange(filters); }
-        public void AddFilter(ElementFilter filter) => Filters.Add(filter);
     }
 
     public class LogicalAndFilter : ElementLogicalFilter
     {
         public LogicalAndFilter(IList<ElementFilter> filters) : base(filters, false) { }
-        public LogicalAndFilter(IList<ElementFilter> filters, bool inverted) : base(filters, inverted) { }
         public LogicalAndFilter(ElementFilter filter1, ElementFilter filter2) : base(new[] { filter1, filter2 }, false) { }
-        public LogicalAndFilter(ElementFilter filter1, ElementFilter filter2, bool inverted) : base(new[] { filter1, filter2 }, inverted) { }
         protected override bool Test(Element element) => Filters.All(f => f.PassesElement(element));
     }
 
     public class LogicalOrFilter : ElementLogicalFilter
     {
         public LogicalOrFilter(IList<ElementFilter> filters) : base(filters, false) { }
-        public LogicalOrFilter(IList<ElementFilter> filters, bool inverted) : base(filters, inverted) { }
         public LogicalOrFilter(ElementFilter filter1, ElementFilter filter2) : base(new[] { filter1, filter2 }, false) { }
-        public LogicalOrFilter(ElementFilter filter1, ElementFilter filter2, bool inverted) : base(new[] { filter1, filter2 }, inverted) { }
         protected override bool Test(Element element) => Filters.Any(f => f.PassesElement(element));
     }
 
@@ -185,14 +141,6 @@ namespace Autodesk.Revit.DB
             }
         }
 
-        public FilteredElementCollector(Document document, ICollection<ElementId> elementIds)
-        {
-            _document = document;
-            _from = elementIds.ToList();
-        }
-
-        public bool IsValidObject => true;
-
         private IEnumerable<Element> Source()
         {
             IEnumerable<Element> source = _from != null ? _from.Select(_document.GetElement).Where(e => e != null) : _document.AllElements.ToList();
@@ -215,69 +163,18 @@ namespace Autodesk.Revit.DB
         public FilteredElementCollector OfCategoryId(ElementId categoryId) => WherePasses(new ElementCategoryFilter(categoryId));
         public FilteredElementCollector WhereElementIsElementType() => Add(e => e is ElementType);
         public FilteredElementCollector WhereElementIsNotElementType() => Add(e => !(e is ElementType));
-        public FilteredElementCollector WhereElementIsViewIndependent() => Add(e => e.OwnerViewId == ElementId.InvalidElementId);
         public FilteredElementCollector WherePasses(ElementFilter filter) => Add(filter.PassesElement);
-        public FilteredElementCollector Excluding(ICollection<ElementId> ids) { var set = new HashSet<ElementId>(ids); return Add(e => !set.Contains(e.Id)); }
         public FilteredElementCollector OwnedByView(ElementId viewId) => Add(e => e.OwnerViewId == viewId);
-
-        public FilteredElementCollector UnionWith(FilteredElementCollector other)
-        {
-            var ids = new HashSet<ElementId>(Source().Concat(other.Source()).Select(e => e.Id));
-            _tests.Clear();
-            return Add(e => ids.Contains(e.Id));
-        }
-
-        public FilteredElementCollector IntersectWith(FilteredElementCollector other)
-        {
-            var ids = new HashSet<ElementId>(other.Source().Select(e => e.Id));
-            return Add(e => ids.Contains(e.Id));
-        }
 
         public IList<Element> ToElements() => Source().ToList();
         public ICollection<ElementId> ToElementIds() => Source().Select(e => e.Id).ToList();
         public Element FirstElement() => Source().FirstOrDefault();
         public ElementId FirstElementId() => Source().Select(e => e.Id).FirstOrDefault() ?? ElementId.InvalidElementId;
         public int GetElementCount() => Source().Count();
-        public FilteredElementIdIterator GetElementIdIterator() => new FilteredElementIdIterator(ToElementIds().ToList());
-        public FilteredElementIterator GetElementIterator() => new FilteredElementIterator(ToElements().ToList());
         public IEnumerator<Element> GetEnumerator() => Source().ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-        public static bool IsViewValidForElementIteration(Document document, ElementId viewId) => document.GetElement(viewId) is View;
-
         public void Dispose() { }
-    }
-
-    public class FilteredElementIterator : IEnumerator<Element>
-    {
-        private readonly List<Element> _items;
-        private int _index = -1;
-        internal FilteredElementIterator(List<Element> items) { _items = items; }
-        public Element Current => _items[_index];
-        object IEnumerator.Current => Current;
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
-        public void Dispose() { }
-    }
-
-    public class FilteredElementIdIterator : IEnumerator<ElementId>
-    {
-        private readonly List<ElementId> _items;
-        private int _index = -1;
-        internal FilteredElementIdIterator(List<ElementId> items) { _items = items; }
-        public ElementId Current => _items[_index];
-        object IEnumerator.Current => Current;
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
-        public void Dispose() { }
-    }
-
-    public class WorksetKindFilter : WorksetFilter
-    {
-        private readonly WorksetKind _kind;
-        public WorksetKindFilter(WorksetKind kind) : this(kind, false) { }
-        public WorksetKindFilter(WorksetKind kind, bool inverted) : base(inverted) { _kind = kind; }
-        internal override bool Test(Workset workset) => workset.Kind == _kind;
     }
 
     public abstract class WorksetFilter : IDisposable
@@ -300,7 +197,6 @@ namespace Autodesk.Revit.DB
         public FilteredWorksetCollector OfKind(WorksetKind kind) { _tests.Add(w => w.Kind == kind); return this; }
         public FilteredWorksetCollector WherePasses(WorksetFilter filter) { _tests.Add(filter.PassesFilter); return this; }
         public IList<Workset> ToWorksets() => _document.WorksetTable.All.Where(w => _tests.All(t => t(w))).ToList();
-        public ICollection<WorksetId> ToWorksetIds() => ToWorksets().Select(w => w.Id).ToList();
         public Workset FirstWorkset() => ToWorksets().FirstOrDefault();
         public WorksetId FirstWorksetId() => FirstWorkset()?.Id ?? WorksetId.InvalidWorksetId;
         public IEnumerator<Workset> GetEnumerator() => ToWorksets().GetEnumerator();

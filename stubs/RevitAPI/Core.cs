@@ -16,12 +16,10 @@ namespace Autodesk.Revit.DB
         public static ElementId InvalidElementId => new ElementId(-1L);
 
         public ElementId(long id) { Value = id; }
-        public ElementId(int id) { Value = id; }
         public ElementId(BuiltInCategory category) { Value = (long)category; }
         public ElementId(BuiltInParameter parameter) { Value = (long)parameter; }
 
         public long Value { get; }
-        public int IntegerValue => (int)Value;
 
         public static bool operator ==(ElementId a, ElementId b) => ReferenceEquals(a, b) || (!(a is null) && !(b is null) && a.Value == b.Value);
         public static bool operator !=(ElementId a, ElementId b) => !(a == b);
@@ -31,7 +29,6 @@ namespace Autodesk.Revit.DB
         public override bool Equals(object obj) => Equals(obj as ElementId);
         public override int GetHashCode() => Value.GetHashCode();
         public int CompareTo(ElementId other) => Value.CompareTo(other.Value);
-        public int Compare(ElementId other) => CompareTo(other);
         public override string ToString() => Value.ToString();
     }
 
@@ -60,14 +57,12 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; internal set; } = ElementId.InvalidElementId;
         public string UniqueId { get; internal set; } = Guid.NewGuid().ToString();
         public bool IsValidObject => Document != null && Document.ContainsElement(this);
-        public bool Pinned { get; set; }
-        public ElementId LevelId { get; set; } = ElementId.InvalidElementId;
+        public ElementId LevelId { get; } = ElementId.InvalidElementId;
         public ElementId OwnerViewId { get; set; } = ElementId.InvalidElementId;
         public ElementId GroupId { get; set; } = ElementId.InvalidElementId;
-        public WorksetId WorksetId { get; set; } = WorksetId.InvalidWorksetId;
-        public bool ViewSpecific => OwnerViewId != ElementId.InvalidElementId;
+        public WorksetId WorksetId { get; } = WorksetId.InvalidWorksetId;
         public virtual Location Location { get; set; }
-        public virtual BoundingBoxXYZ BoundingBox { get; set; }
+        public virtual BoundingBoxXYZ BoundingBox { get; }
 
         public virtual string Name
         {
@@ -111,17 +106,6 @@ namespace Autodesk.Revit.DB
         public Parameter get_Parameter(BuiltInParameter parameterId) =>
             ParameterList.FirstOrDefault(p => p.Definition is InternalDefinition d && d.BuiltInParameter == parameterId);
 
-        public Parameter get_Parameter(Guid guid) => ParameterList.FirstOrDefault(p => p.IsShared && p.GUID == guid);
-
-        public Parameter get_Parameter(Definition definition) =>
-            ParameterList.FirstOrDefault(p => ReferenceEquals(p.Definition, definition)) ??
-            ParameterList.FirstOrDefault(p => p.Definition.Name == definition?.Name);
-
-        public Parameter get_Parameter(ForgeTypeId parameterTypeId) =>
-            ParameterList.FirstOrDefault(p => p.Definition.GetTypeId() == parameterTypeId);
-
-        public Parameter GetParameter(ForgeTypeId parameterTypeId) => get_Parameter(parameterTypeId);
-
         public Parameter LookupParameter(string name) => ParameterList.FirstOrDefault(p => p.Definition.Name == name);
 
         public IList<Parameter> GetParameters(string name) => ParameterList.Where(p => p.Definition.Name == name).ToList();
@@ -141,8 +125,6 @@ namespace Autodesk.Revit.DB
         internal void SetTypeId(ElementId typeId) => _typeId = typeId;
 
         public virtual BoundingBoxXYZ get_BoundingBox(View view) => BoundingBox;
-
-        public virtual GeometryElement get_Geometry(Options options) => new GeometryElement();
 
         public GeometryObject GetGeometryObjectFromReference(Reference reference) => null;
 
@@ -211,11 +193,6 @@ namespace Autodesk.Revit.DB
         public ExternalFileReference GetExternalFileReference() => IsExternalFileReference() ? new ExternalFileReference(Name, Id) : null;
         public bool CanBeHidden(View view) => !(this is ElementType) && !(this is View);
 
-        public ICollection<ElementId> GetDependentElements(ElementFilter filter) =>
-            Document.ElementList.Where(e => e.OwnerViewId == Id || e.GetTypeId() == Id).Where(e => filter == null || filter.PassesElement(e)).Select(e => e.Id).ToList();
-
-        public ICollection<ElementId> GetMaterialIds(bool returnPaintMaterials) => ParameterList.Where(p => p.StorageType == StorageType.ElementId).Select(p => p.AsElementId()).Where(id => Document.GetElement(id) is Material).Distinct().ToList();
-
         /// <summary>Copies this element's state into a new element of another (or the same) document.</summary>
         internal virtual Element CloneInto(Document target)
         {
@@ -266,21 +243,16 @@ namespace Autodesk.Revit.DB
         }
 
         public System.Drawing.Bitmap GetPreviewImage(System.Drawing.Size size) => new System.Drawing.Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height));
-
-        public IList<ElementId> GetSimilarTypes() => Document.ElementList.Where(e => e.GetType() == GetType() && e.Id != Id).Select(e => e.Id).ToList();
     }
 
     public class Instance : Element
     {
         public Instance(Document document) : base(document) { }
-        public Transform GetTransform() => Transform.Identity;
-        public Transform GetTotalTransform() => Transform.Identity;
     }
 
     /// <summary>A host document held in memory.</summary>
     public partial class Document : IDisposable
     {
-        private static long _nextDocumentId = 1;
         private long _nextId = 100000;
         internal readonly List<Element> ElementList = new List<Element>();
         private readonly Dictionary<long, Element> _byId = new Dictionary<long, Element>();
@@ -293,27 +265,23 @@ namespace Autodesk.Revit.DB
             Application = application;
             Title = title;
             IsFamilyDocument = isFamilyDocument;
-            DocumentId = _nextDocumentId++;
             Settings = new Settings(this);
             Create = new Creation.Document(this);
             FamilyCreate = new Creation.FamilyItemFactory(this);
             application?.AddDocument(this);
         }
 
-        internal long DocumentId { get; }
         public Application Application { get; }
         public string Title { get; set; }
         public string PathName { get; internal set; } = string.Empty;
         public bool IsFamilyDocument { get; }
-        public bool IsReadOnly { get; set; }
-        public bool IsReadOnlyFile { get; set; }
+        public bool IsReadOnly { get; }
         public bool IsModifiable => OpenTransaction != null;
         public bool IsModified { get; internal set; }
         public bool IsWorkshared { get; set; }
-        public bool IsDetached { get; set; }
-        public bool IsLinked { get; set; }
+        public bool IsDetached { get; }
         public bool IsValidObject { get; internal set; } = true;
-        public Guid WorksharingCentralGUID { get; set; } = Guid.Empty;
+        public Guid WorksharingCentralGUID { get; } = Guid.Empty;
         public DisplayUnit DisplayUnitSystem => _units.System == UnitSystem.Metric ? DisplayUnit.METRIC : DisplayUnit.IMPERIAL;
         public Settings Settings { get; }
         public Creation.Document Create { get; }
@@ -324,7 +292,6 @@ namespace Autodesk.Revit.DB
         public ProjectInfo ProjectInformation => ElementList.OfType<ProjectInfo>().FirstOrDefault();
         public SiteLocation SiteLocation => ElementList.OfType<SiteLocation>().FirstOrDefault();
         public PhaseArray Phases => new PhaseArray(PhaseList);
-        public ElementId ActiveProjectLocation => ElementId.InvalidElementId;
 
         internal bool ContainsElement(Element e) => e.Id != null && _byId.TryGetValue(e.Id.Value, out var found) && ReferenceEquals(found, e);
 
@@ -397,10 +364,6 @@ namespace Autodesk.Revit.DB
 
         public Element GetElement(ElementId id) => id != null && _byId.TryGetValue(id.Value, out var e) ? e : null;
 
-        public Element GetElement(string uniqueId) => ElementList.FirstOrDefault(e => e.UniqueId == uniqueId);
-
-        public Element GetElement(Reference reference) => GetElement(reference?.ElementId);
-
         public ICollection<ElementId> Delete(ElementId id)
         {
             var element = GetElement(id);
@@ -440,7 +403,6 @@ namespace Autodesk.Revit.DB
         }
 
         public void Regenerate() { }
-        public bool AutoJoinElements() => true;
 
         public Units GetUnits() => _units;
 
@@ -460,8 +422,6 @@ namespace Autodesk.Revit.DB
         public ModelPath GetWorksharingCentralModelPath() => IsWorkshared ? ModelPathUtils.ConvertUserVisiblePathToModelPath(CentralPath ?? PathName) : null;
         public string CentralPath { get; set; }
 
-        public bool Equals(Document other) => ReferenceEquals(this, other);
-
         public void Dispose() { }
 
         public override string ToString() => Title;
@@ -472,14 +432,11 @@ namespace Autodesk.Revit.Exceptions
 {
     public class ApplicationException : System.ApplicationException
     {
-        public ApplicationException() { }
         public ApplicationException(string message) : base(message) { }
-        public ApplicationException(string message, Exception inner) : base(message, inner) { }
     }
 
     public class InvalidOperationException : ApplicationException
     {
-        public InvalidOperationException() { }
         public InvalidOperationException(string message) : base(message) { }
     }
 
@@ -490,7 +447,6 @@ namespace Autodesk.Revit.Exceptions
 
     public class ArgumentException : System.ArgumentException
     {
-        public ArgumentException() { }
         public ArgumentException(string message) : base(message) { }
     }
 
@@ -506,17 +462,11 @@ namespace Autodesk.Revit.Exceptions
 
     public class OperationCanceledException : ApplicationException
     {
-        public OperationCanceledException() { }
         public OperationCanceledException(string message) : base(message) { }
     }
 
     public class FileNotFoundException : ApplicationException
     {
         public FileNotFoundException(string message) : base(message) { }
-    }
-
-    public class InvalidObjectException : InvalidOperationException
-    {
-        public InvalidObjectException(string message) : base(message) { }
     }
 }

@@ -29,8 +29,6 @@ namespace Autodesk.Revit.Creation
 
         public ModelCurve NewModelCurve(Curve geometryCurve, SketchPlane sketchPlane) => new ModelLine(Document, geometryCurve, sketchPlane);
 
-        public DetailCurve NewDetailCurve(View view, Curve geometryCurve) => new DetailCurve(Document, geometryCurve, view);
-
         public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, StructuralType structuralType)
         {
             if (!symbol.IsActive)
@@ -38,13 +36,6 @@ namespace Autodesk.Revit.Creation
                 throw new Exceptions.ArgumentException("The symbol is not active.");
             }
             return new FamilyInstance(Document, symbol, location) { StructuralType = structuralType };
-        }
-
-        public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, Level level, StructuralType structuralType)
-        {
-            var instance = NewFamilyInstance(location, symbol, structuralType);
-            instance.LevelId = level.Id;
-            return instance;
         }
 
         public FamilyInstance NewFamilyInstance(Reference reference, XYZ location, XYZ referenceDirection, FamilySymbol symbol)
@@ -70,11 +61,5 @@ namespace Autodesk.Revit.Creation
     public class Application
     {
         internal Application(ApplicationServices.Application application) { }
-
-        public XYZ NewXYZ(double x, double y, double z) => new XYZ(x, y, z);
-        public CategorySet NewCategorySet() => new CategorySet();
-        public ElementIdSet NewElementIdSet() => new ElementIdSet();
-        public TypeBinding NewTypeBinding(CategorySet categories) => new TypeBinding(categories);
-        public InstanceBinding NewInstanceBinding(CategorySet categories) => new InstanceBinding(categories);
     }
 }

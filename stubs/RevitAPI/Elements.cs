@@ -16,7 +16,6 @@ namespace Autodesk.Revit.DB
         public byte Blue { get; set; }
         public new bool IsReadOnly => false;
         public override bool IsValidObject => true;
-        public static Color InvalidColorValue => new Color(0, 0, 0);
     }
 
     public class Level : DatumPlane
@@ -25,7 +24,6 @@ namespace Autodesk.Revit.DB
         public double Elevation { get; set; }
         public double ProjectElevation => Elevation;
         public Reference GetPlaneReference() => new Reference(this);
-        public static Level Create(Document document, double elevation) => new Level(document, "Level " + (document.AllElements.OfType<Level>().Count() + 1), elevation);
     }
 
     public class LevelType : LineAndTextAttrSymbol
@@ -46,10 +44,6 @@ namespace Autodesk.Revit.DB
             return new Material(document, name).Id;
         }
 
-        public static bool IsNameUnique(Document document, string name) => !document.AllElements.OfType<Material>().Any(m => m.Name == name);
-
-        public Material Duplicate(string name) { var copy = (Material)CloneInto(Document); copy.Name = name; return copy; }
-
         public Color Color { get; set; } = new Color(127, 127, 127);
         public int Transparency { get; set; }
         public int Shininess { get; set; }
@@ -68,13 +62,7 @@ namespace Autodesk.Revit.DB
         public ElementId SurfaceBackgroundPatternId { get; set; } = ElementId.InvalidElementId;
         public Color SurfaceForegroundPatternColor { get; set; } = new Color(0, 0, 0);
         public ElementId SurfaceForegroundPatternId { get; set; } = ElementId.InvalidElementId;
-        public void SetMaterialAspectByPropertySet(MaterialAspect aspect, ElementId propertySetId)
-        {
-            if (aspect == MaterialAspect.Structural) StructuralAssetId = propertySetId; else ThermalAssetId = propertySetId;
-        }
     }
-
-    public enum MaterialAspect { Structural = 0, Thermal = 1 }
 
     public class GraphicsStyle : Element
     {
@@ -99,8 +87,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<Group> _items;
         internal GroupSet(IEnumerable<Group> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
@@ -216,11 +202,6 @@ namespace Autodesk.Revit.DB
         protected DatumPlane(Document document) : base(document) { }
     }
 
-    public class ReferencePlane : DatumPlane
-    {
-        public ReferencePlane(Document document, string name) : base(document) { Name = name; }
-    }
-
     public class CombinableElement : Element
     {
         public CombinableElement(Document document) : base(document) { }
@@ -229,8 +210,8 @@ namespace Autodesk.Revit.DB
     public class GenericForm : CombinableElement
     {
         public GenericForm(Document document) : base(document) { }
-        public bool IsSolid { get; set; } = true;
-        public bool Visible { get; set; } = true;
+        public bool IsSolid { get; } = true;
+        public bool Visible { get; } = true;
         public Category Subcategory { get; set; }
     }
 
@@ -243,11 +224,8 @@ namespace Autodesk.Revit.DB
     {
         public ImageType(Document document, string path) : base(document) { Path = path; Name = System.IO.Path.GetFileName(path); }
         public string Path { get; }
-        public ImageTypeSource Source { get; set; } = ImageTypeSource.Import;
-        public ImageTypeStatus Status => ImageTypeStatus.Loaded;
+        public ImageTypeSource Source { get; } = ImageTypeSource.Import;
     }
-
-    public enum ImageTypeStatus { Loaded = 0, Unloaded = 1 }
 
     public class ImportInstance : Instance
     {
@@ -266,7 +244,7 @@ namespace Autodesk.Revit.DB
     {
         public RevitLinkType(Document document, string name, string path) : base(document) { Name = name; LinkPath = path; }
         internal string LinkPath { get; }
-        public AttachmentType AttachmentType { get; set; }
+        public AttachmentType AttachmentType { get; }
         public PathType PathType { get; set; } = PathType.Relative;
         public bool IsNestedLink => false;
         public ICollection<ElementId> GetChildIds() => new List<ElementId>();
@@ -274,7 +252,6 @@ namespace Autodesk.Revit.DB
         public ElementId GetRootId() => Id;
         public bool HasSaveablePositions() => false;
         public bool IsNotLoadedIntoMultipleOpenDocuments() => true;
-        public static bool IsLoaded(Document document, ElementId typeId) => document.GetElement(typeId) is RevitLinkType;
     }
 
     public class RevitLinkInstance : Instance
@@ -319,10 +296,6 @@ namespace Autodesk.Revit.DB
 
         public static bool IsExternalFileReference(Document document, ElementId elementId) =>
             document.GetElement(elementId)?.IsExternalFileReference() ?? false;
-    }
-
-    public class ExternalResourceReference : APIObject
-    {
     }
 
     /// <summary>External references of a file, kept beside the saved documents of this process.</summary>
@@ -385,8 +358,6 @@ namespace Autodesk.Revit.DB
     public class FillPattern : APIObject
     {
         private List<FillGrid> _grids = new List<FillGrid>();
-
-        public FillPattern() { }
         public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation orientation) { Name = name; Target = target; HostOrientation = orientation; }
         public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation orientation, double angle, double spacing) : this(name, target, orientation)
         {
@@ -427,25 +398,13 @@ namespace Autodesk.Revit.DB
         public static FillPatternElement GetFillPatternElementByName(Document document, FillPatternTarget target, string name) =>
             document.AllElements.OfType<FillPatternElement>().FirstOrDefault(f => f._pattern.Target == target && f.Name == name);
 
-        public static FillPatternElement GetSolidFillPatternElement(Document document) => document.AllElements.OfType<FillPatternElement>().FirstOrDefault(f => f._pattern.IsSolidFill);
-
         public FillPattern GetFillPattern() => _pattern;
         public void SetFillPattern(FillPattern pattern) { var old = _pattern; Track(() => _pattern = old); _pattern = pattern; Name = pattern.Name; }
-    }
-
-    public class LinePatternElement : Element
-    {
-        public LinePatternElement(Document document, string name) : base(document) { Name = name; }
     }
 
     public class Revision : Element
     {
         private Revision(Document document) : base(document) { }
-        public static Revision Create(Document document)
-        {
-            var count = document.AllElements.OfType<Revision>().Count() + 1;
-            return new Revision(document) { SequenceNumber = count, RevisionNumber = count.ToString(), Name = "Seq. " + count };
-        }
         public string Description { get; set; } = string.Empty;
         public bool Issued { get; set; }
         public string IssuedBy { get; set; } = string.Empty;
@@ -453,7 +412,6 @@ namespace Autodesk.Revit.DB
         public string RevisionDate { get; set; } = string.Empty;
         public string RevisionNumber { get; private set; }
         public int SequenceNumber { get; private set; }
-        public static IList<ElementId> GetAllRevisionIds(Document document) => document.AllElements.OfType<Revision>().Select(r => r.Id).ToList();
     }
 
     public class RevisionSettings : Element
@@ -476,10 +434,6 @@ namespace Autodesk.Revit.DB
         public bool IsAcceptableRevisionCloudSpacing(double spacing) => spacing > 0;
         private NumericRevisionSettings _numeric = new NumericRevisionSettings();
         private AlphanumericRevisionSettings _alpha = new AlphanumericRevisionSettings();
-        public NumericRevisionSettings GetNumericRevisionSettings() => _numeric;
-        public void SetNumericRevisionSettings(NumericRevisionSettings settings) => _numeric = settings;
-        public AlphanumericRevisionSettings GetAlphanumericRevisionSettings() => _alpha;
-        public void SetAlphanumericRevisionSettings(AlphanumericRevisionSettings settings) => _alpha = settings;
     }
 
     public class NumericRevisionSettings : APIObject
@@ -591,44 +545,14 @@ namespace Autodesk.Revit.DB
     public class CategorySet : APIObject, IEnumerable
     {
         private readonly List<Category> _items = new List<Category>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Insert(Category item) { if (_items.Contains(item)) return false; _items.Add(item); return true; }
-        public bool Contains(Category item) => _items.Contains(item);
-        public bool Erase(Category item) => _items.Remove(item);
-        public void Clear() => _items.Clear();
-        public IEnumerator GetEnumerator() => _items.GetEnumerator();
-    }
-
-    public class ElementIdSet : APIObject, IEnumerable
-    {
-        private readonly List<ElementId> _items = new List<ElementId>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Insert(ElementId item) { if (_items.Contains(item)) return false; _items.Add(item); return true; }
-        public bool Contains(ElementId item) => _items.Contains(item);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
     public class ElementArray : APIObject, IEnumerable
     {
         private readonly List<Element> _items = new List<Element>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
         public void Append(Element item) => _items.Add(item);
-        public Element get_Item(int index) => _items[index];
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
-        public ElementArrayIterator ForwardIterator() => new ElementArrayIterator(_items);
-    }
-
-    public class ElementArrayIterator : IEnumerator
-    {
-        private readonly List<Element> _items;
-        private int _index = -1;
-        internal ElementArrayIterator(List<Element> items) { _items = items; }
-        public object Current => _items[_index];
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
     }
 
     public class DoubleArray : APIObject, IEnumerable
@@ -640,24 +564,8 @@ namespace Autodesk.Revit.DB
         public void Append(ref double value) => _items.Add(value);
         public void Insert(ref double value, int index) => _items.Insert(index, value);
         public void Clear() => _items.Clear();
-        public double this[int index] { get => _items[index]; set => _items[index] = value; }
+        public double this[int index] { get => _items[index]; }
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
-    }
-
-    public abstract class ElementBinding : APIObject
-    {
-        protected ElementBinding(CategorySet categories) { Categories = categories; }
-        public CategorySet Categories { get; set; }
-    }
-
-    public class TypeBinding : ElementBinding
-    {
-        public TypeBinding(CategorySet categories) : base(categories) { }
-    }
-
-    public class InstanceBinding : ElementBinding
-    {
-        public InstanceBinding(CategorySet categories) : base(categories) { }
     }
 
     public class DocumentPreviewSettings : APIObject
@@ -665,7 +573,6 @@ namespace Autodesk.Revit.DB
         private readonly Document _document;
         internal DocumentPreviewSettings(Document document) { _document = document; }
         public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
-        public bool ForceViewUpdate(bool forceViewUpdate) { IsViewUpdateForced = forceViewUpdate; return true; }
         public bool IsViewUpdateForced { get; private set; }
         public bool IsViewIdValidForPreview(ElementId viewId) => viewId == ElementId.InvalidElementId || _document.GetElement(viewId) is View;
     }
@@ -674,32 +581,25 @@ namespace Autodesk.Revit.DB
     {
         public CompoundStructureLayer() { }
         public CompoundStructureLayer(double width, MaterialFunctionAssignment function, ElementId materialId) { Width = width; Function = function; MaterialId = materialId; }
-        public double Width { get; set; }
-        public MaterialFunctionAssignment Function { get; set; }
-        public ElementId MaterialId { get; set; } = ElementId.InvalidElementId;
-        public int LayerId { get; set; }
+        public double Width { get; }
+        public MaterialFunctionAssignment Function { get; }
+        public ElementId MaterialId { get; } = ElementId.InvalidElementId;
+        public int LayerId { get; }
     }
 
     public class CompoundStructure : APIObject
     {
         private List<CompoundStructureLayer> _layers;
-        private CompoundStructure(IList<CompoundStructureLayer> layers) { _layers = layers.ToList(); for (var i = 0; i < _layers.Count; i++) _layers[i].LayerId = i; }
-        public static CompoundStructure CreateSimpleCompoundStructure(IList<CompoundStructureLayer> layers) => new CompoundStructure(layers);
-        public EndCapCondition EndCap { get; set; }
-        public OpeningWrappingCondition OpeningWrapping { get; set; }
+        public EndCapCondition EndCap { get; }
+        public OpeningWrappingCondition OpeningWrapping { get; }
         public IList<CompoundStructureLayer> GetLayers() => _layers.ToList();
-        public void SetLayers(IList<CompoundStructureLayer> layers) => _layers = layers.ToList();
         public bool IsCoreLayer(int layerIndex) => _layers[layerIndex].Function == MaterialFunctionAssignment.Structure;
         public bool ParticipatesInWrapping(int layerIndex) => true;
-        public double GetWidth() => _layers.Sum(l => l.Width);
     }
 
     public class HostObjAttributes : ElementType
     {
-        private CompoundStructure _structure;
         public HostObjAttributes(Document document, string name) : base(document) { Name = name; }
-        public CompoundStructure GetCompoundStructure() => _structure;
-        public void SetCompoundStructure(CompoundStructure structure) => _structure = structure;
     }
 
     public class WallType : HostObjAttributes
@@ -917,17 +817,10 @@ namespace Autodesk.Revit.DB
         private AlphanumericRevisionSettings _alpha;
 
         private RevisionNumberingSequence(Document document, string name) : base(document) { Name = name; }
-
-        public static RevisionNumberingSequence CreateNumericSequence(Document document, string name, NumericRevisionSettings settings) => new RevisionNumberingSequence(document, name) { _numeric = settings };
-        public static RevisionNumberingSequence CreateAlphanumericSequence(Document document, string name, AlphanumericRevisionSettings settings) => new RevisionNumberingSequence(document, name) { _alpha = settings };
         public static IList<ElementId> GetAllRevisionNumberingSequences(Document document) => document.AllElements.OfType<RevisionNumberingSequence>().Select(s => s.Id).ToList();
-
-        public RevisionNumberType NumberType => _numeric != null ? RevisionNumberType.Numeric : _alpha != null ? RevisionNumberType.Alphanumeric : RevisionNumberType.None;
         public bool HasValidNumericRevisionSettings() => _numeric != null;
         public bool HasValidAlphanumericRevisionSettings() => _alpha != null && _alpha.GetSequence().Count > 0;
         public NumericRevisionSettings GetNumericRevisionSettings() => _numeric;
         public AlphanumericRevisionSettings GetAlphanumericRevisionSettings() => _alpha;
-        public void SetNumericRevisionSettings(NumericRevisionSettings settings) { _numeric = settings; _alpha = null; }
-        public void SetAlphanumericRevisionSettings(AlphanumericRevisionSettings settings) { _alpha = settings; _numeric = null; }
     }
 }

@@ -14,7 +14,6 @@ namespace Autodesk.Revit.DB
     public enum RoundingMethod { Nearest = 0, Up = 1, Down = 2 }
     public enum AllowedValues { NonNegative, All, Positive }
     public enum Visibility { Visible = 0, Invisible = 1 }
-    public enum SetComparisonResult { LeftEmpty = 2, RightEmpty = 4, Subset = 8, Superset = 16, Overlap = 32, Disjoint = 64, Equal = 128 }
     public enum ElementReferenceType { REFERENCE_TYPE_NONE = 0, REFERENCE_TYPE_LINEAR = 1, REFERENCE_TYPE_SURFACE = 2, REFERENCE_TYPE_FOREIGN = 3, REFERENCE_TYPE_INSTANCE = 4, REFERENCE_TYPE_CUT_EDGE = 5, REFERENCE_TYPE_MESH = 6, REFERENCE_TYPE_SUBELEMENT = 7 }
     public enum ViewDetailLevel { Undefined = 0, Coarse = 1, Medium = 2, Fine = 3 }
     public enum DisplayStyle { Undefined = 0, Wireframe = 1, HLR = 2, Shading = 3, ShadingWithEdges = 4, Rendering = 5, Realistic = 6, FlatColors = 7, RealisticWithEdges = 8 }
@@ -84,7 +83,6 @@ namespace Autodesk.Revit.DB
     public enum ExportRange { VisibleRegionOfCurrentView = 0, CurrentView = 1, SetOfViews = 2 }
     public enum FitDirectionType { Horizontal = 0, Vertical = 1 }
     public enum ZoomFitType { FitToPage = 0, Zoom = 1 }
-    public enum ZoomType { FitToPage = 0, Zoom = 1 }
     public enum FailureSeverity { Warning = 0, None = 1, Error = 2, DocumentCorruption = 3 }
     public enum FailureProcessingResult { Continue = 0, ProceedWithRollBack = 1, ProceedWithCommit = 2, WaitForUserInput = 3 }
     public enum FailureResolutionType { Invalid = -1, Default = 0, MoveElements = 1, DeleteElements = 2, DetachElements = 3, SetValue = 4, SaveDocument = 5, ShowElements = 6, CreateElements = 7, FixElements = 8, UnlockConstraints = 9, SkipElements = 10, QuitEditMode = 11, Others = 12 }
@@ -105,12 +103,10 @@ namespace Autodesk.Revit.DB
     public enum StructuralAssetClass { Basic = 0, Concrete = 1, Gas = 2, Generic = 3, Liquid = 4, Metal = 5, Plastic = 6, Wood = 7, Undefined = -1 }
     public enum StructuralBehavior { kStructuralBehaviorIsotropic = 0, kStructuralBehaviorOrthotropic = 1, kStructuralBehaviorTransverse = 2, Isotropic = 3, Orthotropic = 4, TransverseIsotropic = 5 }
     public enum ThermalMaterialType { Gas = 0, Liquid = 1, Solid = 2, Undefined = 3 }
-    public enum StructuralMaterialType { Undefined = 0, Steel = 1, Concrete = 2, Wood = 3, Other = 4, PrecastConcrete = 5, Generic = 6, Aluminum = 7 }
     public enum ArrayAnchorMember { Second = 0, Last = 1 }
     public enum SpatialElementBoundaryLocation { Finish = 0, Center = 1, CoreBoundary = 2, CoreCenter = 3 }
     public enum AccessLevel { Public = 0, Vendor = 2, Application = 3 }
     public enum RevisionNumbering { PerSheet = 0, PerProject = 1 }
-    public enum RevisionNumberType { None = 0, Numeric = 1, Alphanumeric = 2 }
     public enum ConditionType { Equal = 0, NotEqual = 1, GreaterThan = 2, GreaterThanOrEqual = 3, LessThan = 4, LessThanOrEqual = 5, Contains = 6, NotContains = 7, BeginsWith = 8, NotBeginsWith = 9, EndsWith = 10, NotEndsWith = 11 }
     public enum BaseLoadOn { kNoOfPeople = 0, kActualArea = 1 }
     public enum OccupancyUnit { kPeopleUnit = 0, kAreaUnit = 1 }
@@ -119,17 +115,13 @@ namespace Autodesk.Revit.DB
     public enum PathType { Absolute = 0, Relative = 1, Server = 2, Content = 3, Cloud = 4 }
     public enum ExternalFileReferenceType { CADLink = 0, DWFMarkup = 1, Decal = 2, RevitLink = 3, KeynoteTable = 4, AssemblyCodeTable = 5, PointCloud = 6 }
     public enum LinkedFileStatus { Invalid = 0, Loaded = 1, Unloaded = 2, NotFound = 3 }
-    public enum ModelUpdatesStatus { CurrentWithCentral = 0, NotYetInCentral = 1, UpdatedInCentral = 2, DeletedInCentral = 3 }
-    public enum CheckoutStatus { OwnedByCurrentUser = 0, OwnedByOtherUser = 1, NotOwned = 2 }
     public enum FamilyPlacementType { Invalid = 0, OneLevelBased = 1, OneLevelBasedHosted = 2, TwoLevelsBased = 3, ViewBased = 4, WorkPlaneBased = 5, CurveBased = 6, CurveBasedDetail = 7, CurveDrivenStructural = 8, Adaptive = 9 }
-    public enum PostableCommandStub { None = 0 }
     public enum MaterialFunctionAssignment { None = 0, Structure = 1, Substrate = 2, Insulation = 3, Finish1 = 4, Finish2 = 5, Membrane = 100, StructuralDeck = 200 }
     public enum OpeningWrappingCondition { None = 0, Exterior = 1, Interior = 2, ExteriorAndInterior = 3 }
     public enum EndCapCondition { NoEndCap = 0, Exterior = 1, Interior = 2 }
     public enum ConnectorType { Invalid = 0, End = 1, Curve = 2, Physical = 19, Logical = 128, Reference = 256, AnyEnd = 129, NodeReference = 1024, MasterSurface = 4, BlankConnector = 8 }
     public enum PreferredJunctionType { Tee = 0, Tap = 1 }
     public enum RoutingPreferenceRuleGroupType { Undefined = -1, Segments = 0, Elbows = 1, Junctions = 2, Crosses = 3, Transitions = 4, Unions = 5, MechanicalJoints = 6, TransitionsRectangularToRound = 7, TransitionsRectangularToOval = 8, TransitionsOvalToRound = 9, Caps = 10 }
-    public enum GeneralTypes { Undefined = 0 }
     public enum CurveElementType { Invalid = 0, ModelCurve = 1, DetailCurve = 2, SymbolicCurve = 3, ReferenceLine = 4, CurveByPoints = 5, RoomSeparation = 6, SpaceSeparation = 7, AreaSeparation = 8, Insulation = 9, RepeatingDetail = 10 }
 }
 

@@ -13,7 +13,6 @@ namespace Autodesk.Revit.DB.Events
         private bool _cancelled;
         protected RevitEventArgs(bool cancellable) { Cancellable = cancellable; }
         public bool Cancellable { get; }
-        public bool IsValidObject => true;
         public bool IsCancelled() => _cancelled;
 
         public bool Cancel
@@ -70,8 +69,6 @@ namespace Autodesk.Revit.DB.Events
     public abstract class PreEventArgs : RevitEventArgs
     {
         protected PreEventArgs(bool cancellable) : base(cancellable) { }
-
-        public new void Cancel() => base.Cancel = true;
     }
 
     public abstract class PostEventArgs : RevitEventArgs
@@ -98,9 +95,7 @@ namespace Autodesk.Revit.DB.Events
 
     public class DocumentOpeningEventArgs : RevitAPIPreEventArgs
     {
-        public DocumentOpeningEventArgs(string pathName, DocumentType documentType) : base(true) { PathName = pathName; DocumentType = documentType; }
-        public string PathName { get; }
-        public DocumentType DocumentType { get; }
+        public DocumentOpeningEventArgs() : base(true) { }
     }
 
     public class DocumentOpenedEventArgs : RevitAPIPostDocEventArgs
@@ -116,15 +111,12 @@ namespace Autodesk.Revit.DB.Events
 
     public class DocumentClosedEventArgs : RevitAPIPostEventArgs
     {
-        public DocumentClosedEventArgs(int documentId, RevitAPIEventStatus status) : base(status) { DocumentId = documentId; }
-        public int DocumentId { get; }
+        public DocumentClosedEventArgs(RevitAPIEventStatus status) : base(status) { }
     }
 
     public class DocumentCreatingEventArgs : RevitAPIPreEventArgs
     {
-        public DocumentCreatingEventArgs(DocumentType documentType, string template) : base(true) { DocumentType = documentType; Template = template; }
-        public DocumentType DocumentType { get; }
-        public string Template { get; }
+        public DocumentCreatingEventArgs() : base(true) { }
     }
 
     public class DocumentCreatedEventArgs : RevitAPIPostDocEventArgs
@@ -142,25 +134,9 @@ namespace Autodesk.Revit.DB.Events
         public DocumentSavedEventArgs(Document document, RevitAPIEventStatus status) : base(document, status) { }
     }
 
-    public class DocumentSavingAsEventArgs : RevitAPIPreDocEventArgs
-    {
-        public DocumentSavingAsEventArgs(Document document, string pathName) : base(document, true) { PathName = pathName; }
-        public string PathName { get; }
-        public bool IsSavingAsMasterFile => false;
-    }
-
-    public class DocumentSavedAsEventArgs : RevitAPIPostDocEventArgs
-    {
-        public DocumentSavedAsEventArgs(Document document, string originalPath, RevitAPIEventStatus status) : base(document, status) { OriginalPath = originalPath; }
-        public string OriginalPath { get; }
-    }
-
     public class DocumentSynchronizingWithCentralEventArgs : RevitAPIPreDocEventArgs
     {
-        public DocumentSynchronizingWithCentralEventArgs(Document document, string comments) : base(document, true) { Comments = comments; }
-        public string Comments { get; }
-        public SynchronizeWithCentralOptions Options { get; } = new SynchronizeWithCentralOptions();
-        public string Location => Document.CentralPath;
+        public DocumentSynchronizingWithCentralEventArgs(Document document) : base(document, true) { }
     }
 
     public class DocumentSynchronizedWithCentralEventArgs : RevitAPIPostDocEventArgs
@@ -170,24 +146,13 @@ namespace Autodesk.Revit.DB.Events
 
     public class FileImportedEventArgs : RevitAPIPostDocEventArgs
     {
-        public FileImportedEventArgs(Document document, string path) : base(document, RevitAPIEventStatus.Succeeded) { Path = path; }
-        public string Path { get; }
-        public string Format => System.IO.Path.GetExtension(Path);
-        public ElementId ImportedInstanceId => ElementId.InvalidElementId;
+        public FileImportedEventArgs(Document document) : base(document, RevitAPIEventStatus.Succeeded) { }
     }
 
     public class ProgressChangedEventArgs : RevitAPISingleEventArgs
     {
-        public ProgressChangedEventArgs(string caption, int position, int upperRange) { Caption = caption; Position = position; UpperRange = upperRange; }
-        public string Caption { get; }
-        public int Position { get; }
-        public int UpperRange { get; }
-        public int LowerRange => 0;
-        public ProgressStage Stage => Position >= UpperRange ? ProgressStage.Finished : ProgressStage.PositionChanged;
         public void Cancel() { }
     }
-
-    public enum ProgressStage { Started = 0, RangeChanged = 1, PositionChanged = 2, UserCancelled = 3, CaptionChanged = 4, Finished = 5, Unchanged = 6 }
 
     public enum DocumentType { Project = 0, Family = 1, Template = 2, FamilyTemplate = 3, BuildingComponent = 4, IFC = 5, Other = 6 }
 

@@ -27,16 +27,10 @@ namespace Autodesk.Revit.DB
         public IList<ElementId> GetViewsAndSheets() => _views.ToList();
         public void SetViewsAndSheets(IList<ElementId> views) => _views = views.ToList();
         public static string GetFileName(Document document, ElementId viewId) => (document.GetElement(viewId) as View)?.Name ?? viewId.ToString();
-        public static bool IsValidFileName(string fileName) => !string.IsNullOrEmpty(fileName) && fileName.IndexOfAny(Path.GetInvalidPathChars()) < 0;
     }
 
     public class FBXExportOptions : APIObject
     {
-        public bool LevelsOfDetailValue { get; set; }
-        public int LevelsOfDetailValueInt { get; set; } = 8;
-        public bool StopOnError { get; set; }
-        public bool UseLevelsOfDetail { get; set; }
-        public bool WithoutBoundaryEdges { get; set; }
     }
 
     public partial class Document
@@ -108,16 +102,5 @@ namespace Autodesk.Revit.DB
         public int Erase(View item) => _items.Remove(item) ? 1 : 0;
         public void Clear() => _items.Clear();
         public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
-        public ViewSetIterator ForwardIterator() => new ViewSetIterator(_items);
-    }
-
-    public class ViewSetIterator : System.Collections.IEnumerator
-    {
-        private readonly List<View> _items;
-        private int _index = -1;
-        internal ViewSetIterator(List<View> items) { _items = items; }
-        public object Current => _items[_index];
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
     }
 }

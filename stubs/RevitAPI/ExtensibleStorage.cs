@@ -19,14 +19,8 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public Guid GUID { get; }
         public string SchemaName { get; internal set; }
         public string VendorId { get; internal set; }
-        public string Documentation { get; internal set; } = string.Empty;
-        public Guid ApplicationGUID { get; internal set; }
         public AccessLevel ReadAccessLevel { get; internal set; } = AccessLevel.Public;
         public AccessLevel WriteAccessLevel { get; internal set; } = AccessLevel.Public;
-        public bool IsValidObject => Registry.ContainsKey(GUID);
-
-        public bool ReadAccessGranted() => true;
-        public bool WriteAccessGranted() => true;
         public Field GetField(string fieldName) => Fields.FirstOrDefault(f => f.FieldName == fieldName);
         public IList<Field> ListFields() => Fields.ToList();
 
@@ -35,12 +29,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         internal static void Register(Schema schema) => Registry[schema.GUID] = schema;
 
-        /// <summary>Erasing through the schema class is no longer allowed; Document.EraseSchemaAndAllEntities does it.</summary>
-        public static void EraseSchemaAndAllEntities(Schema schema, bool overrideWriteAccessWithUserPermission)
-        {
-            throw new Exceptions.InvalidOperationException("Schemas are erased per document: use Document.EraseSchemaAndAllEntities.");
-        }
-
         internal static void Forget(Schema schema) => Registry.Remove(schema.GUID);
 
         public void Dispose() { }
@@ -48,30 +36,18 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
     public class Field : IDisposable
     {
-        internal Field(Schema schema, FieldBuilder builder)
+        internal Field(FieldBuilder builder)
         {
-            Schema = schema;
             FieldName = builder.Name;
             ContainerType = builder.Container;
             ValueType = builder.ValueType;
-            KeyType = builder.KeyType;
-            SubSchemaGUID = builder.SubSchema;
-            Documentation = builder.Documentation;
             _spec = builder.Spec;
         }
 
         private readonly ForgeTypeId _spec;
-        public Schema Schema { get; }
         public string FieldName { get; }
         public ContainerType ContainerType { get; }
         public Type ValueType { get; }
-        public Type KeyType { get; }
-        public Guid SubSchemaGUID { get; }
-        public string Documentation { get; }
-        public Schema SubSchema => Schema.Lookup(SubSchemaGUID);
-        public bool IsValidObject => true;
-        public ForgeTypeId GetSpecTypeId() => _spec ?? new ForgeTypeId(string.Empty);
-        public bool CompatibleUnit(ForgeTypeId unitTypeId) => _spec == null || _spec.Empty() ? unitTypeId == null || unitTypeId.Empty() : UnitUtils.IsUnit(unitTypeId);
         public void Dispose() { }
     }
 
@@ -99,7 +75,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public bool NeedsUnits() => ValueType == typeof(double) || ValueType == typeof(float) || ValueType == typeof(XYZ) || ValueType == typeof(UV);
         public bool NeedsSubSchemaGUID() => ValueType == typeof(Entity) && SubSchema == Guid.Empty;
         public bool Ready() => !NeedsSubSchemaGUID() && (!NeedsUnits() || Spec != null);
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -118,10 +93,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             _schema = new Schema(guid);
         }
 
-        public bool IsValidObject => !_finished;
-        public static bool SchemaExists(Guid guid) => Schema.Lookup(guid) != null;
-        public static bool GUIDIsValid(Guid guid) => guid != Guid.Empty;
-
         public static bool AcceptableName(string name) =>
             !string.IsNullOrEmpty(name) && (char.IsLetter(name[0]) || name[0] == '_') && name.All(c => char.IsLetterOrDigit(c) || c == '_');
 
@@ -133,8 +104,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         }
 
         public SchemaBuilder SetVendorId(string vendorId) { _schema.VendorId = vendorId; return this; }
-        public SchemaBuilder SetDocumentation(string documentation) { _schema.Documentation = documentation; return this; }
-        public SchemaBuilder SetApplicationGUID(Guid guid) { _schema.ApplicationGUID = guid; return this; }
         public SchemaBuilder SetReadAccessLevel(AccessLevel level) { _schema.ReadAccessLevel = level; return this; }
 
         public SchemaBuilder SetWriteAccessLevel(AccessLevel level)
@@ -155,13 +124,12 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         public FieldBuilder AddSimpleField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Simple, fieldType, null);
         public FieldBuilder AddArrayField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Array, fieldType, null);
-        public FieldBuilder AddMapField(string fieldName, Type keyType, Type valueType) => Add(fieldName, ContainerType.Map, valueType, keyType);
 
         public Schema Finish()
         {
             if (_finished) throw new Exceptions.InvalidOperationException("The schema has already been finished.");
             if (string.IsNullOrEmpty(_schema.SchemaName)) throw new Exceptions.InvalidOperationException("The schema has no name.");
-            _schema.Fields.AddRange(_fields.Select(f => new Field(_schema, f)));
+            _schema.Fields.AddRange(_fields.Select(f => new Field(f)));
             Schema.Register(_schema);
             _finished = true;
             return _schema;
@@ -181,8 +149,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         {
             Schema = schema ?? throw new Exceptions.ArgumentNullException(nameof(schema));
         }
-
-        public Entity(Guid schemaGuid) : this(Schema.Lookup(schemaGuid)) { }
 
         public Entity(Entity other)
         {
@@ -212,11 +178,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         }
 
         public Schema Schema { get; }
-        public Guid SchemaGUID => Schema?.GUID ?? Guid.Empty;
-        public bool IsValidObject => true;
         public bool IsValid() => Schema != null;
-        public bool ReadAccessGranted() => true;
-        public bool WriteAccessGranted() => true;
 
         private Field Require(string fieldName)
         {
@@ -254,9 +216,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             return Default<T>(field);
         }
 
-        public T Get<T>(Field field, ForgeTypeId unitTypeId) => Convert(Get<T>(field), unitTypeId, false);
-        public T Get<T>(string fieldName, ForgeTypeId unitTypeId) => Convert(Get<T>(fieldName), unitTypeId, false);
-
         public void Set<T>(Field field, T value) => Set(field.FieldName, value);
 
         public void Set<T>(string fieldName, T value)
@@ -268,21 +227,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             }
             _values[fieldName] = Copy(value);
         }
-
-        public void Set<T>(Field field, T value, ForgeTypeId unitTypeId) => Set(field.FieldName, Convert(value, unitTypeId, true));
-        public void Set<T>(string fieldName, T value, ForgeTypeId unitTypeId) => Set(fieldName, Convert(value, unitTypeId, true));
-
-        private static T Convert<T>(T value, ForgeTypeId unitTypeId, bool toInternal)
-        {
-            if (value is double d && UnitUtils.IsUnit(unitTypeId) && UnitTable.Find(unitTypeId) != null)
-            {
-                return (T)(object)(toInternal ? UnitUtils.ConvertToInternalUnits(d, unitTypeId) : UnitUtils.ConvertFromInternalUnits(d, unitTypeId));
-            }
-            return value;
-        }
-
-        public void Clear(string fieldName) => _values.Remove(fieldName);
-        public void Clear(Field field) => _values.Remove(field.FieldName);
         public void Dispose() { }
     }
 }

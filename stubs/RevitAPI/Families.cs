@@ -23,20 +23,9 @@ namespace Autodesk.Revit.DB
         internal Document Source { get; set; }
 
         public Category FamilyCategory { get; set; }
-        public ElementId FamilyCategoryId => FamilyCategory?.Id ?? ElementId.InvalidElementId;
-        public bool IsEditable => true;
-        public bool IsInPlace { get; set; }
-        public bool IsUserCreated => true;
-        public bool IsParametric { get; set; }
-        public bool IsCurtainPanelFamily => false;
-        public bool IsOwnerFamily => false;
-        public FamilyPlacementType FamilyPlacementType { get; set; } = FamilyPlacementType.OneLevelBased;
-        public StructuralMaterialType StructuralMaterialType { get; set; }
 
         public ISet<ElementId> GetFamilySymbolIds() =>
             new HashSet<ElementId>(Document.AllElements.OfType<FamilySymbol>().Where(s => s.FamilyId == Id).Select(s => s.Id));
-
-        public ISet<ElementId> GetFamilyTypeParameterValues(ElementId parameterId) => new HashSet<ElementId>();
     }
 
     public class FamilySymbol : ElementType
@@ -62,9 +51,6 @@ namespace Autodesk.Revit.DB
             _isActive = true;
         }
 
-        public ISet<ElementId> GetFamilyInstanceIds() =>
-            new HashSet<ElementId>(Document.AllElements.OfType<FamilyInstance>().Where(i => i.GetTypeId() == Id).Select(i => i.Id));
-
         public override ElementType Duplicate(string name)
         {
             var copy = (FamilySymbol)base.Duplicate(name);
@@ -86,20 +72,12 @@ namespace Autodesk.Revit.DB
         public FamilySymbol Symbol
         {
             get => Document.GetElement(GetTypeId()) as FamilySymbol;
-            set => ChangeTypeId(value.Id);
         }
 
         public Element Host { get; set; }
-        public Level Level => Document.GetElement(LevelId) as Level;
         public StructuralType StructuralType { get; set; }
-        public ElementId SuperComponent => ElementId.InvalidElementId;
-        public bool Mirrored { get; set; }
-        public bool HandFlipped { get; set; }
-        public bool FacingFlipped { get; set; }
         public XYZ FacingOrientation { get; set; } = XYZ.BasisY;
-        public XYZ HandOrientation { get; set; } = XYZ.BasisX;
         public MEPModel MEPModel { get; } = new MEPModel();
-        public ICollection<ElementId> GetSubComponentIds() => new List<ElementId>();
     }
 
     public class MEPModel : APIObject
@@ -110,7 +88,6 @@ namespace Autodesk.Revit.DB
     public class ConnectorManager : APIObject
     {
         public ConnectorSet Connectors { get; } = new ConnectorSet();
-        public ConnectorSet UnusedConnectors => Connectors;
     }
 
     public class Connector : APIObject
@@ -118,20 +95,12 @@ namespace Autodesk.Revit.DB
         public Connector(Element owner, ConnectorType connectorType) { Owner = owner; ConnectorType = connectorType; }
         public Element Owner { get; }
         public ConnectorType ConnectorType { get; }
-        public int Id { get; set; }
-        public XYZ Origin { get; set; } = XYZ.Zero;
         public ConnectorSet AllRefs { get; } = new ConnectorSet();
-        public bool IsConnected => !AllRefs.IsEmpty;
-        public void ConnectTo(Connector other) { AllRefs.Insert(other); other.AllRefs.Insert(this); }
     }
 
     public class ConnectorSet : APIObject, IEnumerable
     {
         private readonly List<Connector> _items = new List<Connector>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Insert(Connector item) { if (_items.Contains(item)) return false; _items.Add(item); return true; }
-        public bool Contains(Connector item) => _items.Contains(item);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
         public ConnectorSetIterator ForwardIterator() => new ConnectorSetIterator(_items);
     }
@@ -180,21 +149,7 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<FamilyParameter> _items;
         internal FamilyParameterSet(IEnumerable<FamilyParameter> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Contains(FamilyParameter item) => _items.Contains(item);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
-        public FamilyParameterSetIterator ForwardIterator() => new FamilyParameterSetIterator(_items);
-    }
-
-    public class FamilyParameterSetIterator : IEnumerator
-    {
-        private readonly List<FamilyParameter> _items;
-        private int _index = -1;
-        internal FamilyParameterSetIterator(List<FamilyParameter> items) { _items = items; }
-        public object Current => _items[_index];
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
     }
 
     public class FamilyType : APIObject
@@ -204,19 +159,6 @@ namespace Autodesk.Revit.DB
         internal FamilyType(string name) { Name = name; }
 
         public string Name { get; internal set; }
-        public bool HasValue(FamilyParameter parameter) => Values.ContainsKey(parameter) && Values[parameter] != null;
-        public double? AsDouble(FamilyParameter parameter) => Values.TryGetValue(parameter, out var v) && v is double d ? d : (double?)null;
-        public int? AsInteger(FamilyParameter parameter) => Values.TryGetValue(parameter, out var v) && v is int i ? i : (int?)null;
-        public string AsString(FamilyParameter parameter) => Values.TryGetValue(parameter, out var v) ? v as string : null;
-        public ElementId AsElementId(FamilyParameter parameter) => Values.TryGetValue(parameter, out var v) ? v as ElementId : null;
-
-        public string AsValueString(FamilyParameter parameter)
-        {
-            if (!Values.TryGetValue(parameter, out var v) || v == null) return null;
-            if (v is double d) return UnitFormatUtils.Format(parameter.Manager.Document.GetUnits(), parameter.Definition.GetDataType(), d, false);
-            if (v is ElementId id) return parameter.Manager.Document.GetElement(id)?.Name;
-            return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
-        }
     }
 
     public class FamilyTypeSet : APIObject, IEnumerable
@@ -224,20 +166,7 @@ namespace Autodesk.Revit.DB
         private readonly List<FamilyType> _items;
         internal FamilyTypeSet(IEnumerable<FamilyType> items) { _items = items.ToList(); }
         public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Contains(FamilyType item) => _items.Contains(item);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
-        public FamilyTypeSetIterator ForwardIterator() => new FamilyTypeSetIterator(_items);
-    }
-
-    public class FamilyTypeSetIterator : IEnumerator
-    {
-        private readonly List<FamilyType> _items;
-        private int _index = -1;
-        internal FamilyTypeSetIterator(List<FamilyType> items) { _items = items; }
-        public object Current => _items[_index];
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
     }
 
     /// <summary>Types and parameters of a family document; changes go through the document's transaction.</summary>
@@ -272,14 +201,10 @@ namespace Autodesk.Revit.DB
         }
 
         public FamilyParameterSet Parameters => new FamilyParameterSet(_parameters);
-        public IList<FamilyParameter> GetParameters() => _parameters.ToList();
         public FamilyTypeSet Types => new FamilyTypeSet(_types);
         public FamilyType CurrentType { get => _current; set { var old = _current; Document.Track(() => _current = old); _current = value; } }
 
         public FamilyParameter get_Parameter(string name) => _parameters.FirstOrDefault(p => p.Definition.Name == name);
-        public FamilyParameter get_Parameter(Guid guid) => _parameters.FirstOrDefault(p => p.IsShared && p.GUID == guid);
-        public FamilyParameter get_Parameter(BuiltInParameter parameter) => _parameters.FirstOrDefault(p => p.Definition is InternalDefinition d && d.BuiltInParameter == parameter);
-        public FamilyParameter get_Parameter(Definition definition) => _parameters.FirstOrDefault(p => p.Definition == definition);
 
         public FamilyType NewType(string typeName)
         {
@@ -296,23 +221,6 @@ namespace Autodesk.Revit.DB
             _types.Add(type);
             CurrentType = type;
             return type;
-        }
-
-        public void RenameCurrentType(string typeName)
-        {
-            var type = _current ?? throw new Exceptions.InvalidOperationException("There is no current type.");
-            var old = type.Name;
-            Document.Track(() => type.Name = old);
-            type.Name = typeName;
-        }
-
-        public void DeleteCurrentType()
-        {
-            var type = _current ?? throw new Exceptions.InvalidOperationException("There is no current type.");
-            var index = _types.IndexOf(type);
-            Document.Track(() => _types.Insert(index, type));
-            _types.Remove(type);
-            CurrentType = _types.FirstOrDefault();
         }
 
         private static StorageType StorageOf(ForgeTypeId spec)
@@ -342,64 +250,6 @@ namespace Autodesk.Revit.DB
             definition.SetGroupTypeId(groupTypeId);
             return Add(definition, isInstance);
         }
-
-        public FamilyParameter AddParameter(ExternalDefinition familyDefinition, ForgeTypeId groupTypeId, bool isInstance)
-        {
-            familyDefinition.SetGroupTypeId(groupTypeId);
-            return Add(familyDefinition, isInstance);
-        }
-
-        public FamilyParameter AddParameter(string parameterName, ForgeTypeId groupTypeId, Category familyCategory, bool isInstance)
-        {
-            var definition = new InternalDefinition(parameterName, BuiltInParameter.INVALID, new ForgeTypeId("autodesk.spec.reference:familyType-1.0.0"));
-            definition.SetGroupTypeId(groupTypeId);
-            return Add(definition, isInstance);
-        }
-
-        public void RemoveParameter(FamilyParameter parameter)
-        {
-            var index = _parameters.IndexOf(parameter);
-            if (index < 0) throw new Exceptions.ArgumentException("The parameter is not in this family.");
-            Document.Track(() => _parameters.Insert(index, parameter));
-            _parameters.Remove(parameter);
-        }
-
-        public void RenameParameter(FamilyParameter parameter, string name) { }
-
-        private void SetValue(FamilyParameter parameter, object value)
-        {
-            var type = _current ?? throw new Exceptions.InvalidOperationException("There is no current type.");
-            var had = type.Values.TryGetValue(parameter, out var old);
-            Document.Track(() => { if (had) type.Values[parameter] = old; else type.Values.Remove(parameter); });
-            type.Values[parameter] = value;
-        }
-
-        public void Set(FamilyParameter parameter, double value) => SetValue(parameter, value);
-        public void Set(FamilyParameter parameter, int value) => SetValue(parameter, value);
-        public void Set(FamilyParameter parameter, string value) => SetValue(parameter, value);
-        public void Set(FamilyParameter parameter, ElementId value) => SetValue(parameter, value);
-
-        public void SetValueString(FamilyParameter parameter, string value)
-        {
-            if (UnitFormatUtils.TryParse(Document.GetUnits(), parameter.Definition.GetDataType(), value, out var d))
-            {
-                SetValue(parameter, d);
-            }
-        }
-
-        public void SetFormula(FamilyParameter parameter, string formula)
-        {
-            var old = parameter.Formula;
-            Document.Track(() => parameter.Formula = old);
-            parameter.Formula = formula;
-        }
-
-        public void MakeInstance(FamilyParameter parameter) => parameter.IsInstance = true;
-        public void MakeType(FamilyParameter parameter) => parameter.IsInstance = false;
-        public void MakeReporting(FamilyParameter parameter) => parameter.IsReporting = true;
-        public void MakeNonReporting(FamilyParameter parameter) => parameter.IsReporting = false;
-        public bool IsParameterLockable(FamilyParameter parameter) => false;
-        public bool IsUserAssignableParameterGroup(ForgeTypeId groupTypeId) => true;
     }
 
     public interface IFamilyLoadOptions
@@ -471,11 +321,6 @@ namespace Autodesk.Revit.DB
             return DocumentStore.Find(path) ?? DocumentStore.Open(null, path);
         }
 
-        public bool LoadFamily(string filename)
-        {
-            return LoadFamily(filename, out Family _);
-        }
-
         public bool LoadFamily(string filename, out Family family)
         {
             family = LoadFamilyFrom(OpenFamilyFile(filename), Path.GetFileNameWithoutExtension(filename), null);
@@ -487,8 +332,6 @@ namespace Autodesk.Revit.DB
             family = LoadFamilyFrom(OpenFamilyFile(filename), Path.GetFileNameWithoutExtension(filename), familyLoadOptions);
             return family != null;
         }
-
-        public Family LoadFamily(Document targetDocument) => LoadFamily(targetDocument, null);
 
         /// <summary>Loads this family document into the target in a transaction of its own; the target must have none open.</summary>
         public Family LoadFamily(Document targetDocument, IFamilyLoadOptions familyLoadOptions)
@@ -507,8 +350,6 @@ namespace Autodesk.Revit.DB
         }
 
         private string OwnerFamilyName => OwnerFamily?.Name ?? Path.GetFileNameWithoutExtension(Title);
-
-        public bool LoadFamilySymbol(string filename, string name) => LoadFamilySymbol(filename, name, out _);
 
         public bool LoadFamilySymbol(string filename, string name, out FamilySymbol symbol) => LoadFamilySymbol(filename, name, null, out symbol);
 
@@ -608,7 +449,5 @@ namespace Autodesk.Revit.DB
     {
         public MEPCurve(Document document) : base(document) { }
         public ConnectorManager ConnectorManager { get; } = new ConnectorManager();
-        public double Diameter { get; set; }
-        public ElementId MEPSystemId => ElementId.InvalidElementId;
     }
 }

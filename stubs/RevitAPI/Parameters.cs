@@ -62,8 +62,6 @@ namespace Autodesk.Revit.DB
             }
         }
 
-        public string AsValueString(FormatOptions options) => AsValueString();
-
         private bool SetRaw(object value)
         {
             if (IsReadOnly)
@@ -94,8 +92,6 @@ namespace Autodesk.Revit.DB
             }
         }
 
-        public void ClearValue() => SetRaw(null);
-
         internal void SetStored(object value) => SetRaw(value);
 
         internal object Stored => _value;
@@ -104,23 +100,9 @@ namespace Autodesk.Revit.DB
     public class ParameterSet : IEnumerable
     {
         private readonly List<Parameter> _items = new List<Parameter>();
-        public int Size => _items.Count;
         public bool IsEmpty => _items.Count == 0;
         public bool Insert(Parameter item) { _items.Add(item); return true; }
-        public bool Contains(Parameter item) => _items.Contains(item);
-        public void Clear() => _items.Clear();
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
-        public ParameterSetIterator ForwardIterator() => new ParameterSetIterator(_items);
-    }
-
-    public class ParameterSetIterator : IEnumerator
-    {
-        private readonly List<Parameter> _items;
-        private int _index = -1;
-        internal ParameterSetIterator(List<Parameter> items) { _items = items; }
-        public object Current => _items[_index];
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
     }
 
     public abstract class Definition
@@ -133,7 +115,6 @@ namespace Autodesk.Revit.DB
         public ForgeTypeId GetGroupTypeId() => _groupTypeId;
         public void SetGroupTypeId(ForgeTypeId groupTypeId) => _groupTypeId = groupTypeId;
         public virtual ForgeTypeId GetTypeId() => new ForgeTypeId(string.Empty);
-        public BuiltInParameterGroup ParameterGroup { get; set; } = BuiltInParameterGroup.INVALID;
     }
 
     public class InternalDefinition : Definition
@@ -151,7 +132,7 @@ namespace Autodesk.Revit.DB
         public BuiltInParameter BuiltInParameter { get; }
         public ElementId Id { get; }
         public bool VariesAcrossGroups { get; set; }
-        public bool Visible { get; set; } = true;
+        public bool Visible { get; } = true;
         public override ForgeTypeId GetTypeId() => BuiltInParameter == BuiltInParameter.INVALID ? new ForgeTypeId(string.Empty) : ParameterUtils.GetParameterTypeId(BuiltInParameter);
         public ForgeTypeId GetParameterTypeId() => GetTypeId();
 
@@ -222,7 +203,6 @@ namespace Autodesk.Revit.DB
 
         public string Filename { get; }
         public DefinitionGroups Groups { get; }
-        public bool IsValidObject => true;
 
         internal static DefinitionFile Open(string filename)
         {
@@ -329,7 +309,6 @@ namespace Autodesk.Revit.DB
 
         public string Name { get; }
         public Definitions Definitions { get; }
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -375,28 +354,13 @@ namespace Autodesk.Revit.DB
     /// <summary>A shared parameter bound to a document (the element that stands for it).</summary>
     public class SharedParameterElement : Element
     {
-        private SharedParameterElement(Document document, ExternalDefinition definition) : base(document)
-        {
-            Definition = definition;
-            Name = definition.Name;
-        }
-
-        public ExternalDefinition Definition { get; }
-        public Guid GuidValue => Definition.GUID;
-
-        public static SharedParameterElement Create(Document document, ExternalDefinition definition) => new SharedParameterElement(document, definition);
-
-        public static SharedParameterElement Lookup(Document document, Guid guid) =>
-            document.AllElements.OfType<SharedParameterElement>().FirstOrDefault(e => e.GuidValue == guid);
-
-        public InternalDefinition GetDefinition() => new InternalDefinition(Definition.Name, BuiltInParameter.INVALID, Definition.GetDataType());
+        private SharedParameterElement(Document document) : base(document) { }
     }
 
     public class Category
     {
         internal Category(Document document, string name, BuiltInCategory builtInCategory, CategoryType categoryType, Category parent)
         {
-            Document = document;
             Name = name;
             BuiltInCategory = builtInCategory;
             CategoryType = categoryType;
@@ -404,27 +368,13 @@ namespace Autodesk.Revit.DB
             Id = builtInCategory != BuiltInCategory.INVALID ? new ElementId(builtInCategory) : new ElementId(document.NextCategoryId());
             SubCategories = new CategoryNameMap();
         }
-
-        internal Document Document { get; }
         public string Name { get; set; }
         public ElementId Id { get; }
         public BuiltInCategory BuiltInCategory { get; }
         public CategoryType CategoryType { get; }
         public Category Parent { get; }
         public CategoryNameMap SubCategories { get; }
-        public Material Material { get; set; }
-        public Color LineColor { get; set; } = new Color(0, 0, 0);
-        public bool AllowsBoundParameters => CategoryType == CategoryType.Model || CategoryType == CategoryType.Annotation;
-        public bool IsCuttable { get; set; }
-        public bool CanAddSubcategory => Parent == null;
-        public bool HasMaterialQuantities => CategoryType == CategoryType.Model;
-        public bool IsTagCategory => Name != null && Name.EndsWith("Tags", StringComparison.Ordinal);
-        public bool IsValid => true;
-
-        public int? GetLineWeight(GraphicsStyleType graphicsStyleType) => 1;
-        public void SetLineWeight(int lineWeight, GraphicsStyleType graphicsStyleType) { }
-        public ElementId GetLinePatternId(GraphicsStyleType graphicsStyleType) => ElementId.InvalidElementId;
-        public GraphicsStyle GetGraphicsStyle(GraphicsStyleType graphicsStyleType) => null;
+        public Material Material { get; }
 
         public static Category GetCategory(Document document, BuiltInCategory categoryId) => document.Settings.Categories.get_Item(categoryId);
 
@@ -498,25 +448,7 @@ namespace Autodesk.Revit.DB
     public class CategoryNameMap : IEnumerable
     {
         private readonly List<Category> _items = new List<Category>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Contains(string name) => _items.Any(c => c.Name == name);
-        public Category get_Item(string name) => _items.FirstOrDefault(c => c.Name == name);
-        public void Insert(string name, Category category) => _items.Add(category);
-        internal void Add(Category category) => _items.Add(category);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
-        public CategoryNameMapIterator ForwardIterator() => new CategoryNameMapIterator(_items);
-    }
-
-    public class CategoryNameMapIterator : IEnumerator
-    {
-        private readonly List<Category> _items;
-        private int _index = -1;
-        internal CategoryNameMapIterator(List<Category> items) { _items = items; }
-        public object Current => _items[_index];
-        public string Key => _items[_index].Name;
-        public bool MoveNext() => ++_index < _items.Count;
-        public void Reset() => _index = -1;
     }
 
     /// <summary>The categories of a document: every built-in category, made when first asked for.</summary>
@@ -536,30 +468,14 @@ namespace Autodesk.Revit.DB
                 }
             }
         }
-
-        public int Size => _builtIn.Count;
-        public bool IsEmpty => _builtIn.Count == 0;
         public Category get_Item(BuiltInCategory category) => _builtIn.TryGetValue(category, out var c) ? c : null;
         public Category get_Item(string name) => _builtIn.Values.FirstOrDefault(c => c.Name == name);
-        public bool Contains(string name) => get_Item(name) != null;
 
         internal Category Find(ElementId id) =>
             _builtIn.Values.FirstOrDefault(c => c.Id == id) ??
             _builtIn.Values.SelectMany(c => c.SubCategories.Cast<Category>()).FirstOrDefault(c => c.Id == id);
 
-        public Category NewSubcategory(Category parent, string name)
-        {
-            if (parent.SubCategories.Contains(name))
-            {
-                throw new Exceptions.ArgumentException("The subcategory already exists.");
-            }
-            var sub = new Category(_document, name, BuiltInCategory.INVALID, parent.CategoryType, parent);
-            parent.SubCategories.Add(sub);
-            return sub;
-        }
-
         public IEnumerator GetEnumerator() => _builtIn.Values.GetEnumerator();
-        public CategoryNameMapIterator ForwardIterator() => new CategoryNameMapIterator(_builtIn.Values.ToList());
     }
 
     public class Settings
@@ -587,9 +503,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<Phase> _items;
         internal PhaseArray(IEnumerable<Phase> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public Phase get_Item(int index) => _items[index];
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
@@ -612,10 +525,9 @@ namespace Autodesk.Revit.DB
         public SiteLocation(Document document) : base(document) { Name = "Site Location"; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
-        public double Elevation { get; set; }
         public double TimeZone { get; set; }
         public string PlaceName { get; set; } = string.Empty;
-        public string WeatherStationName { get; set; } = string.Empty;
+        public string WeatherStationName { get; } = string.Empty;
         public DateTime ConvertFromProjectTime(DateTime projectTime) => projectTime.AddHours(-TimeZone);
         public DateTime ConvertToProjectTime(DateTime inputTime) => inputTime.ToUniversalTime().AddHours(TimeZone);
     }

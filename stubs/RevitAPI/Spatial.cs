@@ -34,13 +34,6 @@ namespace Autodesk.Revit.DB
         public string Number { get; set; } = string.Empty;
         public Level Level => Document.GetElement(LevelId) as Level;
 
-        /// <summary>Sets the boundary from a closed loop; area and perimeter follow from it.</summary>
-        public void SetBoundary(CurveLoop loop)
-        {
-            _boundary.Clear();
-            _boundary.Add(loop.Select(c => new BoundarySegment(c, ElementId.InvalidElementId)).ToList());
-        }
-
         public double Perimeter => _boundary.SelectMany(l => l).Sum(s => s.GetCurve().Length);
 
         /// <summary>Shoelace area of the boundary's points on the XY plane.</summary>
@@ -67,7 +60,7 @@ namespace Autodesk.Revit.DB
     public class Area : SpatialElement
     {
         public Area(Document document) : base(document) { }
-        public bool IsGrossInterior { get; set; }
+        public bool IsGrossInterior { get; }
     }
 }
 
@@ -78,7 +71,7 @@ namespace Autodesk.Revit.DB.Architecture
         public Room(Document document) : base(document) { }
         public double BaseOffset { get; set; }
         public double LimitOffset { get; set; }
-        public double UnboundedHeight { get; set; } = 8;
+        public double UnboundedHeight { get; } = 8;
         public Level UpperLimit { get; set; }
         public double Volume => Area * UnboundedHeight;
         public GeometryElement ClosedShell => new GeometryElement();
@@ -94,20 +87,20 @@ namespace Autodesk.Revit.DB.Mechanical
     public class Space : SpatialElement
     {
         public Space(Document document) : base(document) { }
-        public double ActualExhaustAirflow { get; set; }
-        public double ActualHVACLoad { get; set; }
-        public double ActualLightingLoad { get; set; }
-        public double ActualOtherLoad { get; set; }
-        public double ActualPowerLoad { get; set; }
-        public double ActualReturnAirflow { get; set; }
-        public double ActualSupplyAirflow { get; set; }
+        public double ActualExhaustAirflow { get; }
+        public double ActualHVACLoad { get; }
+        public double ActualLightingLoad { get; }
+        public double ActualOtherLoad { get; }
+        public double ActualPowerLoad { get; }
+        public double ActualReturnAirflow { get; }
+        public double ActualSupplyAirflow { get; }
         public double AreaperPerson { get; set; }
-        public double AverageEstimatedIllumination { get; set; }
+        public double AverageEstimatedIllumination { get; }
         public BaseLoadOn BaseHeatLoadOn { get; set; }
         public double BaseOffset { get; set; }
-        public double CalculatedCoolingLoad { get; set; }
-        public double CalculatedHeatingLoad { get; set; }
-        public double CalculatedSupplyAirflow { get; set; }
+        public double CalculatedCoolingLoad { get; }
+        public double CalculatedHeatingLoad { get; }
+        public double CalculatedSupplyAirflow { get; }
         public double CeilingReflectance { get; set; }
         public GeometryElement ClosedShell => new GeometryElement();
         public ConditionType ConditionType { get; set; }
@@ -127,19 +120,19 @@ namespace Autodesk.Revit.DB.Mechanical
         public double LimitOffset { get; set; }
         public double NumberofPeople { get; set; }
         public OccupancyUnit OccupancyUnit { get; set; }
-        public bool Occupiable { get; set; } = true;
-        public bool Plenum { get; set; }
+        public bool Occupiable { get; } = true;
+        public bool Plenum { get; }
         public BaseLoadOn PowerLoadUnit { get; set; }
         public ReturnAirflowType ReturnAirflow { get; set; }
-        public Room Room { get; set; }
+        public Room Room { get; }
         public double SensibleHeatGainperPerson { get; set; }
-        public double SpaceCavityRatio { get; set; }
+        public double SpaceCavityRatio { get; }
         public SpaceType SpaceType { get; set; }
-        public double UnboundedHeight { get; set; } = 8;
+        public double UnboundedHeight { get; } = 8;
         public Level UpperLimit { get; set; }
         public double Volume => Area * UnboundedHeight;
         public double WallReflectance { get; set; }
-        public Zone Zone { get; set; }
+        public Zone Zone { get; }
     }
 
     public class Zone : Element
@@ -151,9 +144,9 @@ namespace Autodesk.Revit.DB.Mechanical
         public double GrossArea => Area;
         public double GrossVolume => Volume;
         public CurveArray Boundary { get; } = new CurveArray();
-        public double CalculatedCoolingLoad { get; set; }
-        public double CalculatedHeatingLoad { get; set; }
-        public double CalculatedSupplyAirflow { get; set; }
+        public double CalculatedCoolingLoad { get; }
+        public double CalculatedHeatingLoad { get; }
+        public double CalculatedSupplyAirflow { get; }
         public double CoolingAirTemperature { get; set; }
         public double CoolingSetPoint { get; set; }
         public double DehumidificationSetPoint { get; set; }
@@ -161,7 +154,7 @@ namespace Autodesk.Revit.DB.Mechanical
         public double HeatingSetPoint { get; set; }
         public double HumidificationSetPoint { get; set; }
         public bool IsDefaultZone { get; set; }
-        public Phase Phase { get; set; }
+        public Phase Phase { get; }
         public ServiceType ServiceType { get; set; }
         public SpaceSet Spaces => new SpaceSet(Document.AllElements.OfType<Space>().Where(s => s.Zone == this));
     }
@@ -170,15 +163,12 @@ namespace Autodesk.Revit.DB.Mechanical
     {
         private readonly List<Space> _items;
         internal SpaceSet(IEnumerable<Space> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
         public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
     public class MEPCurveType : ElementType
     {
         public MEPCurveType(Document document, string name) : base(document) { Name = name; }
-        public RoutingPreferenceManager RoutingPreferenceManager { get; } = new RoutingPreferenceManager();
     }
 
     public class DuctType : MEPCurveType
@@ -197,14 +187,11 @@ namespace Autodesk.Revit.DB.Plumbing
 
 namespace Autodesk.Revit.DB.Electrical
 {
+    // The add-in's routing preference files import this namespace (its conduit types are not used).
     public class ConduitType : ElementType
     {
         public ConduitType(Document document, string name) : base(document) { Name = name; }
     }
-}
-
-namespace Autodesk.Revit.DB.Analysis
-{
 }
 
 namespace Autodesk.Revit.DB
@@ -212,8 +199,8 @@ namespace Autodesk.Revit.DB
     public class RoutingPreferenceRule : APIObject
     {
         public RoutingPreferenceRule(ElementId partId, string description) { MEPPartId = partId; Description = description; }
-        public ElementId MEPPartId { get; set; }
-        public string Description { get; set; }
+        public ElementId MEPPartId { get; }
+        public string Description { get; }
         public int NumberOfCriteria => 0;
         public RoutingCriterionBase GetCriterion(int index) => throw new Exceptions.ArgumentOutOfRangeException(nameof(index));
     }
@@ -225,20 +212,15 @@ namespace Autodesk.Revit.DB
     public class PrimarySizeCriterion : RoutingCriterionBase
     {
         public PrimarySizeCriterion(double minimumSize, double maximumSize) { MinimumSize = minimumSize; MaximumSize = maximumSize; }
-        public double MinimumSize { get; set; }
-        public double MaximumSize { get; set; }
+        public double MinimumSize { get; }
+        public double MaximumSize { get; }
     }
 
     public class RoutingPreferenceManager : APIObject
     {
         private readonly Dictionary<RoutingPreferenceRuleGroupType, List<RoutingPreferenceRule>> _rules = new Dictionary<RoutingPreferenceRuleGroupType, List<RoutingPreferenceRule>>();
-        public PreferredJunctionType PreferredJunctionType { get; set; }
+        public PreferredJunctionType PreferredJunctionType { get; }
         public int GetNumberOfRules(RoutingPreferenceRuleGroupType groupType) => _rules.TryGetValue(groupType, out var l) ? l.Count : 0;
         public RoutingPreferenceRule GetRule(RoutingPreferenceRuleGroupType groupType, int index) => _rules[groupType][index];
-        public void AddRule(RoutingPreferenceRuleGroupType groupType, RoutingPreferenceRule rule)
-        {
-            if (!_rules.TryGetValue(groupType, out var list)) _rules[groupType] = list = new List<RoutingPreferenceRule>();
-            list.Add(rule);
-        }
     }
 }

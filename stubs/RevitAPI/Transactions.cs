@@ -15,8 +15,6 @@ namespace Autodesk.Revit.DB
         private FailureHandlingOptions _options = new FailureHandlingOptions();
         private TransactionStatus _status = TransactionStatus.Uninitialized;
 
-        public Transaction(Document document) : this(document, string.Empty) { }
-
         public Transaction(Document document, string name)
         {
             _document = document;
@@ -24,21 +22,11 @@ namespace Autodesk.Revit.DB
         }
 
         public string Name { get; private set; }
-        public bool IsValidObject => true;
 
         public void SetName(string name) => Name = name;
-        public string GetName() => Name;
-        public TransactionStatus GetStatus() => _status;
         public bool HasStarted() => _status == TransactionStatus.Started;
-        public bool HasEnded() => _status == TransactionStatus.Committed || _status == TransactionStatus.RolledBack;
         public FailureHandlingOptions GetFailureHandlingOptions() => _options;
         public void SetFailureHandlingOptions(FailureHandlingOptions options) => _options = options;
-
-        public TransactionStatus Start(string name)
-        {
-            Name = name;
-            return Start();
-        }
 
         public TransactionStatus Start()
         {
@@ -125,66 +113,16 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    public class SubTransaction : IDisposable
-    {
-        private readonly Document _document;
-        private List<Action> _log;
-        private TransactionStatus _status = TransactionStatus.Uninitialized;
-
-        public SubTransaction(Document document) { _document = document; }
-
-        public bool HasStarted() => _status == TransactionStatus.Started;
-        public bool HasEnded() => _status == TransactionStatus.Committed || _status == TransactionStatus.RolledBack;
-        public TransactionStatus GetStatus() => _status;
-
-        public TransactionStatus Start()
-        {
-            if (!_document.IsModifiable)
-            {
-                throw new Exceptions.InvalidOperationException("A sub-transaction needs an open transaction.");
-            }
-            _log = new List<Action>();
-            _document.UndoLogs.Push(_log);
-            return _status = TransactionStatus.Started;
-        }
-
-        public TransactionStatus Commit()
-        {
-            _document.UndoLogs.Pop();
-            _document.UndoLogs.Peek().AddRange(_log);
-            return _status = TransactionStatus.Committed;
-        }
-
-        public TransactionStatus RollBack()
-        {
-            _document.UndoLogs.Pop();
-            Undo.Run(_log);
-            return _status = TransactionStatus.RolledBack;
-        }
-
-        public void Dispose() { if (HasStarted()) RollBack(); }
-    }
-
     /// <summary>Groups transactions: a rollback of the group undoes every committed transaction in it.</summary>
     public class TransactionGroup : IDisposable
     {
         private readonly Document _document;
         private List<Action> _log;
         private TransactionStatus _status = TransactionStatus.Uninitialized;
-
-        public TransactionGroup(Document document) : this(document, string.Empty) { }
         public TransactionGroup(Document document, string name) { _document = document; Name = name; }
 
         public string Name { get; private set; }
-        public bool IsValidObject => true;
-        public bool IsFailureHandlingForcedModal { get; set; }
-        public void SetName(string name) => Name = name;
-        public string GetName() => Name;
         public bool HasStarted() => _status == TransactionStatus.Started;
-        public bool HasEnded() => _status == TransactionStatus.Committed || _status == TransactionStatus.RolledBack;
-        public TransactionStatus GetStatus() => _status;
-
-        public TransactionStatus Start(string name) { Name = name; return Start(); }
 
         public TransactionStatus Start()
         {
@@ -212,8 +150,6 @@ namespace Autodesk.Revit.DB
             return _status = TransactionStatus.Committed;
         }
 
-        public TransactionStatus Assimilate() => Commit();
-
         public TransactionStatus RollBack()
         {
             if (!HasStarted()) throw new Exceptions.InvalidOperationException("The group has not been started.");
@@ -231,29 +167,10 @@ namespace Autodesk.Revit.DB
         internal int GroupDepth;
         internal readonly List<FailureMessage> PendingFailures = new List<FailureMessage>();
 
-        /// <summary>Transactions and groups may open only while nothing else is open.</summary>
-        public bool IsModifiableTransaction => OpenTransaction != null;
-
-        public FailureMessageKey PostFailure(FailureMessage message)
-        {
-            if (OpenTransaction == null)
-            {
-                throw new Exceptions.InvalidOperationException("Failures are posted inside a transaction.");
-            }
-            PendingFailures.Add(message);
-            return new FailureMessageKey(PendingFailures.Count);
-        }
-
         internal void RaiseDocumentChanged(string transactionName, UndoOperation operation)
         {
             Application?.RaiseDocumentChanged(new DocumentChangedEventArgs(this, transactionName, operation));
         }
-    }
-
-    public class FailureMessageKey
-    {
-        internal FailureMessageKey(int value) { Value = value; }
-        internal int Value { get; }
     }
 
     /// <summary>What a commit does with the failures posted in its transaction.</summary>
@@ -350,14 +267,11 @@ namespace Autodesk.Revit.DB
         private static readonly Dictionary<Guid, FailureDefinition> Registered = new Dictionary<Guid, FailureDefinition>();
         private readonly List<FailureResolutionType> _resolutions = new List<FailureResolutionType>();
 
-        private FailureDefinition(FailureDefinitionId id, FailureSeverity severity, string messageString)
+        private FailureDefinition(FailureSeverity severity, string messageString)
         {
-            Id = id;
             Severity = severity;
             MessageString = messageString;
         }
-
-        public FailureDefinitionId Id { get; }
         public FailureSeverity Severity { get; }
         public string MessageString { get; }
         public FailureResolutionType DefaultResolutionType { get; private set; } = FailureResolutionType.Invalid;
@@ -368,31 +282,17 @@ namespace Autodesk.Revit.DB
             {
                 throw new Exceptions.ArgumentException("A failure definition with this id is already registered.");
             }
-            var definition = new FailureDefinition(id, severity, messageString);
+            var definition = new FailureDefinition(severity, messageString);
             Registered[id.Guid] = definition;
             return definition;
         }
 
         internal static FailureDefinition Find(FailureDefinitionId id) => id != null && Registered.TryGetValue(id.Guid, out var d) ? d : null;
-
-        public FailureDefinition AddResolutionType(FailureResolutionType type, string caption, Type resolutionClass)
-        {
-            _resolutions.Add(type);
-            if (DefaultResolutionType == FailureResolutionType.Invalid) DefaultResolutionType = type;
-            return this;
-        }
-
-        public FailureDefinition SetDefaultResolutionType(FailureResolutionType type) { DefaultResolutionType = type; return this; }
-        public bool HasResolutions() => _resolutions.Count > 0;
-        public bool IsResolutionApplicable(FailureResolutionType type) => _resolutions.Contains(type);
-        public IList<FailureResolutionType> GetApplicableResolutionTypes() => _resolutions.ToList();
     }
 
     public abstract class FailureResolution : IDisposable
     {
         public FailureResolutionType ResolutionType { get; protected set; } = FailureResolutionType.Default;
-        public string GetDescription() => ResolutionType.ToString();
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -400,8 +300,6 @@ namespace Autodesk.Revit.DB
     {
         private DeleteElements(ICollection<ElementId> ids) { ResolutionType = FailureResolutionType.DeleteElements; Ids = ids.ToList(); }
         internal IList<ElementId> Ids { get; }
-        public static DeleteElements Create(Document document, ICollection<ElementId> ids) => new DeleteElements(ids);
-        public static DeleteElements Create(Document document, ElementId id) => new DeleteElements(new[] { id });
     }
 
     public class FailureMessage : IDisposable
@@ -413,7 +311,6 @@ namespace Autodesk.Revit.DB
         public FailureMessage(FailureDefinitionId id) { Id = id; }
 
         private FailureDefinitionId Id { get; }
-        public bool IsValidObject => true;
         public FailureDefinitionId GetFailureDefinitionId() => Id;
         public FailureSeverity GetSeverity() => FailureDefinition.Find(Id)?.Severity ?? FailureSeverity.Warning;
         public string GetDescriptionText() => FailureDefinition.Find(Id)?.MessageString ?? string.Empty;
@@ -549,7 +446,6 @@ namespace Autodesk.Revit.DB
         public static class CopyPasteFailures
         {
             public static FailureDefinitionId CannotCopyDuplicates => Define("6a3f1d52-95c1-4a0f-8c0e-1b2d3e4f5a01", FailureSeverity.Warning, "Duplicate types were renamed or not copied.");
-            public static FailureDefinitionId CannotPasteDuplicates => Define("6a3f1d52-95c1-4a0f-8c0e-1b2d3e4f5a02", FailureSeverity.Warning, "Duplicate types were not pasted.");
         }
     }
 }

@@ -15,7 +15,6 @@ namespace Autodesk.Revit.DB
         public ForgeTypeId(string typeId) { TypeId = typeId ?? string.Empty; }
 
         public string TypeId { get; set; }
-        public bool IsValidObject => true;
 
         /// <summary>The id without its version: "schema:name".</summary>
         internal static string Unversioned(string typeId)
@@ -63,7 +62,6 @@ namespace Autodesk.Revit.DB
         public static ForgeTypeId Volume => new ForgeTypeId("autodesk.spec.aec:volume-2.0.0");
         public static ForgeTypeId Angle => new ForgeTypeId("autodesk.spec.aec:angle-2.0.0");
         public static ForgeTypeId Number => new ForgeTypeId("autodesk.spec.aec:number-2.0.0");
-        public static ForgeTypeId Int => new ForgeTypeId("autodesk.spec:int64-2.0.0");
         public static ForgeTypeId String => new ForgeTypeId("autodesk.spec:string-2.0.0");
 
         public static class Boolean
@@ -125,20 +123,6 @@ namespace Autodesk.Revit.DB
     public static class UnitTypeId
     {
         public static ForgeTypeId General => new ForgeTypeId("autodesk.unit.unit:general-1.0.1");
-        public static ForgeTypeId Feet => new ForgeTypeId("autodesk.unit.unit:feet-1.0.1");
-        public static ForgeTypeId Meters => new ForgeTypeId("autodesk.unit.unit:meters-1.0.1");
-        public static ForgeTypeId Millimeters => new ForgeTypeId("autodesk.unit.unit:millimeters-1.0.1");
-        public static ForgeTypeId SquareFeet => new ForgeTypeId("autodesk.unit.unit:squareFeet-1.0.1");
-        public static ForgeTypeId CubicFeet => new ForgeTypeId("autodesk.unit.unit:cubicFeet-1.0.1");
-        public static ForgeTypeId Degrees => new ForgeTypeId("autodesk.unit.unit:degrees-1.0.1");
-        public static ForgeTypeId Radians => new ForgeTypeId("autodesk.unit.unit:radians-1.0.1");
-    }
-
-    public static class SymbolTypeId
-    {
-        public static ForgeTypeId Ft => new ForgeTypeId("autodesk.unit.symbol:ft-1.0.1");
-        public static ForgeTypeId M => new ForgeTypeId("autodesk.unit.symbol:m-1.0.1");
-        public static ForgeTypeId Mm => new ForgeTypeId("autodesk.unit.symbol:mm-1.0.1");
     }
 
     public static class GroupTypeId
@@ -481,8 +465,6 @@ namespace Autodesk.Revit.DB
         }
 
         public static string GetTypeCatalogStringForSpec(ForgeTypeId specTypeId) => ForgeTypeId.NameOf(specTypeId.TypeId).ToUpperInvariant();
-
-        public static bool IsMeasurableSpecInternal(ForgeTypeId specTypeId) => IsMeasurableSpec(specTypeId);
     }
 
     public class FormatOptions : IDisposable
@@ -493,8 +475,6 @@ namespace Autodesk.Revit.DB
         public FormatOptions() { UseDefault = true; _unitTypeId = new ForgeTypeId(string.Empty); }
 
         public FormatOptions(ForgeTypeId unitTypeId) { _unitTypeId = unitTypeId; }
-
-        public FormatOptions(ForgeTypeId unitTypeId, ForgeTypeId symbolTypeId) { _unitTypeId = unitTypeId; _symbolTypeId = symbolTypeId; }
 
         public FormatOptions(FormatOptions other)
         {
@@ -518,14 +498,11 @@ namespace Autodesk.Revit.DB
         public bool SuppressSpaces { get; set; }
         public bool UseDigitGrouping { get; set; }
         public bool UsePlusPrefix { get; set; }
-        public bool IsValidObject => true;
 
         public ForgeTypeId GetUnitTypeId() => _unitTypeId;
         public void SetUnitTypeId(ForgeTypeId unitTypeId) => _unitTypeId = unitTypeId;
         public ForgeTypeId GetSymbolTypeId() => _symbolTypeId;
         public void SetSymbolTypeId(ForgeTypeId symbolTypeId) => _symbolTypeId = symbolTypeId;
-        public bool CanHaveSymbol() => UnitUtils.IsUnit(_unitTypeId);
-        public bool IsValidAccuracy(double accuracy) => accuracy > 0;
         public void Dispose() { }
     }
 
@@ -673,29 +650,6 @@ namespace Autodesk.Revit.DB
             var camel = parts[0] + string.Concat(parts.Skip(1).Where(p => p.Length > 0).Select(p => char.ToUpperInvariant(p[0]) + p.Substring(1)));
             return new ForgeTypeId("autodesk.revit.parameter:" + camel + "-1.0.0");
         }
-
-        public static BuiltInParameter GetBuiltInParameter(ForgeTypeId parameterTypeId)
-        {
-            foreach (BuiltInParameter p in Enum.GetValues(typeof(BuiltInParameter)))
-            {
-                if (p != BuiltInParameter.INVALID && GetParameterTypeId(p) == parameterTypeId)
-                {
-                    return p;
-                }
-            }
-            return BuiltInParameter.INVALID;
-        }
-
-        public static bool IsBuiltInParameter(ForgeTypeId parameterTypeId) => GetBuiltInParameter(parameterTypeId) != BuiltInParameter.INVALID;
-
-        public static bool IsBuiltInParameter(ElementId parameterId) => parameterId.Value < 0 && Enum.IsDefined(typeof(BuiltInParameter), (int)parameterId.Value);
-
-        public static IList<ForgeTypeId> GetAllBuiltInParameters() =>
-            Enum.GetValues(typeof(BuiltInParameter)).Cast<BuiltInParameter>().Where(p => p != BuiltInParameter.INVALID).Select(GetParameterTypeId).ToList();
-
-        public static IList<ForgeTypeId> GetAllBuiltInGroups() =>
-            new[] { "data", "identityData", "text", "constraints", "geometry", "materials", "graphics", "general", "other" }
-                .Select(n => new ForgeTypeId("autodesk.parameter.group:" + n + "-1.0.0")).ToList();
     }
 
     /// <summary>Readable labels made from the names inside type ids and enum values.</summary>
@@ -724,9 +678,7 @@ namespace Autodesk.Revit.DB
 
         public static string GetLabelFor(BuiltInCategory category) => CategoryNames.Label(category);
         public static string GetLabelFor(BuiltInParameter parameter) => Words(parameter.ToString());
-        public static string GetLabelFor(BuiltInParameterGroup group) => Words(group.ToString().Replace("PG_", string.Empty));
         public static string GetLabelFor(gbXMLBuildingType buildingType, Document document) => Words(buildingType.ToString());
-        public static string GetLabelFor(ElementId parameterId, Document document) => Words(((BuiltInParameter)(int)parameterId.Value).ToString());
         public static string GetLabelForSymbol(ForgeTypeId symbolTypeId) => ForgeTypeId.NameOf(symbolTypeId.TypeId);
         public static string GetLabelForUnit(ForgeTypeId unitTypeId) => FromTypeId(unitTypeId);
         public static string GetLabelForSpec(ForgeTypeId specTypeId) => FromTypeId(specTypeId);

@@ -22,41 +22,31 @@ namespace Autodesk.Revit.DB
 
         public ViewType ViewType { get; protected set; }
         public string Title => ViewType + ": " + Name;
-        public bool IsTemplate { get; set; }
+        public bool IsTemplate { get; }
         public ViewDetailLevel DetailLevel { get; set; } = ViewDetailLevel.Medium;
         public DisplayStyle DisplayStyle { get; set; } = DisplayStyle.HLR;
         public ViewDiscipline Discipline { get; set; } = ViewDiscipline.Architectural;
         public BoundingBoxXYZ CropBox { get; set; } = new BoundingBoxXYZ();
         public bool CropBoxActive { get; set; }
         public bool CropBoxVisible { get; set; }
-        public XYZ ViewDirection { get; set; } = new XYZ(0, 0, -1);
-        public XYZ UpDirection { get; set; } = XYZ.BasisY;
-        public XYZ RightDirection { get; set; } = XYZ.BasisX;
-        public XYZ Origin { get; set; } = XYZ.Zero;
-        public int Scale { get; set; } = 100;
+        public XYZ ViewDirection { get; } = new XYZ(0, 0, -1);
         public bool AreAnnotationCategoriesHidden { get; set; }
         public bool AreImportCategoriesHidden { get; set; }
-        public bool AreModelCategoriesHidden { get; set; }
-        public ElementId ViewTemplateId { get; set; } = ElementId.InvalidElementId;
         public TemporaryViewModes TemporaryViewModes { get; }
-        public virtual bool CanBePrinted => true;
 
         public bool AreGraphicsOverridesAllowed() => !(this is ViewSchedule) && !(this is ViewSheet);
         public bool CanCategoryBeHidden(ElementId categoryId) => true;
         public bool CanCategoryBeHiddenTemporary(ElementId categoryId) => true;
         public bool CanModifyDetailLevel() => !(this is ViewSchedule);
         public bool CanModifyDisplayStyle() => !(this is ViewSchedule);
-        public bool GetCategoryHidden(ElementId categoryId) => _hiddenCategories.Contains(categoryId);
         public void SetCategoryHidden(ElementId categoryId, bool hide) { if (hide) _hiddenCategories.Add(categoryId); else _hiddenCategories.Remove(categoryId); }
         public void HideCategoryTemporary(ElementId categoryId) => _hiddenCategories.Add(categoryId);
         public void HideCategoriesTemporary(ICollection<ElementId> categoryIds) { foreach (var id in categoryIds) _hiddenCategories.Add(id); }
         public void HideElements(ICollection<ElementId> ids) { foreach (var id in ids) _hiddenElements.Add(id); }
         public void HideElementsTemporary(ICollection<ElementId> ids) => HideElements(ids);
-        public void UnhideElements(ICollection<ElementId> ids) { foreach (var id in ids) _hiddenElements.Remove(id); }
         public ViewDisplayModel GetViewDisplayModel() => _displayModel;
         public void SetViewDisplayModel(ViewDisplayModel model) => _displayModel = model;
         public IList<ElementId> GetReferenceCallouts() => new List<ElementId>();
-        public ViewCropRegionShapeManager GetCropRegionShapeManager() => new ViewCropRegionShapeManager();
         public static ViewCropRegionShapeManager GetCropRegionShapeManagerForReferenceCallout(Document document, ElementId callout) => new ViewCropRegionShapeManager();
 
         public ElementId Duplicate(ViewDuplicateOption option)
@@ -65,14 +55,11 @@ namespace Autodesk.Revit.DB
             copy.Name = Name + " Copy 1";
             return copy.Id;
         }
-
-        public bool CanViewBeDuplicated(ViewDuplicateOption option) => !(this is ViewSheet) || option == ViewDuplicateOption.Duplicate;
     }
 
     public class TableView : View
     {
         public TableView(Document document, ViewType viewType, string name) : base(document, viewType, name) { }
-        public static IList<ElementId> GetAvailableParameters(Document document, ElementId categoryId) => new List<ElementId>();
     }
 
     public class ViewDisplayModel : APIObject
@@ -108,8 +95,6 @@ namespace Autodesk.Revit.DB
         public bool IsModeAvailable(TemporaryViewMode mode) => true;
         public bool IsModeEnabled(TemporaryViewMode mode) => true;
         public bool IsValidState(PreviewFamilyVisibilityMode state) => true;
-        public void Activate(TemporaryViewMode mode) => _active.Add(mode);
-        public void Deactivate(TemporaryViewMode mode) => _active.Remove(mode);
     }
 
     public class ViewOrientation3D : APIObject
@@ -162,7 +147,6 @@ namespace Autodesk.Revit.DB
     public class ViewPlan : View
     {
         public ViewPlan(Document document, ViewType viewType, string name) : base(document, viewType, name) { }
-        public static ViewPlan Create(Document document, ElementId viewFamilyTypeId, ElementId levelId) => new ViewPlan(document, ViewType.FloorPlan, (document.GetElement(levelId) as Level)?.Name ?? "Plan") { LevelId = levelId };
     }
 
     public class ViewDrafting : View
@@ -188,7 +172,6 @@ namespace Autodesk.Revit.DB
         }
 
         public ViewFamily ViewFamily { get; }
-        public ElementId DefaultTemplateId { get; set; } = ElementId.InvalidElementId;
     }
 
     public class ViewSheet : View
@@ -210,7 +193,6 @@ namespace Autodesk.Revit.DB
         public ICollection<ElementId> GetAllPlacedViews() => Document.AllElements.OfType<Viewport>().Where(v => v.SheetId == Id).Select(v => v.ViewId).ToList();
         public ICollection<ElementId> GetAllViewports() => Document.AllElements.OfType<Viewport>().Where(v => v.SheetId == Id).Select(v => v.Id).ToList();
         public IList<ElementId> GetAdditionalRevisionIds() => _additionalRevisions.ToList();
-        public void SetAdditionalRevisionIds(ICollection<ElementId> ids) { _additionalRevisions.Clear(); _additionalRevisions.AddRange(ids); }
         public IList<ElementId> GetAllRevisionIds() => _additionalRevisions.ToList();
         public string GetRevisionNumberOnSheet(ElementId revisionId) => (Document.GetElement(revisionId) as Revision)?.RevisionNumber ?? string.Empty;
         public string GetRevisionCloudNumberOnSheet(ElementId revisionCloudId) => string.Empty;
@@ -232,7 +214,6 @@ namespace Autodesk.Revit.DB
         public ElementId ViewId { get; }
         public XYZ GetBoxCenter() => _center;
         public void SetBoxCenter(XYZ point) { var old = _center; Track(() => _center = old); _center = point; }
-        public Outline GetBoxOutline() => new Outline(_center.Subtract(new XYZ(0.5, 0.5, 0)), _center.Add(new XYZ(0.5, 0.5, 0)));
 
         public static bool CanAddViewToSheet(Document document, ElementId viewSheetId, ElementId viewId) =>
             document.GetElement(viewSheetId) is ViewSheet && document.GetElement(viewId) is View v && !(v is ViewSheet) &&
@@ -319,8 +300,6 @@ namespace Autodesk.Revit.DB
         public bool CanTotalByAssemblyType() => false;
         public bool CreatesCircularReferences(ScheduleFieldId fieldId) => fieldId != null && fieldId.Equals(FieldId);
         public void ResetOverride() => IsOverridden = false;
-        public FormatOptions GetFormatOptions() => new FormatOptions();
-        public void SetFormatOptions(FormatOptions options) { }
     }
 
     public class ScheduleFilter : APIObject
@@ -400,7 +379,7 @@ namespace Autodesk.Revit.DB
         }
 
         public ElementId CategoryId { get; internal set; }
-        public ElementId AreaSchemeId { get; set; } = ElementId.InvalidElementId;
+        public ElementId AreaSchemeId { get; } = ElementId.InvalidElementId;
         public ElementId FamilyId { get; internal set; } = ElementId.InvalidElementId;
         public bool IsItemized { get; set; } = true;
         public bool IsKeySchedule { get; internal set; }
@@ -465,8 +444,6 @@ namespace Autodesk.Revit.DB
         public bool CanFilterByParameterExistence(ScheduleFieldId fieldId) => IsValidFieldId(fieldId);
         public bool CanFilterBySubstring(ScheduleFieldId fieldId) => IsValidFieldId(fieldId);
         public bool CanFilterByValue(ScheduleFieldId fieldId) => IsValidFieldId(fieldId);
-        public bool CanFilterByValuePresence(ScheduleFieldId fieldId) => IsValidFieldId(fieldId);
-        public bool CanFilterByGlobalParameters(ScheduleFieldId fieldId) => false;
         public void AddFilter(ScheduleFilter filter) => _filters.Add(filter);
         public void InsertFilter(ScheduleFilter filter, int index) => _filters.Insert(index, filter);
         public void RemoveFilter(int index) => _filters.RemoveAt(index);
@@ -498,10 +475,9 @@ namespace Autodesk.Revit.DB
 
     public class ViewScheduleExportOptions : APIObject
     {
-        public string FieldDelimiter { get; set; } = "\t";
-        public string TextQualifier { get; set; } = "\"";
-        public bool Title { get; set; } = true;
-        public bool HeadersFootersBlanks { get; set; } = true;
+        public string FieldDelimiter { get; } = "\t";
+        public string TextQualifier { get; } = "\"";
+        public bool Title { get; } = true;
     }
 
     /// <summary>A schedule: its definition and the table it makes from the document's elements.</summary>
@@ -514,8 +490,6 @@ namespace Autodesk.Revit.DB
 
         public ScheduleDefinition Definition { get; private set; }
         public bool IsTitleblockRevisionSchedule => false;
-        public bool IsInternalKeynoteSchedule => false;
-        public ElementId KeyScheduleParameterId => ElementId.InvalidElementId;
 
         protected override void CopyStateFrom(Element source)
         {
@@ -554,8 +528,6 @@ namespace Autodesk.Revit.DB
         public static string GetDefaultNameForViewList(Document document) => Next(document, "View List");
         public static string GetDefaultNameForKeynoteLegend(Document document) => Next(document, "Keynote Legend");
         public static string GetDefaultParameterNameForKeySchedule(Document document, ElementId categoryId) => "Key Name";
-
-        private static IEnumerable<Category> Categories(Document document) => document.Settings.Categories.Cast<Category>();
         public static ICollection<ElementId> GetValidCategoriesForSchedule() => new List<ElementId>();
         public static ICollection<ElementId> GetValidCategoriesForKeySchedule() => new List<ElementId>();
         public static ICollection<ElementId> GetValidCategoriesForMaterialTakeoff() => new List<ElementId>();
@@ -627,12 +599,10 @@ namespace Autodesk.Revit.DB
         public double Width { get => _width ?? _schedule.Definition.GetFieldCount(); set => _width = value; }
         public int WidthInPixels => (int)(Width * 96);
         public TableSectionData GetSectionData(SectionType sectionType) => new TableSectionData(_schedule, sectionType);
-        public TableSectionData GetSectionData(int section) => new TableSectionData(_schedule, (SectionType)section);
     }
 
     public class TableMergedCell : APIObject
     {
-        public TableMergedCell() { }
         public TableMergedCell(int top, int left, int bottom, int right) { Top = top; Left = left; Bottom = bottom; Right = right; }
         public int Top { get; set; }
         public int Left { get; set; }
@@ -643,7 +613,7 @@ namespace Autodesk.Revit.DB
     public class TableCellStyle : APIObject
     {
         public Color BackgroundColor { get; set; } = new Color(255, 255, 255);
-        public Color SheetBackgroundColor { get; set; } = new Color(255, 255, 255);
+        public Color SheetBackgroundColor { get; } = new Color(255, 255, 255);
         public Color TextColor { get; set; } = new Color(0, 0, 0);
         public ElementId BorderBottomLineStyle { get; set; } = ElementId.InvalidElementId;
         public ElementId BorderLeftLineStyle { get; set; } = ElementId.InvalidElementId;
@@ -652,19 +622,18 @@ namespace Autodesk.Revit.DB
         public HorizontalAlignmentStyle FontHorizontalAlignment { get; set; } = HorizontalAlignmentStyle.Left;
         public VerticalAlignmentStyle FontVerticalAlignment { get; set; } = VerticalAlignmentStyle.Middle;
         public string FontName { get; set; } = "Arial";
-        public bool IsFontBold { get; set; }
-        public bool IsFontItalic { get; set; }
-        public bool IsFontUnderline { get; set; }
+        public bool IsFontBold { get; }
+        public bool IsFontItalic { get; }
+        public bool IsFontUnderline { get; }
         public int TextOrientation { get; set; }
         public double TextSize { get; set; } = 10;
-        public bool IsOverridden { get; set; }
+        public bool IsOverridden { get; }
     }
 
     public class TableCellCalculatedValueData : APIObject
     {
         private string _name = string.Empty;
         public string GetName() => _name;
-        public void SetName(string name) => _name = name;
     }
 
     public class TableCellCombinedParameterData : APIObject

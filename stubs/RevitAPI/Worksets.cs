@@ -41,15 +41,9 @@ namespace Autodesk.Revit.DB
     {
         internal Workset(WorksetId id, string name, WorksetKind kind, bool isDefault) : base(id, name, string.Empty, isDefault) { Kind = kind; }
         public WorksetKind Kind { get; }
-        public bool IsOpen { get; set; } = true;
-        public bool IsEditable { get; set; } = true;
-        public bool IsVisibleByDefault { get; set; } = true;
-
-        public static Workset Create(Document document, string name)
-        {
-            if (!document.IsWorkshared) throw new Exceptions.InvalidOperationException("The document is not workshared.");
-            return document.WorksetTable.Add(name, WorksetKind.UserWorkset);
-        }
+        public bool IsOpen { get; } = true;
+        public bool IsEditable { get; } = true;
+        public bool IsVisibleByDefault { get; } = true;
     }
 
     public class WorksetTable : IDisposable
@@ -71,33 +65,12 @@ namespace Autodesk.Revit.DB
             _worksets.Add(workset);
             return workset;
         }
-
-        public Workset GetWorkset(WorksetId id) => _worksets.FirstOrDefault(w => w.Id == id);
-        public Workset GetWorkset(Guid guid) => _worksets.FirstOrDefault(w => w.UniqueId == guid);
-        public WorksetId GetActiveWorksetId() => _active;
-        public void SetActiveWorksetId(WorksetId id) => _active = id;
-        public static bool IsWorksetNameUnique(Document document, string name) => document.WorksetTable.All.All(w => w.Name != name);
-        public static void RenameWorkset(Document document, WorksetId id, string name) => document.WorksetTable.GetWorkset(id).Name = name;
         public void Dispose() { }
     }
 
     public partial class Document
     {
         private WorksetTable _worksetTable;
-        public WorksetTable GetWorksetTable() => WorksetTable;
         internal WorksetTable WorksetTable => _worksetTable ?? (_worksetTable = new WorksetTable());
-        public WorksetId GetWorksetId(ElementId id) => GetElement(id)?.WorksetId ?? WorksetId.InvalidWorksetId;
-    }
-
-    public static class WorksharingUtils
-    {
-        public static IList<WorksetPreview> GetUserWorksetInfo(ModelPath path)
-        {
-            var document = DocumentStore.Find(ModelPathUtils.ConvertModelPathToUserVisiblePath(path));
-            return document == null ? new List<WorksetPreview>() : document.WorksetTable.All.Where(w => w.Kind == WorksetKind.UserWorkset).Cast<WorksetPreview>().ToList();
-        }
-
-        public static CheckoutStatus GetCheckoutStatus(Document document, ElementId id) => CheckoutStatus.OwnedByCurrentUser;
-        public static ModelUpdatesStatus GetModelUpdatesStatus(Document document, ElementId id) => ModelUpdatesStatus.CurrentWithCentral;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in of the CAD host's UI API (RevitAPIUI.dll) for building and testing the add-in; not the host's code.
 // The UI application objects, documents and views, external commands and events, command bindings,
-// and the Idling/DialogBoxShowing events with the Raise... methods a host program calls.
+// and the Idling event with the RaiseIdling method a host program calls (DialogBoxShowing is only subscribed to).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,16 +32,11 @@ namespace Autodesk.Revit.UI
     {
         public ExternalCommandData(UIApplication application) { Application = application; }
         public UIApplication Application { get; }
-        public View View => Application.ActiveUIDocument?.ActiveView;
-        public IDictionary<string, string> JournalData { get; } = new Dictionary<string, string>();
     }
 
     public class ElementSet : System.Collections.IEnumerable
     {
         private readonly List<Element> _items = new List<Element>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Insert(Element item) { _items.Add(item); return true; }
         public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
@@ -82,15 +77,13 @@ namespace Autodesk.Revit.UI
 
         internal Application Application => _session.Application;
         public ControlledApplication ControlledApplication { get; }
-        public bool IsLateAddinLoading { get; set; }
-        public bool IsViewerModeActive { get; set; }
+        public bool IsLateAddinLoading { get; }
+        public bool IsViewerModeActive { get; }
         public IntPtr MainWindowHandle => IntPtr.Zero;
         public bool ProductIsRS => false;
-        public string ActiveAddInId { get; set; } = string.Empty;
 
         public event EventHandler<IdlingEventArgs> Idling;
         public event EventHandler<DialogBoxShowingEventArgs> DialogBoxShowing;
-        public event EventHandler<ViewActivatedEventArgs> ViewActivated;
 
         public void CreateRibbonTab(string tabName)
         {
@@ -146,8 +139,6 @@ namespace Autodesk.Revit.UI
             return binding;
         }
 
-        public void RemoveAddInCommandBinding(RevitCommandId revitCommandId) => _session.Bindings.Remove(revitCommandId.Name);
-
         /// <summary>For a host program: one idle moment; raises Idling, then runs posted commands and pending external events.</summary>
         public IdlingEventArgs RaiseIdling()
         {
@@ -155,14 +146,6 @@ namespace Autodesk.Revit.UI
             Idling?.Invoke(new UIApplication(Application), args);
             UIApplication.RunPending(_session, new UIApplication(Application));
             return args;
-        }
-
-        /// <summary>For a host program: a dialog is about to show; returns the result a handler chose (0 when none).</summary>
-        public int RaiseDialogBoxShowing(string dialogId, string message)
-        {
-            var args = new TaskDialogShowingEventArgs(dialogId, message);
-            DialogBoxShowing?.Invoke(new UIApplication(Application), args);
-            return args.OverriddenResult;
         }
     }
 
@@ -178,8 +161,6 @@ namespace Autodesk.Revit.UI
 
         public Application Application { get; }
         public UIDocument ActiveUIDocument => _session.ActiveUIDocument != null && _session.ActiveUIDocument.Document.IsValidObject ? _session.ActiveUIDocument : null;
-        public bool IsValidObject => true;
-        public IntPtr MainWindowHandle => IntPtr.Zero;
 
         public event EventHandler<IdlingEventArgs> Idling;
         public event EventHandler<DialogBoxShowingEventArgs> DialogBoxShowing;
@@ -202,13 +183,10 @@ namespace Autodesk.Revit.UI
         }
 
         public List<RibbonPanel> GetRibbonPanels() => _session.Panels.Where(p => p.TabName == Tab.AddIns.ToString()).ToList();
-        public List<RibbonPanel> GetRibbonPanels(Tab tab) => _session.Panels.Where(p => p.TabName == tab.ToString()).ToList();
         public List<RibbonPanel> GetRibbonPanels(string tabName) => _session.Panels.Where(p => p.TabName == tabName).ToList();
 
         public DockablePane GetDockablePane(DockablePaneId id) =>
             _session.Panes.TryGetValue(id.Guid, out var pane) ? pane : throw new Exceptions.InvalidOperationException("The pane is not registered.");
-
-        public bool CanPostCommand(RevitCommandId commandId) => commandId != null;
 
         /// <summary>Queues a command; it runs at the next idle moment (a bound add-in command raises Executed).</summary>
         public void PostCommand(RevitCommandId commandId)
@@ -218,17 +196,6 @@ namespace Autodesk.Revit.UI
                 throw new Exceptions.InvalidOperationException("A command is already posted.");
             }
             _session.PostedCommands.Enqueue(commandId);
-        }
-
-        public RevitCommandId LastPostedCommand => _session.PostedCommands.LastOrDefault();
-
-        /// <summary>For a host program: one idle moment; raises Idling, then runs posted commands and pending external events.</summary>
-        public IdlingEventArgs RaiseIdling()
-        {
-            var args = new IdlingEventArgs();
-            Idling?.Invoke(this, args);
-            RunPending(_session, this);
-            return args;
         }
 
         internal static void RunPending(UISession session, UIApplication application)
@@ -246,13 +213,6 @@ namespace Autodesk.Revit.UI
                 }
             }
             ExternalEvent.RunPending(application);
-        }
-
-        public int RaiseDialogBoxShowing(string dialogId, string message)
-        {
-            var args = new TaskDialogShowingEventArgs(dialogId, message);
-            DialogBoxShowing?.Invoke(this, args);
-            return args.OverriddenResult;
         }
 
         public void Dispose() { }
@@ -283,9 +243,6 @@ namespace Autodesk.Revit.UI
             set => _state.Item2[0] = value;
         }
 
-        public View ActiveGraphicalView => ActiveView;
-        public bool IsValidObject => Document.IsValidObject;
-
         public IList<UIView> GetOpenUIViews()
         {
             if (ActiveView != null && !_views.Any(v => v.ViewId == ActiveView.Id))
@@ -296,21 +253,17 @@ namespace Autodesk.Revit.UI
         }
 
         public void RefreshActiveView() { }
+
         /// <summary>Shows the elements in a view of their document, which becomes the active document.</summary>
-        public void ShowElements(ElementId elementId) => ShowElements(new List<ElementId> { elementId });
         public void ShowElements(ICollection<ElementId> elementIds)
         {
             if (Document.Application != null) new UIApplication(Document.Application).Activate(Document);
         }
 
-        public void ShowElements(Element element) => ShowElements(element.Id);
-
         public void PromptForFamilyInstancePlacement(FamilySymbol familySymbol)
         {
             throw new Exceptions.OperationCanceledException("Interactive placement needs a person at the host.");
         }
-
-        public void PromptForFamilyInstancePlacement(FamilySymbol familySymbol, PromptForFamilyInstancePlacementOptions options) => PromptForFamilyInstancePlacement(familySymbol);
 
         public void PostRequestForElementTypePlacement(ElementType elementType) { PlacementRequested = elementType; }
 
@@ -326,10 +279,6 @@ namespace Autodesk.Revit.UI
         }
 
         public void Dispose() { }
-    }
-
-    public class PromptForFamilyInstancePlacementOptions
-    {
     }
 
     /// <summary>
@@ -377,10 +326,8 @@ namespace Autodesk.Revit.UI
         internal UIView(ElementId viewId) { ViewId = viewId; }
 
         public ElementId ViewId { get; }
-        public bool IsValidObject => true;
         public IList<XYZ> GetZoomCorners() => new List<XYZ> { _corner1, _corner2 };
         public void ZoomAndCenterRectangle(XYZ viewCorner1, XYZ viewCorner2) { _corner1 = viewCorner1; _corner2 = viewCorner2; }
-        public void ZoomToFit() { }
         public void Close() { }
         public void Dispose() { }
     }
@@ -388,22 +335,14 @@ namespace Autodesk.Revit.UI
     /// <summary>A command of the host, found by name; add-ins may bind their own handler to it.</summary>
     public class RevitCommandId
     {
-        private static readonly HashSet<string> Known = new HashSet<string>(StringComparer.Ordinal);
-
-        private RevitCommandId(string name, int id) { Name = name; Id = id; }
+        private RevitCommandId(string name) { Name = name; }
 
         public string Name { get; }
-        public int Id { get; }
-        public bool CanHaveBinding => true;
-        public bool HasBinding => false;
-
-        /// <summary>For a host program: makes a command name known, as the host's own commands are.</summary>
-        public static void Register(string name) => Known.Add(name);
 
         public static RevitCommandId LookupCommandId(string name) =>
-            Known.Contains(name) || Enum.TryParse(name.Replace("ID_", string.Empty), true, out PostableCommand _) ? new RevitCommandId(name, name.GetHashCode()) : null;
+            Enum.TryParse(name.Replace("ID_", string.Empty), true, out PostableCommand _) ? new RevitCommandId(name) : null;
 
-        public static RevitCommandId LookupPostableCommandId(PostableCommand postableCommand) => new RevitCommandId("ID_" + postableCommand.ToString().ToUpperInvariant(), (int)postableCommand);
+        public static RevitCommandId LookupPostableCommandId(PostableCommand postableCommand) => new RevitCommandId("ID_" + postableCommand.ToString().ToUpperInvariant());
     }
 
     public class AddInCommandBinding
@@ -412,20 +351,13 @@ namespace Autodesk.Revit.UI
 
         public RevitCommandId RevitCommandId { get; }
         public event EventHandler<ExecutedEventArgs> Executed;
-        public event EventHandler<BeforeExecutedEventArgs> BeforeExecuted;
         public event EventHandler<CanExecuteEventArgs> CanExecute;
 
         internal void RaiseExecuted(UIApplication application)
         {
             var document = application.ActiveUIDocument?.Document;
-            var can = new CanExecuteEventArgs(document, RevitCommandId);
-            CanExecute?.Invoke(application, can);
-            var before = new BeforeExecutedEventArgs(document, RevitCommandId);
-            BeforeExecuted?.Invoke(application, before);
-            if (!before.IsCancelled())
-            {
-                Executed?.Invoke(application, new ExecutedEventArgs(document, RevitCommandId));
-            }
+            CanExecute?.Invoke(application, new CanExecuteEventArgs());
+            Executed?.Invoke(application, new ExecutedEventArgs(document));
         }
     }
 
@@ -487,7 +419,6 @@ namespace Autodesk.Revit.UI.Selection
         internal Selection(Document document) { _document = document; }
         public ICollection<ElementId> GetElementIds() => _ids.Where(id => _document.GetElement(id) != null).ToList();
         public void SetElementIds(ICollection<ElementId> elementIds) => _ids = elementIds.ToList();
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 }
@@ -505,65 +436,21 @@ namespace Autodesk.Revit.UI.Events
         public void SetRaiseWithoutDelay() => _raiseWithoutDelay = true;
     }
 
-    public class ViewActivatedEventArgs : RevitAPISingleEventArgs
-    {
-    }
-
     public class DialogBoxShowingEventArgs : RevitAPIPreEventArgs
     {
-        protected DialogBoxShowingEventArgs(string dialogId) : base(false) { DialogId = dialogId; }
-
-        public string DialogId { get; }
-        internal int OverriddenResult { get; private set; }
-
-        public bool OverrideResult(int resultCode)
-        {
-            OverriddenResult = resultCode;
-            return true;
-        }
-    }
-
-    public class TaskDialogShowingEventArgs : DialogBoxShowingEventArgs
-    {
-        public TaskDialogShowingEventArgs(string dialogId, string message) : base(dialogId) { Message = message; }
-        public string Message { get; }
-    }
-
-    public abstract class CommandEventArgs : RevitAPIPreEventArgs
-    {
-        protected CommandEventArgs(Document document, RevitCommandId commandId, bool cancellable) : base(cancellable)
-        {
-            ActiveDocument = document;
-            CommandId = commandId;
-        }
-
-        public Document ActiveDocument { get; }
-        public RevitCommandId CommandId { get; }
+        protected DialogBoxShowingEventArgs() : base(false) { }
+        public bool OverrideResult(int resultCode) => true;
     }
 
     public class ExecutedEventArgs : RevitAPIPostEventArgs
     {
-        public ExecutedEventArgs(Document document, RevitCommandId commandId) : base(RevitAPIEventStatus.Succeeded)
-        {
-            ActiveDocument = document;
-            CommandId = commandId;
-        }
+        public ExecutedEventArgs(Document document) : base(RevitAPIEventStatus.Succeeded) { ActiveDocument = document; }
 
         public Document ActiveDocument { get; }
-        public RevitCommandId CommandId { get; }
-        public IDictionary<string, string> GetJournalData() => new Dictionary<string, string>();
     }
 
-    public class BeforeExecutedEventArgs : CommandEventArgs
+    public class CanExecuteEventArgs : RevitAPIPreEventArgs
     {
-        public BeforeExecutedEventArgs(Document document, RevitCommandId commandId) : base(document, commandId, true) { }
-        public bool UsingCommandData => false;
-    }
-
-    public class CanExecuteEventArgs : CommandEventArgs
-    {
-        public CanExecuteEventArgs(Document document, RevitCommandId commandId) : base(document, commandId, false) { }
-        public bool CanExecute { get; set; } = true;
-        public CategorySet GetSelectedCategories() => new CategorySet();
+        public CanExecuteEventArgs() : base(false) { }
     }
 }
