@@ -96,10 +96,6 @@ namespace ContentCatalogServer
             try
             {
                 response.StatusCode = reply.Status;
-                if (reply.ETag != null)
-                {
-                    response.AddHeader("ETag", reply.ETag);
-                }
                 if (reply.Body != null)
                 {
                     byte[] bytes = Encoding.UTF8.GetBytes(reply.Body.ToString(Formatting.None));
@@ -200,7 +196,6 @@ namespace ContentCatalogServer
             {
                 item[idField] = Guid.NewGuid().ToString();
             }
-            item["createdAt"] = DateTime.UtcNow;
             lock (_lock)
             {
                 Store(key).Add(item);
@@ -234,7 +229,6 @@ namespace ContentCatalogServer
             lock (_lock)
             {
                 document.ApplyTo(item);
-                item["updatedAt"] = DateTime.UtcNow;
             }
         }
 
@@ -273,7 +267,6 @@ namespace ContentCatalogServer
             {
                 ["pagination"] = new JObject
                 {
-                    ["limit"] = limit,
                     ["cursorState"] = start + limit < all.Count ? (JToken)(start + limit).ToString() : JValue.CreateNull()
                 },
                 ["results"] = new JArray(all.Skip(start).Take(limit).Select(item => item.DeepClone()))
@@ -340,8 +333,6 @@ namespace ContentCatalogServer
             public int Status { get; }
 
             public JToken Body { get; }
-
-            public string ETag { get; set; }
         }
 
         private sealed class Route

@@ -30,7 +30,7 @@ namespace ContentCatalogServer
                     return Ok(new JArray(Store("hubs:" + call.Region).Select(hub => hub.DeepClone())));
                 }
             });
-            Map("POST", "v2/hubs:provision", call => Ok(Add("hubs:" + call.Region, call.Body, new JObject { ["region"] = call.Region }), 201));
+            Map("POST", "v2/hubs:provision", call => Ok(Add("hubs:" + call.Region, call.Body), 201));
             Map("GET", "v2/hubs/{hubId}", call => Read("hubs:" + call.Region, call["hubId"]));
             Map("PATCH", "v2/hubs/{hubId}", call => Patch("hubs:" + call.Region, call["hubId"], call));
         }
@@ -39,7 +39,7 @@ namespace ContentCatalogServer
         {
             const string item = "v2/hubs/{hubId}/collections/{collectionId}";
             Func<Call, string> key = call => "collections:" + call["hubId"];
-            Map("POST", "v2/hubs/{hubId}/collections", call => Ok(Add(key(call), call.Body, new JObject { ["hubId"] = call["hubId"], ["hasThumbnail"] = false, ["eTag"] = "\"1\"" }), 201));
+            Map("POST", "v2/hubs/{hubId}/collections", call => Ok(Add(key(call), call.Body, new JObject { ["hasThumbnail"] = false, ["eTag"] = "\"1\"" }), 201));
             Map("GET", "v2/hubs/{hubId}/collections", call =>
             {
                 var items = Filter(Stores(key(call)), call.Query["filter"]);
@@ -61,7 +61,7 @@ namespace ContentCatalogServer
                     return NotFound(call["collectionId"]);
                 }
                 string eTag = (string)collection["eTag"];
-                return call.Headers["If-None-Match"] == eTag ? new Reply(304, null) { ETag = eTag } : new Reply(200, collection) { ETag = eTag };
+                return call.Headers["If-None-Match"] == eTag ? new Reply(304, null) : Ok(collection);
             });
             Map("PATCH", item, call =>
             {
@@ -80,7 +80,7 @@ namespace ContentCatalogServer
                 {
                     collection["eTag"] = "\"" + (int.Parse(((string)collection["eTag"]).Trim('"')) + 1) + "\"";
                 }
-                return new Reply(200, collection) { ETag = (string)collection["eTag"] };
+                return Ok(collection);
             });
             Map("DELETE", item, call => Delete(key(call), call["collectionId"]));
             Map("POST", item + "/thumbnail", call => Thumbnail(call, true));
@@ -107,11 +107,7 @@ namespace ContentCatalogServer
             {
                 return new Reply(204, null);
             }
-            return Ok(new JObject
-            {
-                ["url"] = BaseAddress + "files/thumbnails/" + call["hubId"] + "/" + call["collectionId"],
-                ["expiresAt"] = DateTime.UtcNow.AddHours(1)
-            });
+            return Ok(new JObject { ["url"] = BaseAddress + "files/thumbnails/" + call["hubId"] + "/" + call["collectionId"] });
         }
 
         private void MapContent()
@@ -151,13 +147,7 @@ namespace ContentCatalogServer
                     return NotFound(call["contentId"]);
                 }
                 string type = call.Query["type"] ?? (string)content["type"];
-                return Ok(new JObject
-                {
-                    ["url"] = BaseAddress + "files/content/" + call["hubId"] + "/" + call["contentId"] + "/" + revision + (string.IsNullOrEmpty(type) ? string.Empty : "." + type),
-                    ["type"] = type,
-                    ["revisionNumber"] = revision,
-                    ["revitYear"] = call.Query["revitYear"]
-                });
+                return Ok(new JObject { ["url"] = BaseAddress + "files/content/" + call["hubId"] + "/" + call["contentId"] + "/" + revision + (string.IsNullOrEmpty(type) ? string.Empty : "." + type) });
             });
             Map("GET", "v2/internal/content", call => Page(WithRevision(Stores("content:"), call.Query["filter[revisionId]"]), call));
             Map("GET", "v2/internal/revisions", call => Page(Where(Stores("revisions:"), "id", call.Query["filter[revisionId]"]), call));
@@ -182,20 +172,14 @@ namespace ContentCatalogServer
                 number = (int)content["revisionNumber"] + 1;
                 content["revisionNumber"] = number;
             }
-            var revision = Add("revisions:" + content["hubId"] + "/" + content["id"], null, new JObject
-            {
-                ["contentId"] = content["id"],
-                ["hubId"] = content["hubId"],
-                ["revisionNumber"] = number,
-                ["fileRevisionId"] = content["fileRevisionId"]
-            });
+            var revision = Add("revisions:" + content["hubId"] + "/" + content["id"], null, new JObject { ["revisionNumber"] = number });
             lock (_lock)
             {
                 content["latestRevisionId"] = revision["id"];
             }
             foreach (var type in (content["representations"] as JArray ?? new JArray()).Values<string>())
             {
-                Add("representations:" + revision["id"], null, new JObject { ["revisionId"] = revision["id"], ["type"] = type });
+                Add("representations:" + revision["id"], null, new JObject { ["type"] = type });
             }
         }
 
@@ -218,7 +202,7 @@ namespace ContentCatalogServer
                 {
                     return Error(400, "The body must be a JSON array of upload requests.");
                 }
-                var created = requests.Select(request => Add(key(call), request, new JObject { ["hubId"] = call["hub-id"], ["status"] = "PENDING" }));
+                var created = requests.Select(request => Add(key(call), request, new JObject { ["status"] = "PENDING" }));
                 return Ok(new JObject { ["results"] = new JArray(created) }, 201);
             });
             Map("GET", root, call => Page(Stores(key(call)), call));
@@ -249,7 +233,6 @@ namespace ContentCatalogServer
                     return Error(409, "The upload request is " + request["status"] + ", not PENDING.");
                 }
                 request["status"] = status;
-                request["comment"] = call.Body["comment"];
                 return Ok(request);
             }
         }
@@ -275,7 +258,7 @@ namespace ContentCatalogServer
         private void MapGroupsAndUsers()
         {
             Func<Call, string> groups = call => "groups:" + call["hubId"];
-            Map("POST", "v2/hubs/{hubId}/groups", call => Ok(Add(groups(call), call.Body, new JObject { ["hubId"] = call["hubId"] }), 201));
+            Map("POST", "v2/hubs/{hubId}/groups", call => Ok(Add(groups(call), call.Body), 201));
             Map("GET", "v2/hubs/{hubId}/groups", call =>
             {
                 string collectionId = call.Query["collectionId"];
@@ -317,7 +300,7 @@ namespace ContentCatalogServer
                 {
                     return Error(409, "A user with the email " + email + " exists.");
                 }
-                return Ok(Add(users(call), call.Body, new JObject { ["hubId"] = call["hubId"] }), 201);
+                return Ok(Add(users(call), call.Body), 201);
             });
             Map("GET", "v2/hubs/{hubId}/users", call => Page(Filter(Stores(users(call)), call.Query["filter"]), call));
             Map("GET", "v2/hubs/{hubId}/users/{userId}", call => Read(users(call), call["userId"]));
@@ -422,10 +405,10 @@ namespace ContentCatalogServer
                 var received = Add("events", call.Body);
                 return Ok(new JObject { ["eventId"] = received["id"], ["status"] = "ACCEPTED" });
             });
-            Map("GET", "health", call => Ok(new JObject { ["status"] = "Healthy", ["checks"] = new JObject { ["store"] = "Healthy", ["listener"] = _listener.IsListening ? "Healthy" : "Unhealthy" } }));
+            Map("GET", "health", call => Ok(new JObject { ["status"] = "Healthy" }));
             Map("GET", "health/live", call => Ok(new JObject { ["status"] = "Alive" }));
-            Map("GET", "health/ready", call => Ok(new JObject { ["status"] = "Ready", ["ready"] = true }));
-            Map("GET", "health/ping", call => Ok(new JObject { ["message"] = "pong", ["timestamp"] = DateTime.UtcNow }));
+            Map("GET", "health/ready", call => Ok(new JObject { ["status"] = "Ready" }));
+            Map("GET", "health/ping", call => Ok(new JObject { ["message"] = "pong" }));
             Map("GET", "v2/license", call => Error(403, "No licence is granted by this server."));
             Map("GET", "v2/internal/product-information", call =>
             {
@@ -450,7 +433,7 @@ namespace ContentCatalogServer
                 {
                     return NotFound(call["publisherId"]);
                 }
-                return Page(((JArray)publisher["channels"]).Select(channel => new JObject { ["id"] = channel["id"], ["publisherId"] = publisher["id"], ["name"] = channel["name"] }), call);
+                return Page((JArray)publisher["channels"], call);
             });
         }
     }

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -11,8 +9,5 @@ namespace Autodesk.ContentCatalogApi.Model
     {
         [JsonProperty("uploadRequestId", NullValueHandling = NullValueHandling.Ignore)]
         public string UploadRequestId { get; set; }
-
-        [JsonProperty("comment", NullValueHandling = NullValueHandling.Ignore)]
-        public string Comment { get; set; }
     }
 }

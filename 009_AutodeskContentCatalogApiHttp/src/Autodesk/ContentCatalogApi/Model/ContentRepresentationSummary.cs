@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -9,12 +7,6 @@ namespace Autodesk.ContentCatalogApi.Model
     /// </summary>
     public class ContentRepresentationSummary
     {
-        [JsonProperty("id", NullValueHandling = NullValueHandling.Ignore)]
-        public string Id { get; set; }
-
-        [JsonProperty("revisionId", NullValueHandling = NullValueHandling.Ignore)]
-        public string RevisionId { get; set; }
-
         [JsonProperty("type", NullValueHandling = NullValueHandling.Ignore)]
         public string Type { get; set; }
     }

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -11,12 +9,6 @@ namespace Autodesk.ContentCatalogApi.Model
     {
         [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore)]
         public string Name { get; set; }
-
-        [JsonProperty("type", NullValueHandling = NullValueHandling.Ignore)]
-        public string Type { get; set; }
-
-        [JsonProperty("collectionId", NullValueHandling = NullValueHandling.Ignore)]
-        public string CollectionId { get; set; }
 
         [JsonProperty("fileName", NullValueHandling = NullValueHandling.Ignore)]
         public string FileName { get; set; }

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -14,11 +12,5 @@ namespace Autodesk.ContentCatalogApi.Model
 
         [JsonProperty("firstName", NullValueHandling = NullValueHandling.Ignore)]
         public string FirstName { get; set; }
-
-        [JsonProperty("lastName", NullValueHandling = NullValueHandling.Ignore)]
-        public string LastName { get; set; }
-
-        [JsonProperty("role", NullValueHandling = NullValueHandling.Ignore)]
-        public string Role { get; set; }
     }
 }

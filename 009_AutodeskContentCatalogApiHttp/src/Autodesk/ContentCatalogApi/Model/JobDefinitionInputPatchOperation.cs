@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -11,9 +9,6 @@ namespace Autodesk.ContentCatalogApi.Model
     {
         [JsonProperty("op", NullValueHandling = NullValueHandling.Ignore)]
         public string Op { get; set; }
-
-        [JsonProperty("path", NullValueHandling = NullValueHandling.Ignore)]
-        public string Path { get; set; }
 
         [JsonProperty("value", NullValueHandling = NullValueHandling.Ignore)]
         public string Value { get; set; }

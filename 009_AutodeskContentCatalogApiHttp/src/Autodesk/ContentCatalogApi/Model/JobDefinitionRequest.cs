@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -12,13 +10,7 @@ namespace Autodesk.ContentCatalogApi.Model
         [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore)]
         public string Name { get; set; }
 
-        [JsonProperty("hubId", NullValueHandling = NullValueHandling.Ignore)]
-        public string HubId { get; set; }
-
         [JsonProperty("operation", NullValueHandling = NullValueHandling.Ignore)]
         public JobOperation? Operation { get; set; }
-
-        [JsonProperty("priority", NullValueHandling = NullValueHandling.Ignore)]
-        public JobRunPriority? Priority { get; set; }
     }
 }

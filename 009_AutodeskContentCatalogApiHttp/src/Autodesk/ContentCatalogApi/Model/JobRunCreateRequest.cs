@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -11,8 +9,5 @@ namespace Autodesk.ContentCatalogApi.Model
     {
         [JsonProperty("priority", NullValueHandling = NullValueHandling.Ignore)]
         public JobRunPriority? Priority { get; set; }
-
-        [JsonProperty("parameters", NullValueHandling = NullValueHandling.Ignore)]
-        public Dictionary<string, string> Parameters { get; set; }
     }
 }

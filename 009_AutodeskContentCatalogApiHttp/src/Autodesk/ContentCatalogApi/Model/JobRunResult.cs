@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -9,16 +7,7 @@ namespace Autodesk.ContentCatalogApi.Model
     /// </summary>
     public class JobRunResult
     {
-        [JsonProperty("id", NullValueHandling = NullValueHandling.Ignore)]
-        public string Id { get; set; }
-
-        [JsonProperty("contentId", NullValueHandling = NullValueHandling.Ignore)]
-        public string ContentId { get; set; }
-
         [JsonProperty("status", NullValueHandling = NullValueHandling.Ignore)]
         public JobRunResultStatus? Status { get; set; }
-
-        [JsonProperty("message", NullValueHandling = NullValueHandling.Ignore)]
-        public string Message { get; set; }
     }
 }

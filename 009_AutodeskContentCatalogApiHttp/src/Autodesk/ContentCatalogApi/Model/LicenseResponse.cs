@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using Newtonsoft.Json;
-
 namespace Autodesk.ContentCatalogApi.Model
 {
     /// <summary>
@@ -9,10 +5,5 @@ namespace Autodesk.ContentCatalogApi.Model
     /// </summary>
     public class LicenseResponse
     {
-        [JsonProperty("licensed", NullValueHandling = NullValueHandling.Ignore)]
-        public bool? Licensed { get; set; }
-
-        [JsonProperty("expiresAt", NullValueHandling = NullValueHandling.Ignore)]
-        public DateTime? ExpiresAt { get; set; }
     }
 }

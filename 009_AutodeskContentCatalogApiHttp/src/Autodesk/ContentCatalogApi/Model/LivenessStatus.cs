@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using Newtonsoft.Json;
-
 namespace Autodesk.ContentCatalogApi.Model
 {
     /// <summary>
@@ -9,7 +5,5 @@ namespace Autodesk.ContentCatalogApi.Model
     /// </summary>
     public class LivenessStatus
     {
-        [JsonProperty("status", NullValueHandling = NullValueHandling.Ignore)]
-        public string Status { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -11,8 +9,5 @@ namespace Autodesk.ContentCatalogApi.Model
     {
         [JsonProperty("message", NullValueHandling = NullValueHandling.Ignore)]
         public string Message { get; set; }
-
-        [JsonProperty("timestamp", NullValueHandling = NullValueHandling.Ignore)]
-        public DateTime? Timestamp { get; set; }
     }
 }

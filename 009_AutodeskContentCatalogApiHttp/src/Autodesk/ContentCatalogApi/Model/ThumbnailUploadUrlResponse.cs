@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -11,8 +9,5 @@ namespace Autodesk.ContentCatalogApi.Model
     {
         [JsonProperty("url", NullValueHandling = NullValueHandling.Ignore)]
         public string Url { get; set; }
-
-        [JsonProperty("expiresAt", NullValueHandling = NullValueHandling.Ignore)]
-        public DateTime? ExpiresAt { get; set; }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
@@ -11,9 +10,6 @@ namespace Autodesk.ContentCatalogApi.Model
     {
         [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore)]
         public string Name { get; set; }
-
-        [JsonProperty("description", NullValueHandling = NullValueHandling.Ignore)]
-        public string Description { get; set; }
 
         [JsonProperty("collectionIds", NullValueHandling = NullValueHandling.Ignore)]
         public List<string> CollectionIds { get; set; }

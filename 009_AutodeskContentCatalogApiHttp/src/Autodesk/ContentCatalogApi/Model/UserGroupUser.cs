@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Autodesk.ContentCatalogApi.Model
@@ -9,16 +7,10 @@ namespace Autodesk.ContentCatalogApi.Model
     /// </summary>
     public class UserGroupUser
     {
-        [JsonProperty("userId", NullValueHandling = NullValueHandling.Ignore)]
-        public string UserId { get; set; }
-
         [JsonProperty("groupId", NullValueHandling = NullValueHandling.Ignore)]
         public string GroupId { get; set; }
 
         [JsonProperty("membershipType", NullValueHandling = NullValueHandling.Ignore)]
         public MembershipType MembershipType { get; set; }
-
-        [JsonProperty("createdAt", NullValueHandling = NullValueHandling.Ignore)]
-        public DateTime? CreatedAt { get; set; }
     }
 }
