@@ -24,10 +24,6 @@ namespace Api.Tests
             return new List<JsonPatchOperation> { new JsonPatchOperation { Op = "replace", Path = path, Value = value } };
         }
 
-        public ApiGroupTests(ServerFixture fixture)
-        {
-        }
-
         [Fact]
         public async Task CollectionIsCreatedUpdatedAndRead()
         {
