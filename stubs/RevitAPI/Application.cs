@@ -158,8 +158,6 @@ namespace Autodesk.Revit.ApplicationServices
         public event EventHandler<FailuresProcessingEventArgs> FailuresProcessing { add => _application.FailuresProcessing += value; remove => _application.FailuresProcessing -= value; }
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged { add => _application.ProgressChanged += value; remove => _application.ProgressChanged -= value; }
     }
-
-    public enum ProductType { Unknown = 0, Revit = 1, MEP = 2, Architecture = 3, Structure = 4, LT = 5 }
 }
 
 namespace Autodesk.Revit.DB

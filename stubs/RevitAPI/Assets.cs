@@ -9,12 +9,6 @@ namespace Autodesk.Revit.DB.Visual
 {
     public enum AssetType { Appearance = 4, Content = 5, Structural = 1, Thermal = 2 }
 
-    public enum AssetPropertyType
-    {
-        Unknown = 0, Boolean = 1, Enumeration = 2, Integer = 3, Float = 4, Double1 = 5, Double2 = 6, Double3 = 7, Double4 = 8,
-        Double44 = 9, String = 11, Time = 12, Distance = 14, Asset = 15, Reference = 16, Longlong = 17, ULonglong = 18, Float3 = 20, List = 19,
-    }
-
     public abstract class AssetProperty : APIObject
     {
         private readonly List<AssetProperty> _connected = new List<AssetProperty>();

@@ -23,8 +23,6 @@ namespace Autodesk.Revit.DB
 
         public static bool operator ==(ElementId a, ElementId b) => ReferenceEquals(a, b) || (!(a is null) && !(b is null) && a.Value == b.Value);
         public static bool operator !=(ElementId a, ElementId b) => !(a == b);
-        public static bool operator <(ElementId a, ElementId b) => a.Value < b.Value;
-        public static bool operator >(ElementId a, ElementId b) => a.Value > b.Value;
         public bool Equals(ElementId other) => !(other is null) && other.Value == Value;
         public override bool Equals(object obj) => Equals(obj as ElementId);
         public override int GetHashCode() => Value.GetHashCode();

@@ -13,7 +13,6 @@ namespace Autodesk.Revit.DB
     public enum DigitGroupingSymbol { Dot = 0, Comma = 1, Apostrophe = 2, Space = 3 }
     public enum RoundingMethod { Nearest = 0, Up = 1, Down = 2 }
     public enum AllowedValues { NonNegative, All, Positive }
-    public enum Visibility { Visible = 0, Invisible = 1 }
     public enum ElementReferenceType { REFERENCE_TYPE_NONE = 0, REFERENCE_TYPE_LINEAR = 1, REFERENCE_TYPE_SURFACE = 2, REFERENCE_TYPE_FOREIGN = 3, REFERENCE_TYPE_INSTANCE = 4, REFERENCE_TYPE_CUT_EDGE = 5, REFERENCE_TYPE_MESH = 6, REFERENCE_TYPE_SUBELEMENT = 7 }
     public enum ViewDetailLevel { Undefined = 0, Coarse = 1, Medium = 2, Fine = 3 }
     public enum DisplayStyle { Undefined = 0, Wireframe = 1, HLR = 2, Shading = 3, ShadingWithEdges = 4, Rendering = 5, Realistic = 6, FlatColors = 7, RealisticWithEdges = 8 }
@@ -115,7 +114,6 @@ namespace Autodesk.Revit.DB
     public enum PathType { Absolute = 0, Relative = 1, Server = 2, Content = 3, Cloud = 4 }
     public enum ExternalFileReferenceType { CADLink = 0, DWFMarkup = 1, Decal = 2, RevitLink = 3, KeynoteTable = 4, AssemblyCodeTable = 5, PointCloud = 6 }
     public enum LinkedFileStatus { Invalid = 0, Loaded = 1, Unloaded = 2, NotFound = 3 }
-    public enum FamilyPlacementType { Invalid = 0, OneLevelBased = 1, OneLevelBasedHosted = 2, TwoLevelsBased = 3, ViewBased = 4, WorkPlaneBased = 5, CurveBased = 6, CurveBasedDetail = 7, CurveDrivenStructural = 8, Adaptive = 9 }
     public enum MaterialFunctionAssignment { None = 0, Structure = 1, Substrate = 2, Insulation = 3, Finish1 = 4, Finish2 = 5, Membrane = 100, StructuralDeck = 200 }
     public enum OpeningWrappingCondition { None = 0, Exterior = 1, Interior = 2, ExteriorAndInterior = 3 }
     public enum EndCapCondition { NoEndCap = 0, Exterior = 1, Interior = 2 }

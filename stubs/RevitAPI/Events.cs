@@ -154,8 +154,6 @@ namespace Autodesk.Revit.DB.Events
         public void Cancel() { }
     }
 
-    public enum DocumentType { Project = 0, Family = 1, Template = 2, FamilyTemplate = 3, BuildingComponent = 4, IFC = 5, Other = 6 }
-
     public class DocumentChangedEventArgs : RevitAPISingleEventArgs
     {
         private readonly Document _document;

@@ -53,23 +53,20 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
     public class FieldBuilder : IDisposable
     {
-        internal FieldBuilder(string name, ContainerType container, Type valueType, Type keyType)
+        internal FieldBuilder(string name, ContainerType container, Type valueType)
         {
             Name = name;
             Container = container;
             ValueType = valueType;
-            KeyType = keyType;
         }
 
         internal string Name { get; }
         internal ContainerType Container { get; }
         internal Type ValueType { get; }
-        internal Type KeyType { get; }
         internal Guid SubSchema { get; private set; }
         internal ForgeTypeId Spec { get; private set; }
-        internal string Documentation { get; private set; } = string.Empty;
 
-        public FieldBuilder SetDocumentation(string documentation) { Documentation = documentation; return this; }
+        public FieldBuilder SetDocumentation(string documentation) => this;
         public FieldBuilder SetSpec(ForgeTypeId specTypeId) { Spec = specTypeId; return this; }
         public FieldBuilder SetSubSchemaGUID(Guid guid) { SubSchema = guid; return this; }
         public bool NeedsUnits() => ValueType == typeof(double) || ValueType == typeof(float) || ValueType == typeof(XYZ) || ValueType == typeof(UV);
@@ -113,17 +110,17 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             return this;
         }
 
-        private FieldBuilder Add(string name, ContainerType container, Type valueType, Type keyType)
+        private FieldBuilder Add(string name, ContainerType container, Type valueType)
         {
             if (!AcceptableName(name)) throw new Exceptions.ArgumentException("The field name is not acceptable.");
             if (_fields.Any(f => f.Name == name)) throw new Exceptions.ArgumentException("The field already exists.");
-            var builder = new FieldBuilder(name, container, valueType, keyType);
+            var builder = new FieldBuilder(name, container, valueType);
             _fields.Add(builder);
             return builder;
         }
 
-        public FieldBuilder AddSimpleField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Simple, fieldType, null);
-        public FieldBuilder AddArrayField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Array, fieldType, null);
+        public FieldBuilder AddSimpleField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Simple, fieldType);
+        public FieldBuilder AddArrayField(string fieldName, Type fieldType) => Add(fieldName, ContainerType.Array, fieldType);
 
         public Schema Finish()
         {

@@ -292,14 +292,8 @@ namespace Autodesk.Revit.DB
 
     public abstract class FailureResolution : IDisposable
     {
-        public FailureResolutionType ResolutionType { get; protected set; } = FailureResolutionType.Default;
+        public FailureResolutionType ResolutionType { get; } = FailureResolutionType.Default;
         public void Dispose() { }
-    }
-
-    public class DeleteElements : FailureResolution
-    {
-        private DeleteElements(ICollection<ElementId> ids) { ResolutionType = FailureResolutionType.DeleteElements; Ids = ids.ToList(); }
-        internal IList<ElementId> Ids { get; }
     }
 
     public class FailureMessage : IDisposable
@@ -409,12 +403,7 @@ namespace Autodesk.Revit.DB
 
         public void ResolveFailure(FailureMessageAccessor failure)
         {
-            var type = failure.GetCurrentResolutionType();
-            _attempted.Add(type);
-            foreach (var resolution in failure.Message.Resolutions.Where(r => r.ResolutionType == type).OfType<DeleteElements>())
-            {
-                DeleteElements(resolution.Ids);
-            }
+            _attempted.Add(failure.GetCurrentResolutionType());
             _document.PendingFailures.Remove(failure.Message);
         }
 

@@ -49,8 +49,6 @@ namespace Autodesk.Revit.DB
         public override int GetHashCode() => Unversioned(TypeId).GetHashCode();
         public static bool operator ==(ForgeTypeId a, ForgeTypeId b) => ReferenceEquals(a, b) || (!(a is null) && a.Equals(b));
         public static bool operator !=(ForgeTypeId a, ForgeTypeId b) => !(a == b);
-        public static bool operator <(ForgeTypeId a, ForgeTypeId b) => string.CompareOrdinal(a.TypeId, b.TypeId) < 0;
-        public static bool operator >(ForgeTypeId a, ForgeTypeId b) => string.CompareOrdinal(a.TypeId, b.TypeId) > 0;
         public override string ToString() => TypeId;
         public void Dispose() { }
     }

@@ -134,7 +134,7 @@ namespace Autodesk.Revit.UI
             {
                 throw new Exceptions.InvalidOperationException("The command is already bound.");
             }
-            var binding = new AddInCommandBinding(revitCommandId);
+            var binding = new AddInCommandBinding();
             _session.Bindings[revitCommandId.Name] = binding;
             return binding;
         }
@@ -265,9 +265,7 @@ namespace Autodesk.Revit.UI
             throw new Exceptions.OperationCanceledException("Interactive placement needs a person at the host.");
         }
 
-        public void PostRequestForElementTypePlacement(ElementType elementType) { PlacementRequested = elementType; }
-
-        internal ElementType PlacementRequested { get; private set; }
+        public void PostRequestForElementTypePlacement(ElementType elementType) { }
 
         public bool SaveAndClose()
         {
@@ -347,9 +345,8 @@ namespace Autodesk.Revit.UI
 
     public class AddInCommandBinding
     {
-        internal AddInCommandBinding(RevitCommandId commandId) { RevitCommandId = commandId; }
+        internal AddInCommandBinding() { }
 
-        public RevitCommandId RevitCommandId { get; }
         public event EventHandler<ExecutedEventArgs> Executed;
         public event EventHandler<CanExecuteEventArgs> CanExecute;
 
