@@ -35,3 +35,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Windows
 namespace DesktopCommon.Threading
 {
 }
+
+namespace Serilog
+{
+}

@@ -32,10 +32,6 @@ namespace Autodesk.ContentCatalog.RevitToolbar.DataModels.Analytics
 
         public string Level { get; set; }
 
-        public AnalyticsElement()
-        {
-        }
-
         public AnalyticsElement(IElement element)
         {
             Id = element.UniqueId;
