@@ -6,13 +6,11 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAdWebServicesBase
     {
-        bool IsValidObject { get; }
         string GetExchangeUrl();
         int GetLoginExpiryDate();
         string GetLoginUserName();
         string GetOAuth2AccessToken();
         string GetUserId();
         bool IsUsingStagingServer();
-        IAdWebServicesBase GetInstance();
     }
 }

@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAdWebServicesBaseUI
     {
-        bool IsValidObject { get; }
-        IAdWebServicesBaseUI GetInstance();
     }
 }

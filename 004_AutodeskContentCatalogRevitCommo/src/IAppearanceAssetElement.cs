@@ -6,7 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAppearanceAssetElement : IElement
     {
-        IAppearanceAssetElement Duplicate(string name);
         IAsset GetRenderingAsset();
     }
 }

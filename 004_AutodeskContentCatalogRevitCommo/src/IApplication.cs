@@ -11,7 +11,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
         IDocument NewProjectDocument(string path);
         IDocument NewFamilyDocument(string path);
         List<IDocument> Documents { get; }
-        ICreationApplication Create { get; }
         string SharedParametersFilename { get; set; }
         event EventHandler<EventArgs> DocumentChanged;
         event EventHandler<EventArgs> DocumentClosed;
@@ -22,6 +21,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
         event EventHandler<EventArgs> DocumentOpening;
         event EventHandler<EventArgs> DocumentSaved;
         event EventHandler<EventArgs> FileImported;
-        void RegisterFailuresProcessor(IFailuresProcessor processor);
     }
 }

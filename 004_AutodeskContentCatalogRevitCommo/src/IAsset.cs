@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAsset : IAssetProperties
     {
-        AssetType AssetType { get; }
-        string Title { get; }
     }
 }

@@ -8,7 +8,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
     {
         IAssetProperty Get(int index);
         IAssetProperty this[int index] { get; }
-        IAssetProperty this[string name] { get; }
         int Size { get; }
     }
 }

@@ -6,8 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyDistance : IAssetProperty
     {
-        [Obsolete("")]
-        DisplayUnitType DisplayUnitType { get; }
         IForgeTypeId GetUnitTypeId();
         double Value { get; }
     }

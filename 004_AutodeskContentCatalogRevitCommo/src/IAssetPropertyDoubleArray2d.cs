@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyDoubleArray2d : IAssetProperty
     {
-        IDoubleArray Value { get; }
     }
 }

@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyDoubleArray3d : IAssetProperty
     {
-        IList<double> GetValueAsDoubles();
-        IDoubleArray Value { get; }
     }
 }

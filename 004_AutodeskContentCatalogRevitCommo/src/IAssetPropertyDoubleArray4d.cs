@@ -7,6 +7,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IAssetPropertyDoubleArray4d : IAssetProperty
     {
         IList<double> GetValueAsDoubles();
-        IDoubleArray Value { get; }
     }
 }

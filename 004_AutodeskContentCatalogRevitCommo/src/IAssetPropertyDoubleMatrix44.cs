@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyDoubleMatrix44 : IAssetProperty
     {
-        IDoubleArray Value { get; }
     }
 }

@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyEnum : IAssetProperty
     {
-        int Value { get; set; }
     }
 }

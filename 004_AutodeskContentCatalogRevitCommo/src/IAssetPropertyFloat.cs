@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyFloat : IAssetProperty
     {
-        float Value { get; set; }
     }
 }

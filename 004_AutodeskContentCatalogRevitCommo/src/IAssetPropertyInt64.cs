@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyInt64 : IAssetProperty
     {
-        long Value { get; }
     }
 }

@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyList : IAssetProperty
     {
-        IList<IAssetProperty> GetValue();
-        void SetValue(IList<IAssetProperty> value);
     }
 }

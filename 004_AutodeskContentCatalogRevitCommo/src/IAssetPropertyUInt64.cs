@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IAssetPropertyUInt64 : IAssetProperty
     {
-        ulong Value { get; }
     }
 }

@@ -6,10 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IBasicFileInfo
     {
-        string Format { get; }
-        bool IsValidObject { get; }
-        bool IsWorkshared { get; }
-        string Username { get; }
-        IBasicFileInfo Extract(string path);
     }
 }

@@ -6,8 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IBoundarySegment
     {
-        IElementId ElementId { get; }
-        bool IsValidObject { get; }
-        void Dispose();
     }
 }

@@ -6,8 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IBoundingBoxXYZ
     {
-        IXYZ Max { get; set; }
-        IXYZ Min { get; set; }
-        ITransform Transform { get; set; }
     }
 }

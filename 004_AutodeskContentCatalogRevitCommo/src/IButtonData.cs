@@ -7,8 +7,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IButtonData : IRibbonItemData
     {
-        ImageSource Image { get; set; }
-        ImageSource LargeImage { get; set; }
-        string Text { get; set; }
     }
 }

@@ -6,7 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IColor
     {
-        bool IsReadOnly { get; }
         byte Blue { get; set; }
         byte Green { get; set; }
         byte Red { get; set; }

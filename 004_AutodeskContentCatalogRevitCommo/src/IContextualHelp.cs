@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IContextualHelp
     {
-        IContextualHelp New(ContextualHelpType helpType, string helpPath);
     }
 }

@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IControlledApplication
     {
-        event EventHandler<EventArgs> DocumentOpened;
-        void RegisterFailuresProcessor(IFailuresProcessor processor);
     }
 }

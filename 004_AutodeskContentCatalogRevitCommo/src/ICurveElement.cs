@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface ICurveElement : IElement
     {
-        ISketchPlane SketchPlane { get; set; }
     }
 }

@@ -7,10 +7,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IDefinition
     {
         string Name { get; }
-        [Obsolete("")]
-        ParameterType ParameterType { get; }
-        BuiltInParameterGroup ParameterGroup { get; }
-        [Obsolete("")]
-        BuiltInParameterGroup BuiltInParameterGroup { get; }
     }
 }

@@ -6,9 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDefinitionGroup
     {
-        string Name { get; }
-        IDefinitions Definitions { get; }
-        [Obsolete("")]
-        IDefinition Create(string name, ParameterType type, bool visible);
     }
 }

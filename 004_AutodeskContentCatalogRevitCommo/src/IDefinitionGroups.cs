@@ -6,11 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDefinitionGroups : IEnumerable<IDefinitionGroup>
     {
-        bool IsEmpty { get; }
-        int Size { get; }
-        bool Contains(IDefinitionGroup definitionGroup);
-        IDefinitionGroup Create(string name);
         IDefinitionGroup get_Item(string groupName);
-        void Dispose();
     }
 }

@@ -6,11 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDefinitions : IEnumerable<IDefinition>
     {
-        bool IsEmpty { get; }
-        int Size { get; }
-        bool Contains(IDefinition definition);
-        IDefinition Create(IExternalDefinitionCreationOptions option);
-        IDefinition get_Item(string name);
-        void Dispose();
     }
 }

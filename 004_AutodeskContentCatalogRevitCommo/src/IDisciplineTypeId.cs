@@ -6,11 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDisciplineTypeId
     {
-        IForgeTypeId Architecture { get; }
-        IForgeTypeId Common { get; }
-        IForgeTypeId Electrical { get; }
-        IForgeTypeId Energy { get; }
-        IForgeTypeId Piping { get; }
-        IForgeTypeId Structural { get; }
     }
 }

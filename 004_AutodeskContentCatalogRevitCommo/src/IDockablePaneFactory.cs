@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDockablePaneFactory
     {
-        IDockablePane New(IDockablePane other);
-        IDockablePane New(BuiltInDockablePanes pane);
     }
 }

@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDockablePaneId : IGuidEnum
     {
-        IDockablePaneId New(Guid guid);
     }
 }

@@ -7,8 +7,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDockablePaneProviderData
     {
-        IEditorInteraction EditorInteraction { get; set; }
-        System.Windows.FrameworkElement FrameworkElement { get; set; }
-        IDockablePaneProviderData New();
     }
 }

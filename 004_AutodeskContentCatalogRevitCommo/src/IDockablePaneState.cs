@@ -6,8 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDockablePaneState
     {
-        DockPosition DockPosition { get; set; }
-        IDockablePaneState New();
-        IDockablePaneState New(IDockablePaneState rect);
     }
 }

@@ -6,9 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDocument
     {
-        IDocumentPreviewSettings GetDocumentPreviewSettings();
-        ICreationDocument Create { get; }
-        IFamilyItemFactory FamilyCreate { get; }
         void SaveAs(string viewPath, bool overwriteIfFileExists);
         void SaveAs(IModelPath modelPath, ISaveAsOptions saveAsOptions);
         bool Close();
@@ -27,9 +24,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
         void SaveAs(string viewPath);
         IApplication Application { get; }
         IFamily LoadFamily(string _filename, IFamilyLoadOptions options, IFamily family);
-        IFamily LoadFamily(string filename);
         IFamilySymbol LoadFamilySymbol(string path, string typename, IFamilyLoadOptions options);
-        IFamilySymbol LoadFamilySymbol(string filename, string typename);
         IDocument EditFamily(IFamily family);
         void Close(bool p);
         void Save();
@@ -37,19 +32,14 @@ namespace Autodesk.ContentCatalog.RevitCommon
         IUIDocument NewUIDocument();
         ICollection<IElementId> Delete(IElement element);
         ICollection<IElementId> Delete(IElementId element);
-        ICollection<IElementId> Delete(ICollection<IElementId> element);
         string Title { get; }
         IProjectInfo ProjectInformation { get; }
         bool IsWorkshared { get; }
         bool IsDetached { get; }
         ISiteLocation SiteLocation { get; }
-        event EventHandler<EventArgs> DocumentClosing;
-        event EventHandler<EventArgs> DocumentSaved;
         IList<IPhase> Phases { get; }
         DisplayUnit DisplayUnitSystem { get; }
         IModelPath GetWorksharingCentralModelPath();
         void EraseSchemaAndAllEntities(ISchema schema);
-        bool Export(string folder, string name, IViewSet views, IFBXExportOptions options);
-        void ExportImage(IImageExportOptions options);
     }
 }

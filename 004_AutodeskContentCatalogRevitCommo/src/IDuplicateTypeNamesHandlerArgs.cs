@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDuplicateTypeNamesHandlerArgs
     {
-        ICollection<IElementId> GetTypeIds();
-        IDocument Document { get; }
     }
 }

@@ -6,8 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IEditorInteraction
     {
-        EditorInteractionType InteractionType { get; set; }
-        IEditorInteraction New();
-        IEditorInteraction New(EditorInteractionType type);
     }
 }

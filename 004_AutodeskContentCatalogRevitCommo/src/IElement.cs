@@ -12,9 +12,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
         string Name { get; set; }
         IDocument Document { get; }
         ICategory Category { get; }
-        IParameter GetFamilyNameBuiltInParameter();
         IEnumerable<IParameter> Parameters { get; }
-        IElementId GetReferencedViewId();
         IEntity GetEntity(ISchema schema);
         void SetEntity(IEntity entity);
         IElementId GetTypeId();

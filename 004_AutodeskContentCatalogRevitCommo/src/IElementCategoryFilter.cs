@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IElementCategoryFilter : IElementFilter
     {
-        IElementId CategoryId { get; }
     }
 }

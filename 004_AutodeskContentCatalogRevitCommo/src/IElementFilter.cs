@@ -6,8 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IElementFilter
     {
-        bool PassesFilter(IElement element);
-        bool PassesFilter(IDocument document, IElementId id);
-        bool Inverted { get; }
     }
 }

@@ -6,9 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IElementId
     {
-        [Obsolete("")]
-        int IntegerValue { get; }
         long Value { get; }
-        IElementId InvalidElementId { get; }
     }
 }

@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IElementLogicalFilter : IElementFilter
     {
-        IList<IElementFilter> GetFilters();
     }
 }

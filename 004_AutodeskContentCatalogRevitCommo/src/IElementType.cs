@@ -18,7 +18,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
         IParameter GetFamilyNameBuiltInParameter();
         Type GetWrappedType();
         List<IParameter> Parameters { get; }
-        IElementType Duplicate(string name);
         bool CanBeCopied { get; }
     }
 }

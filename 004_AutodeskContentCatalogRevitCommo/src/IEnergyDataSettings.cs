@@ -7,6 +7,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IEnergyDataSettings : IElement
     {
         gbXMLBuildingType BuildingType { get; set; }
-        IEnergyDataSettings GetFromDocument(IDocument doc);
     }
 }

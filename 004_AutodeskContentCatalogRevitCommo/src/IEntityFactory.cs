@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IEntityFactory
     {
-        IEntity Create(ISchema schema);
     }
 }

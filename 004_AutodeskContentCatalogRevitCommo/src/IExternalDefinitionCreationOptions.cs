@@ -6,10 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IExternalDefinitionCreationOptions
     {
-        bool IsValidObject { get; }
-        string Name { get; set; }
-        [Obsolete("")]
-        ParameterType Type { get; set; }
-        bool Visible { get; set; }
     }
 }

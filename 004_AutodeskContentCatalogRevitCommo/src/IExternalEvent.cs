@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IExternalEvent
     {
-        void Dispose();
-        IExternalEvent Create(IExternalEventHandler handler);
     }
 }

@@ -6,10 +6,7 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IExternalFileReference
     {
-        ExternalFileReferenceType ExternalFileReferenceType { get; }
-        bool IsValidObject { get; }
         PathType PathType { get; }
         IModelPath GetPath();
-        bool IsValidExternalFileReference(IExternalFileReference data);
     }
 }

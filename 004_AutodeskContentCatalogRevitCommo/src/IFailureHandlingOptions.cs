@@ -7,6 +7,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IFailureHandlingOptions
     {
         IFailureHandlingOptions SetFailuresPreprocessor(IFailuresPreprocessor fh);
-        bool IsValidObject { get; }
     }
 }

@@ -7,7 +7,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
     public interface IFailureMessage
     {
         string GetDescriptionText();
-        IFailureDefinitionId GetFailureDefinitionId();
-        FailureSeverity GetSeverity();
     }
 }

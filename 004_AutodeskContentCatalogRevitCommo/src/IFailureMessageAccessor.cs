@@ -6,9 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IFailureMessageAccessor
     {
-        void Dispose();
-        FailureSeverity GetSeverity();
-        string GetDescriptionText();
-        bool IsValidObject { get; }
     }
 }

@@ -6,7 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IFailuresProcessingEventArgs : IRevitAPIEventArgs
     {
-        IFailuresAccessor GetFailuresAccessor();
-        void SetProcessingResult(FailureProcessingResultValue result);
     }
 }

@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IFamilyLoadOptionsFactory
     {
-        IFamilyLoadOptions Create();
     }
 }
