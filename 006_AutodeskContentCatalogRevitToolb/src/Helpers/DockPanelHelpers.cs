@@ -5,8 +5,8 @@ using Autodesk.ContentCatalog.SelroMex.Entities;
 namespace Autodesk.ContentCatalog.RevitToolbar.Helpers
 {
     /// <summary>
-    /// What the docked web app is told about the host: the signed-in user, and that the last
-    /// document has closed.
+    /// The signed-in user as the host gives it at start (kept here, sent nowhere), and the
+    /// docked web app's notice that the last document has closed.
     /// </summary>
     public static class DockPanelHelpers
     {
