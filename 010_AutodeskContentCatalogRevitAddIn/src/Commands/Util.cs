@@ -34,7 +34,7 @@ namespace Autodesk.ContentCatalog.RevitAddIn.Commands
                 return null;
             }
 
-            return Utilities.GetUrl(region, Utilities.GetEnvironment());
+            return Utilities.GetUrl(region);
         }
 
         /// <summary>
