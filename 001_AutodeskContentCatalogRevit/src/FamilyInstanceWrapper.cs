@@ -26,8 +26,6 @@ namespace Autodesk.ContentCatalog.Revit
         {
         }
 
-        public RVT.FamilyInstance WrappedValue => _familyInstance;
-
         /// <summary>
         /// Null when the instance has no type.
         /// </summary>

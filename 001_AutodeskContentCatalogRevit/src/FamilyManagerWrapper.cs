@@ -17,8 +17,6 @@ namespace Autodesk.ContentCatalog.Revit
             _familyManager = familyManager;
         }
 
-        public RVT.FamilyManager WrappedValue => _familyManager;
-
         /// <summary>
         /// A new list of wrappers on every read.
         /// </summary>

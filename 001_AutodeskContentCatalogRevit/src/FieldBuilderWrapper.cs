@@ -17,11 +17,6 @@ namespace Autodesk.ContentCatalog.Revit
             _fieldBuilder = fieldBuilder;
         }
 
-        public RevitAPI.FieldBuilder WrappedValue
-        {
-            get { return _fieldBuilder; }
-        }
-
         public bool NeedsSubSchemaGuid()
         {
             return _fieldBuilder.NeedsSubSchemaGUID();

@@ -28,8 +28,6 @@ namespace Autodesk.ContentCatalog.Revit
         {
         }
 
-        public RVT.FillPatternElement WrappedValue => _fillPatternElement;
-
         /// <summary>
         /// The host returns a copy; edits to it reach the element only through SetFillPattern.
         /// </summary>

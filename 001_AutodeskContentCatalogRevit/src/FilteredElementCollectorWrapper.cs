@@ -29,8 +29,6 @@ namespace Autodesk.ContentCatalog.Revit
             _collector = new RVT.FilteredElementCollector(((DocumentWrapper)doc).WrappedValue, ((ElementIdWrapper)viewId).WrappedValue);
         }
 
-        public RVT.FilteredElementCollector WrappedValue => _collector;
-
         public IFilteredElementCollector OfCategory(BuiltInCategory bic)
         {
             // The cast depends on both BuiltInCategory enums having the same numeric values.

@@ -19,8 +19,6 @@ namespace Autodesk.ContentCatalog.Revit
             _collector = new RVT.FilteredWorksetCollector(((DocumentWrapper)doc).WrappedValue);
         }
 
-        public RVT.FilteredWorksetCollector WrappedValue => _collector;
-
         /// <summary>
         /// Null when no workset passes.
         /// </summary>
