@@ -7,7 +7,7 @@ using Autodesk.Revit.DB.Visual;
 
 namespace Autodesk.Revit.DB.Visual
 {
-    public enum AssetType { Appearance = 4, Content = 5, Structural = 1, Thermal = 2 }
+    public enum AssetType { Appearance = 4 }
 
     public abstract class AssetProperty : APIObject
     {

@@ -263,7 +263,7 @@ namespace Autodesk.Revit.DB
             Application = application;
             Title = title;
             IsFamilyDocument = isFamilyDocument;
-            Settings = new Settings(this);
+            Settings = new Settings();
             Create = new Creation.Document(this);
             FamilyCreate = new Creation.FamilyItemFactory(this);
             application?.AddDocument(this);

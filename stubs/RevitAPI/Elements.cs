@@ -238,7 +238,7 @@ namespace Autodesk.Revit.DB
         public CADLinkType(Document document, string name) : base(document) { Name = name; }
     }
 
-    public enum AttachmentType { Attachment = 0, Overlay = 1 }
+    public enum AttachmentType { }
 
     public class RevitLinkType : ElementType
     {

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Autodesk.Revit.DB.Events
 {
-    public enum RevitAPIEventStatus { Failed = -1, Succeeded = 0, Cancelled = 1 }
+    public enum RevitAPIEventStatus { Succeeded = 0 }
 
     public abstract class RevitEventArgs : EventArgs, IDisposable
     {

@@ -258,7 +258,7 @@ namespace Autodesk.Revit.DB
         bool OnSharedFamilyFound(Family sharedFamily, bool familyInUse, out FamilySource source, out bool overwriteParameterValues);
     }
 
-    public enum FamilySource { Family = 0, Project = 1 }
+    public enum FamilySource { Family = 0 }
 
     public partial class Document
     {

@@ -359,19 +359,17 @@ namespace Autodesk.Revit.DB
 
     public class Category
     {
-        internal Category(Document document, string name, BuiltInCategory builtInCategory, CategoryType categoryType, Category parent)
+        internal Category(string name, BuiltInCategory builtInCategory)
         {
             Name = name;
             BuiltInCategory = builtInCategory;
-            CategoryType = categoryType;
-            Parent = parent;
-            Id = builtInCategory != BuiltInCategory.INVALID ? new ElementId(builtInCategory) : new ElementId(document.NextCategoryId());
+            Id = new ElementId(builtInCategory);
             SubCategories = new CategoryNameMap();
         }
         public string Name { get; set; }
         public ElementId Id { get; }
         public BuiltInCategory BuiltInCategory { get; }
-        public CategoryType CategoryType { get; }
+        public CategoryType CategoryType { get; } = CategoryType.Model;
         public Category Parent { get; }
         public CategoryNameMap SubCategories { get; }
         public Material Material { get; }
@@ -434,15 +432,6 @@ namespace Autodesk.Revit.DB
             }
             return BuiltInCategory.INVALID;
         }
-
-        public static CategoryType TypeOf(BuiltInCategory category)
-        {
-            var n = category.ToString();
-            if (n.EndsWith("Tags", StringComparison.Ordinal) || n.Contains("Annotation") || n.Contains("Dimension") || n.Contains("Text") || n.Contains("Grid") || n.Contains("Level")) return CategoryType.Annotation;
-            if (n.Contains("Lines") && !n.Contains("Model")) return CategoryType.Annotation;
-            if (n.Contains("Analytical")) return CategoryType.AnalyticalModel;
-            return CategoryType.Model;
-        }
     }
 
     public class CategoryNameMap : IEnumerable
@@ -454,26 +443,22 @@ namespace Autodesk.Revit.DB
     /// <summary>The categories of a document: every built-in category, made when first asked for.</summary>
     public class Categories : IEnumerable
     {
-        private readonly Document _document;
         private readonly Dictionary<BuiltInCategory, Category> _builtIn = new Dictionary<BuiltInCategory, Category>();
 
-        internal Categories(Document document)
+        internal Categories()
         {
-            _document = document;
             foreach (BuiltInCategory c in Enum.GetValues(typeof(BuiltInCategory)))
             {
                 if (c != BuiltInCategory.INVALID && !_builtIn.ContainsKey(c))
                 {
-                    _builtIn[c] = new Category(document, CategoryNames.Label(c), c, CategoryNames.TypeOf(c), null);
+                    _builtIn[c] = new Category(CategoryNames.Label(c), c);
                 }
             }
         }
         public Category get_Item(BuiltInCategory category) => _builtIn.TryGetValue(category, out var c) ? c : null;
         public Category get_Item(string name) => _builtIn.Values.FirstOrDefault(c => c.Name == name);
 
-        internal Category Find(ElementId id) =>
-            _builtIn.Values.FirstOrDefault(c => c.Id == id) ??
-            _builtIn.Values.SelectMany(c => c.SubCategories.Cast<Category>()).FirstOrDefault(c => c.Id == id);
+        internal Category Find(ElementId id) => _builtIn.Values.FirstOrDefault(c => c.Id == id);
 
         public IEnumerator GetEnumerator() => _builtIn.Values.GetEnumerator();
     }
@@ -481,17 +466,8 @@ namespace Autodesk.Revit.DB
     public class Settings
     {
         private Categories _categories;
-        private readonly Document _document;
 
-        internal Settings(Document document) { _document = document; }
-
-        public Categories Categories => _categories ?? (_categories = new Categories(_document));
-    }
-
-    public partial class Document
-    {
-        private long _nextCategoryId = -3000000;
-        internal long NextCategoryId() => _nextCategoryId--;
+        public Categories Categories => _categories ?? (_categories = new Categories());
     }
 
     public class Phase : Element

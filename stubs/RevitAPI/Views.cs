@@ -260,7 +260,7 @@ namespace Autodesk.Revit.DB
         public override int GetHashCode() => ParameterId.GetHashCode() ^ (int)FieldType;
     }
 
-    public enum ScheduleFieldDisplayType { Standard = 0, Totals = 1, MinMax = 2, Max = 3, Min = 4 }
+    public enum ScheduleFieldDisplayType { Standard = 0, Totals = 1 }
 
     public class ScheduleField : APIObject
     {

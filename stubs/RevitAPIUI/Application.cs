@@ -10,7 +10,7 @@ using Autodesk.Revit.UI.Events;
 
 namespace Autodesk.Revit.UI
 {
-    public enum Result { Failed = -1, Succeeded = 0, Cancelled = 1 }
+    public enum Result { Failed = -1, Succeeded = 0 }
 
     public interface IExternalApplication
     {
@@ -358,7 +358,7 @@ namespace Autodesk.Revit.UI
         }
     }
 
-    public enum PostableCommand { CopyPaste = 0, CopyToClipboard = 1, Duplicate = 2, LinkedModel = 3, Paste = 4, PasteFromClipboard = 5, Delete = 6, Undo = 7, Redo = 8, Save = 9, Close = 10, SynchronizeNow = 11 }
+    public enum PostableCommand { CopyPaste = 0, CopyToClipboard = 1, Duplicate = 2, LinkedModel = 3, Paste = 4, PasteFromClipboard = 5 }
 
     public interface IExternalEventHandler
     {
@@ -366,7 +366,7 @@ namespace Autodesk.Revit.UI
         string GetName();
     }
 
-    public enum ExternalEventRequest { Accepted = 0, Pending = 1, Denied = 2, TimedOut = 3 }
+    public enum ExternalEventRequest { Accepted = 0, Pending = 1, Denied = 2 }
 
     /// <summary>An event an add-in raises from outside the host's API context; it runs at the next idle moment.</summary>
     public class ExternalEvent : IDisposable
