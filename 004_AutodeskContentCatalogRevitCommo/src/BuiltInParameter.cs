@@ -6,7 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
     /// </summary>
     public enum BuiltInParameter
     {
-        ALL_MODEL_FAMILY_NAME = -1000001,
         CONCRETE_COMPRESSIVE_STRENGTH = -1000002,
         CONCRETE_LIGHTWEIGHT = -1000003,
         LAMINATED_SHEAR_MODIFICATION = -1000004,

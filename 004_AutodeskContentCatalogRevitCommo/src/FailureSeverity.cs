@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon
     /// </summary>
     public enum FailureSeverity
     {
-        Warning = 0,
     }
 }

@@ -6,6 +6,5 @@ namespace Autodesk.ContentCatalog.RevitCommon.Enums
     /// </summary>
     public enum ContextualHelpType
     {
-        Url = 0,
     }
 }
