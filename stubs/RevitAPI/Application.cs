@@ -1,5 +1,5 @@
 // Stand-in of the CAD host's API (RevitAPI.dll) for building and testing the add-in; not the host's code.
-// The application: open documents, the events that a start raises (with Raise... methods for a host
+// The application: open documents, the events that a start raises (RaiseApplicationInitialized for a host
 // program), opening/creating/saving documents, and the shared parameter file.
 using System;
 using System.Collections;

@@ -4,7 +4,7 @@
 namespace Autodesk.Revit.DB
 {
     public enum StorageType { Integer = 1, Double = 2, String = 3, ElementId = 4 }
-    public enum CategoryType { Model = 1, Annotation = 2, AnalyticalModel = 4 }
+    public enum CategoryType { Model = 1 }
     public enum ElementOnPhaseStatus { None = 0, Past = 1, Existing = 2, Demolished = 3, New = 4, Future = 6 }
     public enum UnitSystem { Metric = 0, Imperial = 1 }
     public enum DisplayUnit { IMPERIAL = 1, METRIC = 2 }
