@@ -418,7 +418,6 @@ namespace Autodesk.Revit.DB
 
     public class WorksetConfiguration : IDisposable
     {
-        private readonly List<WorksetId> _open = new List<WorksetId>();
         public WorksetConfiguration() { }
         public void Dispose() { }
     }

@@ -41,10 +41,8 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             FieldName = builder.Name;
             ContainerType = builder.Container;
             ValueType = builder.ValueType;
-            _spec = builder.Spec;
         }
 
-        private readonly ForgeTypeId _spec;
         public string FieldName { get; }
         public ContainerType ContainerType { get; }
         public Type ValueType { get; }

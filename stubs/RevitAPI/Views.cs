@@ -9,8 +9,6 @@ namespace Autodesk.Revit.DB
 {
     public class View : Element
     {
-        private readonly HashSet<ElementId> _hiddenCategories = new HashSet<ElementId>();
-        private readonly HashSet<ElementId> _hiddenElements = new HashSet<ElementId>();
         private ViewDisplayModel _displayModel = new ViewDisplayModel();
 
         public View(Document document, ViewType viewType, string name) : base(document)
@@ -39,11 +37,12 @@ namespace Autodesk.Revit.DB
         public bool CanCategoryBeHiddenTemporary(ElementId categoryId) => true;
         public bool CanModifyDetailLevel() => !(this is ViewSchedule);
         public bool CanModifyDisplayStyle() => !(this is ViewSchedule);
-        public void SetCategoryHidden(ElementId categoryId, bool hide) { if (hide) _hiddenCategories.Add(categoryId); else _hiddenCategories.Remove(categoryId); }
-        public void HideCategoryTemporary(ElementId categoryId) => _hiddenCategories.Add(categoryId);
-        public void HideCategoriesTemporary(ICollection<ElementId> categoryIds) { foreach (var id in categoryIds) _hiddenCategories.Add(id); }
-        public void HideElements(ICollection<ElementId> ids) { foreach (var id in ids) _hiddenElements.Add(id); }
-        public void HideElementsTemporary(ICollection<ElementId> ids) => HideElements(ids);
+        // Nothing is drawn from what a view hides, so hiding is not kept.
+        public void SetCategoryHidden(ElementId categoryId, bool hide) { }
+        public void HideCategoryTemporary(ElementId categoryId) { }
+        public void HideCategoriesTemporary(ICollection<ElementId> categoryIds) { }
+        public void HideElements(ICollection<ElementId> ids) { }
+        public void HideElementsTemporary(ICollection<ElementId> ids) { }
         public ViewDisplayModel GetViewDisplayModel() => _displayModel;
         public void SetViewDisplayModel(ViewDisplayModel model) => _displayModel = model;
         public IList<ElementId> GetReferenceCallouts() => new List<ElementId>();
