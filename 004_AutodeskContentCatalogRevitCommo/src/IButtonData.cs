@@ -1,4 +1,3 @@
-using System.Windows.Media;
 using System;
 using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon.Enums;

@@ -1,4 +1,3 @@
-using System.Windows;
 using System;
 using System.Collections.Generic;
 using Autodesk.ContentCatalog.RevitCommon.Enums;
