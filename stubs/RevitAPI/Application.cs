@@ -355,10 +355,6 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    public partial class Element
-    {
-    }
-
     /// <summary>What a new document holds before anything is added: project information, a site, phases.</summary>
     internal static class DocumentContent
     {

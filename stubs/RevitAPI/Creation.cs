@@ -50,7 +50,6 @@ namespace Autodesk.Revit.Creation
     public class Document : ItemFactoryBase
     {
         internal Document(DB.Document document) : base(document) { }
-
     }
 
     public class FamilyItemFactory : ItemFactoryBase

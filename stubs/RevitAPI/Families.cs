@@ -437,10 +437,6 @@ namespace Autodesk.Revit.DB
             return copy.Id;
         }
     }
-
-    public partial class Element
-    {
-    }
 }
 
 namespace Autodesk.Revit.DB

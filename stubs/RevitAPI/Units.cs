@@ -126,9 +126,6 @@ namespace Autodesk.Revit.DB
     public static class GroupTypeId
     {
         public static ForgeTypeId Data => new ForgeTypeId("autodesk.parameter.group:data-1.0.0");
-        public static ForgeTypeId IdentityData => new ForgeTypeId("autodesk.parameter.group:identityData-1.0.0");
-        public static ForgeTypeId Text => new ForgeTypeId("autodesk.parameter.group:text-1.0.0");
-        public static ForgeTypeId Constraints => new ForgeTypeId("autodesk.parameter.group:constraints-1.0.0");
         public static ForgeTypeId Geometry => new ForgeTypeId("autodesk.parameter.group:geometry-1.0.0");
     }
 
