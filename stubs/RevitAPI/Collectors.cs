@@ -118,11 +118,10 @@ namespace Autodesk.Revit.DB
         protected override bool Test(Element element) => Filters.Any(f => f.PassesElement(element));
     }
 
-    /// <summary>Collects a document's elements (or those of a view, or a given set) through filters.</summary>
+    /// <summary>Collects a document's elements (or those of a view) through filters.</summary>
     public class FilteredElementCollector : IEnumerable<Element>, IDisposable
     {
         private readonly Document _document;
-        private readonly ICollection<ElementId> _from;
         private readonly ElementId _viewId;
         private readonly List<Func<Element, bool>> _tests = new List<Func<Element, bool>>();
 
@@ -143,7 +142,7 @@ namespace Autodesk.Revit.DB
 
         private IEnumerable<Element> Source()
         {
-            IEnumerable<Element> source = _from != null ? _from.Select(_document.GetElement).Where(e => e != null) : _document.AllElements.ToList();
+            IEnumerable<Element> source = _document.AllElements.ToList();
             if (_viewId != null)
             {
                 // A view shows what is owned by it and every model element (not types, not other views' detail).

@@ -1,5 +1,5 @@
 // Stand-in of the CAD host's API (RevitAPI.dll) for building and testing the add-in; not the host's code.
-// Rooms, areas, spaces and zones, with their boundaries; MEP routing preferences.
+// Rooms, areas, spaces and zones (no boundary is set on them here); MEP routing preferences.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,34 +27,15 @@ namespace Autodesk.Revit.DB
 
     public abstract class SpatialElement : Element
     {
-        private readonly List<List<BoundarySegment>> _boundary = new List<List<BoundarySegment>>();
-
         protected SpatialElement(Document document) : base(document) { }
 
         public string Number { get; set; } = string.Empty;
         public Level Level => Document.GetElement(LevelId) as Level;
 
-        public double Perimeter => _boundary.SelectMany(l => l).Sum(s => s.GetCurve().Length);
-
-        /// <summary>Shoelace area of the boundary's points on the XY plane.</summary>
-        public double Area
-        {
-            get
-            {
-                var points = _boundary.FirstOrDefault()?.Select(s => s.GetCurve().GetEndPoint(0)).ToList() ?? new List<XYZ>();
-                var sum = 0.0;
-                for (var i = 0; i < points.Count; i++)
-                {
-                    var a = points[i];
-                    var b = points[(i + 1) % points.Count];
-                    sum += a.X * b.Y - b.X * a.Y;
-                }
-                return Math.Abs(sum) / 2;
-            }
-        }
-
-        public IList<IList<BoundarySegment>> GetBoundarySegments(SpatialElementBoundaryOptions options) =>
-            _boundary.Select(l => (IList<BoundarySegment>)l.ToList()).ToList();
+        // No boundary is set here, so a spatial element has no segments, perimeter or area.
+        public double Perimeter => 0;
+        public double Area => 0;
+        public IList<IList<BoundarySegment>> GetBoundarySegments(SpatialElementBoundaryOptions options) => new List<IList<BoundarySegment>>();
     }
 
     public class Area : SpatialElement
@@ -218,9 +199,9 @@ namespace Autodesk.Revit.DB
 
     public class RoutingPreferenceManager : APIObject
     {
-        private readonly Dictionary<RoutingPreferenceRuleGroupType, List<RoutingPreferenceRule>> _rules = new Dictionary<RoutingPreferenceRuleGroupType, List<RoutingPreferenceRule>>();
+        // No rule is added here.
         public PreferredJunctionType PreferredJunctionType { get; }
-        public int GetNumberOfRules(RoutingPreferenceRuleGroupType groupType) => _rules.TryGetValue(groupType, out var l) ? l.Count : 0;
-        public RoutingPreferenceRule GetRule(RoutingPreferenceRuleGroupType groupType, int index) => _rules[groupType][index];
+        public int GetNumberOfRules(RoutingPreferenceRuleGroupType groupType) => 0;
+        public RoutingPreferenceRule GetRule(RoutingPreferenceRuleGroupType groupType, int index) => throw new Exceptions.ArgumentOutOfRangeException(nameof(index));
     }
 }

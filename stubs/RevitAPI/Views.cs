@@ -187,12 +187,12 @@ namespace Autodesk.Revit.DB
 
         public string SheetNumber { get; set; }
         public bool IsPlaceholder { get; private set; }
-        private readonly List<ElementId> _additionalRevisions = new List<ElementId>();
 
         public ICollection<ElementId> GetAllPlacedViews() => Document.AllElements.OfType<Viewport>().Where(v => v.SheetId == Id).Select(v => v.ViewId).ToList();
         public ICollection<ElementId> GetAllViewports() => Document.AllElements.OfType<Viewport>().Where(v => v.SheetId == Id).Select(v => v.Id).ToList();
-        public IList<ElementId> GetAdditionalRevisionIds() => _additionalRevisions.ToList();
-        public IList<ElementId> GetAllRevisionIds() => _additionalRevisions.ToList();
+        // No revision is put on a sheet here.
+        public IList<ElementId> GetAdditionalRevisionIds() => new List<ElementId>();
+        public IList<ElementId> GetAllRevisionIds() => new List<ElementId>();
         public string GetRevisionNumberOnSheet(ElementId revisionId) => (Document.GetElement(revisionId) as Revision)?.RevisionNumber ?? string.Empty;
         public string GetRevisionCloudNumberOnSheet(ElementId revisionCloudId) => string.Empty;
     }
