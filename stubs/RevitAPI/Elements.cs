@@ -579,8 +579,6 @@ namespace Autodesk.Revit.DB
 
     public class CompoundStructureLayer : APIObject
     {
-        public CompoundStructureLayer() { }
-        public CompoundStructureLayer(double width, MaterialFunctionAssignment function, ElementId materialId) { Width = width; Function = function; MaterialId = materialId; }
         public double Width { get; }
         public MaterialFunctionAssignment Function { get; }
         public ElementId MaterialId { get; } = ElementId.InvalidElementId;

@@ -92,7 +92,6 @@ namespace Autodesk.Revit.DB
 
     public class Connector : APIObject
     {
-        public Connector(Element owner, ConnectorType connectorType) { Owner = owner; ConnectorType = connectorType; }
         public Element Owner { get; }
         public ConnectorType ConnectorType { get; }
         public ConnectorSet AllRefs { get; } = new ConnectorSet();

@@ -179,7 +179,6 @@ namespace Autodesk.Revit.DB
 {
     public class RoutingPreferenceRule : APIObject
     {
-        public RoutingPreferenceRule(ElementId partId, string description) { MEPPartId = partId; Description = description; }
         public ElementId MEPPartId { get; }
         public string Description { get; }
         public int NumberOfCriteria => 0;
@@ -192,7 +191,6 @@ namespace Autodesk.Revit.DB
 
     public class PrimarySizeCriterion : RoutingCriterionBase
     {
-        public PrimarySizeCriterion(double minimumSize, double maximumSize) { MinimumSize = minimumSize; MaximumSize = maximumSize; }
         public double MinimumSize { get; }
         public double MaximumSize { get; }
     }

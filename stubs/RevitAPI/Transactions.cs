@@ -265,7 +265,6 @@ namespace Autodesk.Revit.DB
     public class FailureDefinition
     {
         private static readonly Dictionary<Guid, FailureDefinition> Registered = new Dictionary<Guid, FailureDefinition>();
-        private readonly List<FailureResolutionType> _resolutions = new List<FailureResolutionType>();
 
         private FailureDefinition(FailureSeverity severity, string messageString)
         {
@@ -274,7 +273,7 @@ namespace Autodesk.Revit.DB
         }
         public FailureSeverity Severity { get; }
         public string MessageString { get; }
-        public FailureResolutionType DefaultResolutionType { get; private set; } = FailureResolutionType.Invalid;
+        public FailureResolutionType DefaultResolutionType { get; } = FailureResolutionType.Invalid;
 
         public static FailureDefinition CreateFailureDefinition(FailureDefinitionId id, FailureSeverity severity, string messageString)
         {

@@ -15,7 +15,7 @@ namespace Autodesk.Revit.DB
         {
             ViewType = viewType;
             Name = name;
-            TemporaryViewModes = new TemporaryViewModes(this);
+            TemporaryViewModes = new TemporaryViewModes();
         }
 
         public ViewType ViewType { get; protected set; }
@@ -85,12 +85,10 @@ namespace Autodesk.Revit.DB
 
     public class TemporaryViewModes : APIObject
     {
-        private readonly View _view;
-        private readonly HashSet<TemporaryViewMode> _active = new HashSet<TemporaryViewMode>();
-        internal TemporaryViewModes(View view) { _view = view; }
+        internal TemporaryViewModes() { }
         public PreviewFamilyVisibilityMode PreviewFamilyVisibility { get; set; }
         public string GetCaption(TemporaryViewMode mode) => LabelUtils.Words(mode.ToString());
-        public bool IsModeActive(TemporaryViewMode mode) => _active.Contains(mode);
+        public bool IsModeActive(TemporaryViewMode mode) => false; // no mode is activated here
         public bool IsModeAvailable(TemporaryViewMode mode) => true;
         public bool IsModeEnabled(TemporaryViewMode mode) => true;
         public bool IsValidState(PreviewFamilyVisibilityMode state) => true;
