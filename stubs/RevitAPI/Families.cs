@@ -254,7 +254,6 @@ namespace Autodesk.Revit.DB
     public interface IFamilyLoadOptions
     {
         bool OnFamilyFound(bool familyInUse, out bool overwriteParameterValues);
-        bool OnSharedFamilyFound(Family sharedFamily, bool familyInUse, out FamilySource source, out bool overwriteParameterValues);
     }
 
     public enum FamilySource { Family = 0 }

@@ -242,7 +242,6 @@ namespace Autodesk.Revit.DB
 
     public interface IFailuresProcessor
     {
-        void Dismiss(Document document);
         FailureProcessingResult ProcessFailures(FailuresAccessor data);
     }
 

@@ -23,9 +23,9 @@ namespace Autodesk.Revit.UI
         Result Execute(ExternalCommandData commandData, ref string message, ElementSet elements);
     }
 
+    // Nothing here asks a command whether it is available, so the interface names no member.
     public interface IExternalCommandAvailability
     {
-        bool IsCommandAvailable(UIApplication applicationData, CategorySet selectedCategories);
     }
 
     public class ExternalCommandData
