@@ -138,7 +138,7 @@ namespace Autodesk.Revit.ApplicationServices
         public void Dispose() { }
     }
 
-    /// <summary>The application as an add-in sees it at start-up: the same events as the application's.</summary>
+    /// <summary>The application as an add-in sees it at start-up: the application's events that the add-in subscribes to there.</summary>
     public class ControlledApplication
     {
         private readonly Application _application;
