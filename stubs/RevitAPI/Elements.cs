@@ -1,6 +1,6 @@
 // Stand-in of the CAD host's API (RevitAPI.dll) for building and testing the add-in; not the host's code.
 // Element kinds held by documents: levels, materials, styles, groups, curves, links, imports,
-// fill patterns, revisions, arrays, and the sets and bindings used with them.
+// fill patterns, revisions, arrays, and the sets used with them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
