@@ -84,6 +84,20 @@ namespace Revit.Tests
         }
 
         [Fact]
+        public void TransactionRolledBackLeavesTheElementAsItWas()
+        {
+            var transaction = _factory.NewTransaction(Document, "Rename footing");
+            transaction.Start();
+            Footing.Name = "Renamed";
+            Footing.get_Parameter("Mark").Set("F9");
+            transaction.RollBack();
+
+            Assert.Equal("F-600", Footing.Name);
+            Assert.Equal("F1", Footing.get_Parameter("Mark").AsString());
+            Assert.False(transaction.HasStarted());
+        }
+
+        [Fact]
         public void EntityStoredOnAnElementIsReadBack()
         {
             var schema = _factory.NewSchemaBuilder(Guid.NewGuid()).SetSchemaName("CompanyTag");
@@ -125,6 +139,17 @@ namespace Revit.Tests
 
             Assert.False(Document.Close());
             Assert.True(_document.IsValidObject);
+        }
+    
+
+        [Fact]
+        public void UnitTypeIdConvertsToInternalUnits()
+        {
+            var millimeters = _factory.UnitTypeId.Millimeters;
+
+            Assert.Equal("autodesk.unit.unit:millimeters", millimeters.TypeId.Substring(0, millimeters.TypeId.LastIndexOf('-')));
+            Assert.Equal(1.0, _factory.UnitUtils.ConvertToInternalUnits(304.8, millimeters), 9);
+            Assert.Equal(1000.0, _factory.UnitUtils.Convert(1.0, _factory.UnitTypeId.Meters, millimeters), 9);
         }
     }
 }

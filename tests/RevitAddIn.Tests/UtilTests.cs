@@ -1,5 +1,6 @@
 using Autodesk.ContentCatalog.RevitAddIn.Commands;
 using Autodesk.Revit.ApplicationServices;
+using Autodesk.Revit.DB;
 using Xunit;
 
 namespace RevitAddIn.Tests
@@ -10,12 +11,13 @@ namespace RevitAddIn.Tests
     /// </summary>
     public class UtilTests
     {
-        private static string UrlFor(string region, string environment)
+        private static string UrlFor(string region, string environment, bool withDocument = false)
         {
             using (new Setting(Setting.Brariria, "BetaRegion", region))
             using (new Setting(Setting.ContentCatalog, "Environment", environment))
             {
-                return Util.GetUrl(new Application(), null);
+                var app = new Application();
+                return Util.GetUrl(app, withDocument ? app.NewProjectDocument(UnitSystem.Metric) : null);
             }
         }
 
@@ -25,7 +27,7 @@ namespace RevitAddIn.Tests
             Assert.Equal("https://contentcatalog.autodesk.com", UrlFor("US", "PRD"));
             Assert.Equal("https://contentcatalog.autodesk.eu", UrlFor("EMEA", ""));
             Assert.Equal("https://contentcatalog.aus.autodesk.com", UrlFor("APAC", "prd"));
-            Assert.Equal("https://contentcatalog-qa.autodesk.com", UrlFor("US", "QA"));
+            Assert.Equal("https://contentcatalog-qa.autodesk.com", UrlFor("US", "QA", withDocument: true));
             Assert.Equal("https://contentcatalog-stg.autodesk.eu", UrlFor("emea", "STG"));
             Assert.Equal("https://contentcatalog-qa.aus.autodesk.com", UrlFor("APAC", "qa"));
             // An unknown environment is production.
