@@ -327,7 +327,13 @@ namespace Autodesk.ContentCatalog.RevitToolbar
                                 break;
 
                             case "GetProjectContents":
-                                GetProjectContents(command.Parameters["Filename"]);
+                                var projectContents = GetProjectContents(command.Parameters["Filename"]);
+                                await AddinCommunicator.Instance.Send(new BraririaCommandResponse
+                                {
+                                    Name = command.Action,
+                                    Success = projectContents != null,
+                                    Data = projectContents
+                                }, _cancelTokenSource.Token);
                                 break;
 
                             case "CopyProjectContents":
@@ -351,7 +357,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar
                                 break;
 
                             case "GetSystemTypeInfo":
-                                GetSystemTypeInfo(Guid.Parse(command.Parameters["FileId"]), command.Parameters["Filename"]);
+                                await GetSystemTypeInfo(command, Guid.Parse(command.Parameters["FileId"]), command.Parameters["Filename"]);
                                 break;
 
                             case "SharedParameterCloudExists":
@@ -527,7 +533,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar
                                     else if (command.Parameters.ContainsKey("FileData"))
                                     {
                                         string fileData = (string)command.Parameters["FileData"];
-                                        string filePath = "";
+                                        string filePath = Path.Combine(Utilities.TempPath, Guid.NewGuid() + ".rfa");
                                         File.WriteAllBytes(filePath, Convert.FromBase64String(fileData));
 
                                         doc = _uiApp.OpenAndActivateDocument(filePath).Document;
@@ -666,7 +672,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar
                                     {
                                         if (tcCommand is null)
                                         {
-                                            return;
+                                            break;
                                         }
                                         WorkQueue.Add(app => { LoadTypeCatalog(path, tcCommand.TypeNames, placing); });
                                         break;
@@ -1115,7 +1121,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar
             }
         }
 
-        private void GetProjectContents(string filename)
+        private ProjectContents GetProjectContents(string filename)
         {
             var project = _app.Documents.FirstOrDefault(d => d.PathName == filename) ?? _app.OpenDocumentFile(filename);
             var contents = _dataCollector.GetProjectData(project, true)?.ProjectContents;
@@ -1124,6 +1130,8 @@ namespace Autodesk.ContentCatalog.RevitToolbar
             {
                 contents.PathName = filename;
             }
+
+            return contents;
         }
 
         private void GetOpenDocuments()
@@ -1657,12 +1665,18 @@ namespace Autodesk.ContentCatalog.RevitToolbar
             }
         }
 
-        private void GetSystemTypeInfo(Guid fileId, string filePath)
+        private async Task GetSystemTypeInfo(BraririaCommand command, Guid fileId, string filePath)
         {
             var tempProjectPath = Path.ChangeExtension(filePath, ".rvt");
             File.Copy(filePath, tempProjectPath, true);
 
-            _systemTypeHandler.GetFamilyName(_app, _doc, tempProjectPath);
+            var familyName = _systemTypeHandler.GetFamilyName(_app, _doc, tempProjectPath);
+            await AddinCommunicator.Instance.Send(new BraririaCommandResponse
+            {
+                Name = command.Action,
+                Success = familyName != null,
+                Data = new { fileId, familyName }
+            }, _cancelTokenSource.Token);
         }
 
         private void SharedParameterCloudExists(bool exists)

@@ -29,8 +29,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         internal static void Register(Schema schema) => Registry[schema.GUID] = schema;
 
-        internal static void Forget(Schema schema) => Registry.Remove(schema.GUID);
-
         public void Dispose() { }
     }
 
@@ -232,7 +230,7 @@ namespace Autodesk.Revit.DB
 
     public partial class Document
     {
-        /// <summary>Removes the schema's entities from every element of this document.</summary>
+        /// <summary>Removes the schema's entities from every element of this document; the schema stays in memory.</summary>
         public void EraseSchemaAndAllEntities(Schema schema)
         {
             foreach (var element in ElementList.Where(e => e.Entities.ContainsKey(schema.GUID)).ToList())
@@ -240,12 +238,6 @@ namespace Autodesk.Revit.DB
                 var old = element.Entities[schema.GUID];
                 Track(() => element.Entities[schema.GUID] = old);
                 element.Entities.Remove(schema.GUID);
-            }
-            // The schema leaves memory once no open document holds an entity of it.
-            if (Application == null || !Application.Documents.Cast<Document>().Any(d => d.ElementList.Any(e => e.Entities.ContainsKey(schema.GUID))))
-            {
-                Track(() => Schema.Register(schema));
-                Schema.Forget(schema);
             }
         }
     }

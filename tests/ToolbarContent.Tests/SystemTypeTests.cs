@@ -118,10 +118,12 @@ namespace ToolbarContent.Tests
             }
             var target = Host.NewProject();
 
-            ExportAndImport(source, "Assembly", "Frame A", target, Guid.NewGuid());
+            var revision = Guid.NewGuid();
+            ExportAndImport(source, "Assembly", "Frame A", target, revision);
             ExportAndImport(source, "Model Group", "Lobby", target, Guid.NewGuid());
 
             Assert.Single(new DB.FilteredElementCollector(target).OfClass(typeof(DB.AssemblyInstance)));
+            Assert.Equal(revision, List(target).Single(f => f.Name == "Assembly").RevisionId);
             Assert.Equal(new[] { "Frame A", "Lobby" }, List(target).SelectMany(f => f.Types).Select(t => t.Name).OrderBy(n => n));
         }
     }

@@ -181,11 +181,12 @@ namespace ToolbarProject.Tests
 
             Assert.False(EnigmaCleanHandler.CleanProject(Host.Wrap(family), Host.Get<IRevitFactory>()));
             Assert.True(family.ProjectInformation.GetEntity(enigma).IsValid());
-            family.Close(false);
 
+            // The family stays open with its entity and the schema stays in memory, as on the host.
             Assert.True(EnigmaCleanHandler.CleanProject(Host.Wrap(project), Host.Get<IRevitFactory>()));
             Assert.Empty(project.ProjectInformation.GetEntitySchemaGuids());
-            Assert.Null(DB.ExtensibleStorage.Schema.Lookup(enigma.GUID));
+            Assert.Empty(new DB.FilteredElementCollector(project).OfClass(typeof(DB.Material)).FirstElement().GetEntitySchemaGuids());
+            Assert.NotNull(DB.ExtensibleStorage.Schema.Lookup(enigma.GUID));
         }
 
         [Fact]

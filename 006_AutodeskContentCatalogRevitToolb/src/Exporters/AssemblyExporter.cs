@@ -146,7 +146,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Exporters {
 						.FirstOrDefault();
 
 					if (elementId != null) {
-						var systemType = doc.GetElement(elementId) as IElementType;
+						var systemType = doc.GetElement(doc.GetElement(elementId).GetTypeId()) as IElementType;
 						SchemaHandler.SetRevisionId(systemType, revisionId);
 					}
 					newTrans.Commit();

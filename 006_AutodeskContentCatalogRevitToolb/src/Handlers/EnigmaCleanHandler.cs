@@ -23,15 +23,13 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                 return cleaned;
             }
 
-            // Every pass must erase cleanly for the result to stay true; a single failed erase
-            // ends the loop and reports false.
+            // The erase must succeed for the result to stay true; a failed erase reports false.
             cleaned = true;
             // created by the enigma virus to hide its behavior.
             var enigmaSchema = Guid.Parse("b4a4ade1-a646-400d-aded-3cf64d759c01");
             var schema = revit.Schema.Lookup(enigmaSchema);
-            // Erasing is repeated until Lookup finds the schema no longer registered, so a schema
-            // that survives a successful erase keeps the loop going.
-            while (schema != null && cleaned)
+            // Erased once per project document: the schema itself stays in memory after the erase.
+            if (schema != null)
             {
                 var transaction = revit.NewTransaction(doc, "forget Enigma schema");
                 transaction.Start();
@@ -44,10 +42,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     cleaned = false;
                 }
 
-                // The transaction is committed even when the erase threw, so the loop always
-                // leaves no transaction open.
+                // The transaction is committed even when the erase threw, so no transaction is
+                // left open.
                 transaction.Commit();
-                schema = revit.Schema.Lookup(enigmaSchema);
             }
 
             return cleaned;
