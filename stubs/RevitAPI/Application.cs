@@ -176,6 +176,8 @@ namespace Autodesk.Revit.DB
     /// Documents saved in this process. The file on disk holds a short text description (title,
     /// kind, element count) and the key of its content here, so that the content comes back when
     /// the file is opened again, also after it was copied or moved (as the host reads the file).
+    /// A file in this format that was not saved in this process opens with what its lines name
+    /// (see DocumentContent).
     /// </summary>
     internal static class DocumentStore
     {
@@ -192,7 +194,7 @@ namespace Autodesk.Revit.DB
             var document = new Document(application, title, isFamily);
             using (document.BeginSetup())
             {
-                DocumentContent.Fill(document);
+                DocumentContent.Fill(document, templatePath);
             }
             return document;
         }
@@ -217,7 +219,7 @@ namespace Autodesk.Revit.DB
                 document = new Document(application, title, isFamily);
                 using (document.BeginSetup())
                 {
-                    DocumentContent.Fill(document);
+                    DocumentContent.Fill(document, full);
                 }
             }
             document.PathName = full;
@@ -356,10 +358,23 @@ namespace Autodesk.Revit.DB
     }
 
     /// <summary>What a new document holds before anything is added: project information, a site, phases.</summary>
+    /// <summary>
+    /// What a new document, or a file that this process did not save, holds. A stand-in document
+    /// file (first line "Stand-in document") adds what its lines name: "Type: name" (a family type,
+    /// in place of "Type 1"), "Material type parameter: name" (a family type parameter of the
+    /// material kind) and "Drafting view type: name" (a drafting view family type).
+    /// </summary>
     internal static class DocumentContent
     {
-        public static void Fill(Document document)
+        private const string TypeLine = "Type: ";
+        private const string MaterialParameterLine = "Material type parameter: ";
+        private const string DraftingViewTypeLine = "Drafting view type: ";
+
+        public static void Fill(Document document, string path)
         {
+            var lines = !string.IsNullOrEmpty(path) && File.Exists(path) && File.ReadLines(path).FirstOrDefault() == "Stand-in document"
+                ? File.ReadAllLines(path)
+                : new string[0];
             new ProjectInfo(document);
             if (!document.IsFamilyDocument)
             {
@@ -367,10 +382,24 @@ namespace Autodesk.Revit.DB
                 new Phase(document, "Existing");
                 new Phase(document, "New Construction");
             }
-            else
+            else if (!lines.Any(l => l.StartsWith(TypeLine)))
             {
-                var manager = document.FamilyManager;
-                manager.NewType(string.Empty == document.Title ? "Type 1" : "Type 1");
+                document.FamilyManager.NewType("Type 1");
+            }
+            foreach (var line in lines)
+            {
+                if (line.StartsWith(TypeLine))
+                {
+                    document.FamilyManager.NewType(line.Substring(TypeLine.Length));
+                }
+                else if (line.StartsWith(MaterialParameterLine))
+                {
+                    document.FamilyManager.AddParameter(line.Substring(MaterialParameterLine.Length), GroupTypeId.Data, SpecTypeId.Reference.Material, false);
+                }
+                else if (line.StartsWith(DraftingViewTypeLine))
+                {
+                    new ViewFamilyType(document, ViewFamily.Drafting, line.Substring(DraftingViewTypeLine.Length));
+                }
             }
         }
     }

@@ -2,10 +2,7 @@ using System;
 using System.IO;
 using Autodesk.ContentCatalog.Revit;
 using Autodesk.ContentCatalog.RevitCommon;
-using Autodesk.ContentCatalog.RevitToolbar.Helpers;
-using Autodesk.ContentCatalog.RevitToolbar.Interfaces;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
-using Autodesk.ContentCatalog.SelroMex.Abstract;
 using Ninject;
 using DB = Autodesk.Revit.DB;
 
@@ -14,9 +11,9 @@ using DB = Autodesk.Revit.DB;
 namespace ToolbarContent.Tests
 {
     /// <summary>
-    /// The add-in's state as BraririaApplication.OnStartup sets it up (kernel, factory, shim,
-    /// preprocessor, templates), over a stand-in host application; the handlers come from the
-    /// kernel as IdleWorker gets them.
+    /// The add-in started by BraririaApplication.OnStartup (kernel, factory, shim, preprocessor,
+    /// templates) over a stand-in host application; the handlers come from the kernel as
+    /// IdleWorker gets them.
     /// </summary>
     internal static class Host
     {
@@ -26,23 +23,11 @@ namespace ToolbarContent.Tests
         {
             Environment.SetEnvironmentVariable("BRARIRIA_SEND_ERRORS", "false");
             Application = new Autodesk.Revit.ApplicationServices.Application();
-            Utilities.Kernel = new RevitKernel();
-            Entry.Revit = new RevitFactory();
-            Utilities.Shim = new Shim(Get<ISchemaHandler>(), Get<IExceptionHandler>());
-            Utilities.HidePasteDuplicateTypesPreprocessor = new HidePasteDuplicateTypesPreprocessor();
-            Utilities.UIControlledApplication = new UIControlledApplicationWrapper(new Autodesk.Revit.UI.UIControlledApplication(Application));
-            Utilities.TemplatePath = Path.Combine(Folder(), "Blank.rte");
-            Application.NewProjectDocument(DB.UnitSystem.Metric).SaveAs(Utilities.TemplatePath);
-            // The material template: one type with a type parameter "Material" that carries a
-            // material or fill pattern in and out of projects.
-            var template = new DB.Document(Application, "Material.rfa", true);
-            using (template.BeginSetup())
-            {
-                template.FamilyManager.NewType("Material");
-                template.FamilyManager.AddParameter("Material", DB.GroupTypeId.Data, DB.SpecTypeId.Reference.Material, false);
-            }
-            Utilities.MaterialTemplatePath = Path.Combine(Folder(), "Material.rfa");
-            template.SaveAs(Utilities.MaterialTemplatePath);
+            // The add-in's own startup writes its templates to TempPath and sets their paths; under Mono
+            // it stops after them, at the window hook in IdleWorker's constructor (WPF). A blank
+            // template left there by an earlier run would be kept as it is, so it goes first.
+            File.Delete(Path.Combine(Utilities.TempPath, $"Blank{new RevitFactory().RevitYear}.rte"));
+            Xunit.Record.Exception(() => new Autodesk.ContentCatalog.RevitAddIn.BraririaApplication().OnStartup(new Autodesk.Revit.UI.UIControlledApplication(Application)));
         }
 
         public static T Get<T>() => Utilities.Kernel.Get<T>();

@@ -5,9 +5,7 @@ using System.Threading;
 using Autodesk.ContentCatalog.Revit;
 using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Helpers;
-using Autodesk.ContentCatalog.RevitToolbar.Interfaces;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
-using Autodesk.ContentCatalog.SelroMex.Abstract;
 using Ninject;
 using Xunit;
 using DB = Autodesk.Revit.DB;
@@ -17,9 +15,9 @@ using DB = Autodesk.Revit.DB;
 namespace ToolbarProject.Tests
 {
     /// <summary>
-    /// The add-in's state as BraririaApplication.OnStartup sets it up (kernel, factory, shim,
-    /// preprocessor, UI application, blank template), over a stand-in host application; the
-    /// handlers come from the kernel as IdleWorker gets them.
+    /// The add-in started by BraririaApplication.OnStartup (kernel, factory, shim, preprocessor,
+    /// UI application, templates) over a stand-in host application; the handlers come from the
+    /// kernel as IdleWorker gets them.
     /// </summary>
     internal static class Host
     {
@@ -31,20 +29,11 @@ namespace ToolbarProject.Tests
             Environment.SetEnvironmentVariable("BRARIRIA_SEND_ERRORS", "false");
             Application = new Autodesk.Revit.ApplicationServices.Application();
             UIControlled = new Autodesk.Revit.UI.UIControlledApplication(Application);
-            Utilities.Kernel = new RevitKernel();
-            Entry.Revit = new RevitFactory();
-            Utilities.Shim = new Shim(Get<ISchemaHandler>(), Get<IExceptionHandler>());
-            Utilities.HidePasteDuplicateTypesPreprocessor = new HidePasteDuplicateTypesPreprocessor();
-            Utilities.UIControlledApplication = new UIControlledApplicationWrapper(UIControlled);
-            // The host's blank template holds a drafting view type.
-            var template = Application.NewProjectDocument(DB.UnitSystem.Metric);
-            using (template.BeginSetup())
-            {
-                new DB.ViewFamilyType(template, DB.ViewFamily.Drafting, "Drafting View");
-            }
-            Utilities.TemplatePath = Path.Combine(Folder(), "Blank.rte");
-            template.SaveAs(Utilities.TemplatePath);
-            template.Close(false);
+            // The add-in's own startup writes its templates to TempPath and sets their paths; under Mono
+            // it stops after them, at the window hook in IdleWorker's constructor (WPF). A blank
+            // template left there by an earlier run would be kept as it is, so it goes first.
+            File.Delete(Path.Combine(Utilities.TempPath, $"Blank{new RevitFactory().RevitYear}.rte"));
+            Record.Exception(() => new Autodesk.ContentCatalog.RevitAddIn.BraririaApplication().OnStartup(UIControlled));
         }
 
         public static T Get<T>() => Utilities.Kernel.Get<T>();

@@ -3,7 +3,7 @@ using System.IO;
 namespace Autodesk.ContentCatalog.RevitAddIn.Properties
 {
     /// <summary>
-    /// The blank templates embedded in the add-in (Resources/Blank.rte, Resources/Material.rfa),
+    /// The templates embedded in the add-in (Resources/Blank.rte, Resources/Material.rfa),
     /// which startup writes to TempPath.
     /// </summary>
     internal static class Resources
