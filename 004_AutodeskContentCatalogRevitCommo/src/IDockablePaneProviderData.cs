@@ -6,5 +6,6 @@ namespace Autodesk.ContentCatalog.RevitCommon
 {
     public interface IDockablePaneProviderData
     {
+        System.Windows.FrameworkElement FrameworkElement { get; set; }
     }
 }

@@ -52,7 +52,6 @@ namespace Autodesk.ContentCatalog.RevitAddIn
 
         public Result OnShutdown(UIControlledApplication application)
         {
-            // Unhooked through the wrapper it was hooked through, with the same handler.
             _uiApp.Idling -= _doIdle;
 
             return Result.Succeeded;

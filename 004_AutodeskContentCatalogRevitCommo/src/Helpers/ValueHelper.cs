@@ -130,7 +130,6 @@ public static class ValueHelper
             num = input.Substring(0, n1);
         }
         else
-            // A fraction with no whole inches ("3/4\"") has 0 whole inches; a bare "0" has no inch mark.
             num = input.IndexOf("/") != -1 ? "0" : input.TrimEnd('"');
 
         string total = "";

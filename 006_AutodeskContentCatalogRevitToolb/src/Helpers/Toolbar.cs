@@ -2,6 +2,7 @@ using Autodesk.ContentCatalog.RevitCommon;
 using Autodesk.ContentCatalog.RevitToolbar.Localization;
 using Autodesk.ContentCatalog.RevitToolbar.Properties;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
+using Autodesk.ContentCatalog.RevitToolbar.Views;
 
 namespace Autodesk.ContentCatalog.RevitToolbar.Helpers
 {
@@ -10,6 +11,11 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Helpers
     /// </summary>
     public static class Toolbar
     {
+        /// <summary>
+        /// The id of the docked pane that shows the web app.
+        /// </summary>
+        public static readonly Guid DockedPaneGuid = new Guid("32d19f0c-789e-4c21-8c93-75728de05958");
+
         /// <summary>
         /// The panel gets the web app's three launch buttons (app window, browser, docked pane),
         /// the autostart and shared parameter buttons and the earlier app's commands; the command
@@ -28,6 +34,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Helpers
                 "Opens the Content Catalog in the web browser.", Resources.As.Convert(), null, Resources.As1.Convert());
             panel.AddButton("LaunchBetaDocked", "Docked\nCatalog", addinLocation, betaDockedClass, null,
                 "Shows or hides the Content Catalog beside the model.", Resources.Logo.Convert(), null, Resources.discover_logo16.Convert());
+            app.RegisterDockablePane(revit.DockablePaneId.New(DockedPaneGuid), Resource1.ContentCatalog_ProductName, new WebViewPaneProvider());
             AddCommand(panel, addinLocation, commandNamespace + "ToggleAutostartCommand", "ToggleAutostart", "Autostart",
                 "Turns starting the catalog app with the host on or off.", Resources.Logo, Resources.discover_autostart16);
             AddCommand(panel, addinLocation, commandNamespace + "UpdateSharedParameterCommand", SharedParameterUtilities.ButtonName, "Shared\nParameters",
@@ -40,6 +47,23 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Helpers
             AddCommand(panel, addinLocation, commandNamespace + "RfaUploadCommand", "RfaUpload", "Upload",
                 "Uploads the active family.", Resources.Upload, Resources.discover_upload16);
             return panel;
+        }
+
+        /// <summary>
+        /// Hands the host the docked pane's content: the web app at its address.
+        /// </summary>
+        private class WebViewPaneProvider : IDockablePaneProvider
+        {
+            public void SetupDockablePane(IDockablePaneProviderData data)
+            {
+                var page = new WebViewPage();
+                var url = Utilities.GetUrl();
+                if (url != null)
+                {
+                    page.webView.Source = new Uri(url);
+                }
+                data.FrameworkElement = page;
+            }
         }
 
         /// <summary>

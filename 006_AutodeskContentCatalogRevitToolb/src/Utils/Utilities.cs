@@ -405,6 +405,21 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Utils
         }
 
 
+        /// <summary>
+        /// The web app's address for the region set beside the environment ("US" when none is
+        /// set). A region name that the table lacks gives null.
+        /// </summary>
+        public static string GetUrl()
+        {
+            Region region;
+            if (!Enum.TryParse(BetaFeatures.Region, true, out region) || !Enum.IsDefined(typeof(Region), region))
+            {
+                return null;
+            }
+
+            return GetUrl(region);
+        }
+
         public static string GetUrl(Region region)
         {
             return GetUrl(region, GetEnvironment());

@@ -16,7 +16,6 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Views
             var userFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Temp");
             // CreationProperties are read only when the control first creates its browser
             // environment, so they must be set before that happens.
-            // The control has no CreationProperties until some are given.
             webView.CreationProperties ??= new Microsoft.Web.WebView2.Wpf.CoreWebView2CreationProperties();
             webView.CreationProperties.UserDataFolder = userFolder;
         }

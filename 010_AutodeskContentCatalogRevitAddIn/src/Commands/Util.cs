@@ -1,3 +1,4 @@
+using Autodesk.ContentCatalog.RevitToolbar.Helpers;
 using Autodesk.ContentCatalog.RevitToolbar.Utils;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
@@ -18,7 +19,7 @@ namespace Autodesk.ContentCatalog.RevitAddIn.Commands
         /// <summary>
         /// The pane that the docked launch commands show and hide.
         /// </summary>
-        public static readonly DockablePaneId PanelGuid = new DockablePaneId(new Guid("32d19f0c-789e-4c21-8c93-75728de05958"));
+        public static readonly DockablePaneId PanelGuid = new DockablePaneId(Toolbar.DockedPaneGuid);
 
         /// <summary>
         /// The web app's address from the region and environment tables in Utilities: the
@@ -28,13 +29,7 @@ namespace Autodesk.ContentCatalog.RevitAddIn.Commands
         /// </summary>
         public static string GetUrl(Application app, Document doc)
         {
-            Region region;
-            if (!Enum.TryParse(Utilities.BetaFeatures.Region, true, out region) || !Enum.IsDefined(typeof(Region), region))
-            {
-                return null;
-            }
-
-            return Utilities.GetUrl(region);
+            return Utilities.GetUrl();
         }
 
         /// <summary>
