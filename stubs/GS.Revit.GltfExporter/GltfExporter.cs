@@ -20,9 +20,8 @@ namespace GS.Revit.GltfExporter.API
 
     public class GltfExportSettings
     {
-        public GltfExportSettings(string outputPath) { OutputPath = outputPath; }
+        public GltfExportSettings(string outputPath) { }
 
-        public string OutputPath { get; }
         public bool ExportLights { get; set; }
         public bool ApplyDracoCompression { get; set; }
         public int LevelOfDetail { get; set; } = 8;

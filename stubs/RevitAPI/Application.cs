@@ -39,7 +39,7 @@ namespace Autodesk.Revit.ApplicationServices
 
         public DefinitionFile OpenSharedParameterFile() => DefinitionFile.Open(SharedParametersFilename);
 
-        /// <summary>Opens a document: one saved in this process comes back as saved; any other existing file opens empty.</summary>
+        /// <summary>Opens a document: one saved in this process comes back as saved; any other existing file opens empty, or with what a stand-in document file's lines name.</summary>
         public Document OpenDocumentFile(string fileName)
         {
             var opening = new DocumentOpeningEventArgs();
@@ -357,9 +357,9 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    /// <summary>What a new document holds before anything is added: project information, a site, phases.</summary>
     /// <summary>
-    /// What a new document, or a file that this process did not save, holds. A stand-in document
+    /// What a new document, or a file that this process did not save, holds: project information,
+    /// and a site and phases in a project or a "Type 1" in a family. A stand-in document
     /// file (first line "Stand-in document") adds what its lines name: "Type: name" (a family type,
     /// in place of "Type 1"), "Material type parameter: name" (a family type parameter of the
     /// material kind) and "Drafting view type: name" (a drafting view family type).
