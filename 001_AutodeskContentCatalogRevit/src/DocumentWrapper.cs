@@ -326,24 +326,24 @@ namespace Autodesk.ContentCatalog.Revit
         {
             add
             {
-                // Subscribes the handler's Invoke method group; remove builds a delegate with the
-                // same target and method, so unsubscribing with the same handler still matches.
-                this._document.DocumentClosing += value.Invoke;
+                // Subscribes a host handler with the handler's targets and methods; remove builds an
+                // equal one, so unsubscribing with an equal handler matches.
+                this._document.DocumentClosing += HostEventHandler.From<Revit.Events.DocumentClosingEventArgs>(value);
             }
             remove
             {
-                this._document.DocumentClosing -= value.Invoke;
+                this._document.DocumentClosing -= HostEventHandler.From<Revit.Events.DocumentClosingEventArgs>(value);
             }
         }
         public event EventHandler<EventArgs> DocumentSaved
         {
             add
             {
-                this._document.DocumentSaved += value.Invoke;
+                this._document.DocumentSaved += HostEventHandler.From<Revit.Events.DocumentSavedEventArgs>(value);
             }
             remove
             {
-                this._document.DocumentSaved -= value.Invoke;
+                this._document.DocumentSaved -= HostEventHandler.From<Revit.Events.DocumentSavedEventArgs>(value);
             }
         }
 
