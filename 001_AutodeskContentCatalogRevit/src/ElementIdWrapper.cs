@@ -40,9 +40,9 @@ namespace Autodesk.ContentCatalog.Revit
         public int IntegerValue => (int)_elementId.Value;
 
         /// <summary>
-        /// The value is narrowed to int before widening, so ids beyond the int range wrap around.
+        /// The full 64-bit value of the host element id.
         /// </summary>
-        public long Value => (int)_elementId.Value;
+        public long Value => _elementId.Value;
 
         public IElementId InvalidElementId
         {
