@@ -16,7 +16,7 @@ namespace Autodesk.ContentCatalog.Revit
         protected ElementType _elementType;
 
 
-        public ElementTypeWrapper(object elementType) : base(elementType)
+        public ElementTypeWrapper(object elementType) : base((elementType as ElementTypeWrapper)?.WrappedValue ?? elementType)
         {
             // When given an existing wrapper, its inner type is taken. A non-type IElement fails
             // this cast.
