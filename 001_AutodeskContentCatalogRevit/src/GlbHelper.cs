@@ -35,6 +35,8 @@ namespace Autodesk.ContentCatalog.Revit
             // implementation throws InvalidCastException before the try blocks.
             var d = ((DocumentWrapper)doc).WrappedValue;
             var v = ((View3DWrapper)view).WrappedValue;
+            if (File.Exists(exportPath))
+                File.Delete(exportPath);
             try
             {
                 var s = new GltfExportSettings(exportPath)
@@ -49,10 +51,12 @@ namespace Autodesk.ContentCatalog.Revit
             catch (Exception ex)
             {
                 status = "Failed with all options: " + ex.Message;
+                if (File.Exists(exportPath))
+                    File.Delete(exportPath);
             }
 
-            // Success is judged by the file existing, not by the absence of an exception. A file
-            // already at exportPath before the call counts as success on the first attempt.
+            // Success is judged by the file existing, not by the absence of an exception. Any file
+            // already at exportPath is removed before the first attempt.
             if (File.Exists(exportPath))
             {
                 status = "GLB full export succeeded.";
@@ -74,6 +78,8 @@ namespace Autodesk.ContentCatalog.Revit
             catch (Exception ex)
             {
                 status += "\nFailed without lights: " + ex.Message;
+                if (File.Exists(exportPath))
+                    File.Delete(exportPath);
             }
 
             if (File.Exists(exportPath))
@@ -95,6 +101,8 @@ namespace Autodesk.ContentCatalog.Revit
             catch (Exception ex)
             {
                 status += "\nFailed without compression: " + ex.Message;
+                if (File.Exists(exportPath))
+                    File.Delete(exportPath);
             }
 
             if (File.Exists(exportPath))
@@ -117,6 +125,8 @@ namespace Autodesk.ContentCatalog.Revit
             catch (Exception ex)
             {
                 status += "\nFailed without textures: " + ex.Message;
+                if (File.Exists(exportPath))
+                    File.Delete(exportPath);
             }
 
             if (File.Exists(exportPath))
@@ -139,6 +149,8 @@ namespace Autodesk.ContentCatalog.Revit
             catch (Exception ex)
             {
                 status += "\nFailed without materials: " + ex.Message;
+                if (File.Exists(exportPath))
+                    File.Delete(exportPath);
             }
 
             if (File.Exists(exportPath))
