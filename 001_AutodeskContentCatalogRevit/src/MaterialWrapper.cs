@@ -196,9 +196,13 @@ namespace Autodesk.ContentCatalog.Revit
             MaterialWrapper materialWrapper = new MaterialWrapper( _material );
 
             // The result is null when the material has no appearance asset element, and then
-            // GetAssets throws on asset.Size.
+            // no file data is returned.
             IAsset renderingAsset =
                 ( doc.GetElement( materialWrapper.AppearanceAssetId ) as IAppearanceAssetElement )?.GetRenderingAsset( );
+            if( renderingAsset == null )
+            {
+                return assetData;
+            }
 
             Autodesk.Revit.DB.ExtensibleStorage.Schema filesSchemaT = ( (SchemaWrapper)filesSchema ).WrappedValue;
             // The material must already carry an entity of the files schema, because its "Files"
@@ -291,10 +295,10 @@ namespace Autodesk.ContentCatalog.Revit
                     continue;
                 }
 
-                // True when the file is absent from at least one of the search folders; an empty
+                // True when the file is present in at least one of the search folders; an empty
                 // folder list gives false.
                 bool exists = assetPaths.Select( folder => Path.Combine( folder, fileName ) )
-                    .Any( fullPath => !File.Exists( fullPath ) );
+                    .Any( fullPath => File.Exists( fullPath ) );
                 if( exists )
                 {
                     // Creates a new in-memory entity holding only the file name; it is not stored

@@ -37,7 +37,7 @@ namespace RevitMaterials.Tests
             _material.SetThermal(new ThermalAsset("Thermal", ThermalMaterialType.Solid) { ThermalConductivity = 45.0, TransmitsLight = true });
             _material.StoreFiles((texture, new byte[] { 1, 2, 3 }));
 
-            var data = _material.Parse(Path.Combine(_folder, "search"));
+            var data = _material.Parse(_folder);
 
             Assert.Equal("Brick", (string)data["name"]);
             Assert.Equal(new[] { "Appearance", "Physical", "Thermal" }, data["assets"].Select(a => (string)a["type"]));
