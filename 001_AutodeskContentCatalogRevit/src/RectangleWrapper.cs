@@ -30,16 +30,15 @@ namespace Autodesk.ContentCatalog.Revit
         }
 
         /// <summary>
-        /// These four values are stored on the wrapper only and are never read from or written to
-        /// the wrapped rectangle.
+        /// These four values are read from and written to the wrapped rectangle.
         /// </summary>
-        public int Bottom { get; set; }
+        public int Bottom { get { return _rectangle.Bottom; } set { _rectangle.Bottom = value; } }
 
-        public int Left { get; set; }
+        public int Left { get { return _rectangle.Left; } set { _rectangle.Left = value; } }
 
-        public int Right { get; set; }
+        public int Right { get { return _rectangle.Right; } set { _rectangle.Right = value; } }
 
-        public int Top { get; set; }
+        public int Top { get { return _rectangle.Top; } set { _rectangle.Top = value; } }
 
         public IRectangle New()
         {
