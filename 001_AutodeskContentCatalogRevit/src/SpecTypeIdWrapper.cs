@@ -164,7 +164,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public IForgeTypeId MassEquivalentPerItem => new ForgeTypeIdWrapper("autodesk.spec.aec:massEquivalent-3.0.0");
         public IForgeTypeId MassEquivalentPerUnitArea => new ForgeTypeIdWrapper("autodesk.spec.aec:massEquivalentPerUnitArea-3.0.0");
-        public IForgeTypeId MassEquivalentPerUnitEnergy => new ForgeTypeIdWrapper("autodesk.spec.aec:massEquivalentPerUnitPower-3.0.0");
+        public IForgeTypeId MassEquivalentPerUnitEnergy => new ForgeTypeIdWrapper("autodesk.spec.aec:massEquivalentPerUnitEnergy-3.0.0");
         public IForgeTypeId MassEquivalentPerUnitLength => new ForgeTypeIdWrapper("autodesk.spec.aec:massEquivalentPerUnitLength-3.0.0");
         public IForgeTypeId MassEquivalentPerUnitMass => new ForgeTypeIdWrapper("autodesk.spec.aec:massEquivalentPerUnitMass-3.0.0");
         public IForgeTypeId MassEquivalentPerUnitVolume => new ForgeTypeIdWrapper("autodesk.spec.aec:massEquivalentPerUnitVolume-3.0.0");
