@@ -1766,7 +1766,7 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public IForgeTypeId TCO2ePerItem => new ForgeTypeIdWrapper("autodesk.unit.symbol:tCO2ePerItem-1.0.0");
 
-        public IForgeTypeId TCO2ePerKBtu => new ForgeTypeIdWrapper("autodesk.unit.symbol:tO2ePerKBtu-1.0.0");
+        public IForgeTypeId TCO2ePerKBtu => new ForgeTypeIdWrapper("autodesk.unit.symbol:tCO2ePerKBtu-1.0.0");
 
         /// <summary>
         /// Measurement symbol for tonnes of carbon dioxide equivalent per kilogram.
