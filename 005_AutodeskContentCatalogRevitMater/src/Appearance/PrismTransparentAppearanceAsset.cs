@@ -126,7 +126,7 @@ namespace Autodesk.ContentCatalog.RevitMaterials.Materials.Appearance
     }
 
     /// <summary>
-    /// The first match wins. All targets are at least 0.06 apart, so with a tolerance of 0.01 no
+    /// The first match wins. All targets are at least 0.04 apart, so with a tolerance of 0.01 no
     /// value can match two of them.
     /// </summary>
     private string IorChoice(double ior)
@@ -135,7 +135,7 @@ namespace Autodesk.ContentCatalog.RevitMaterials.Materials.Appearance
       if (Near(ior, 1.0)) return "Air";
       if (Near(ior, 1.3)) return "Water";
       if (Near(ior, 1.36)) return "Alcohol";
-      if (Near(ior, 1.7)) return "Quartz";
+      if (Near(ior, 1.46)) return "Quartz";
       if (Near(ior, 1.5)) return "Glass";
       if (Near(ior, 2.4)) return "Diamond";
       return "Custom";
