@@ -133,18 +133,23 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Exporters
                 //We don't want any intermediate dialogs from here
                 Utilities.UIControlledApplication.DismissDialogBoxes(true, TaskDialogResult.Ok);
 
+                try
+                {
+                    // Selecting and showing elements of another document is what makes it the active
+                    // one.
+                    iUIDocument.SelectElements(elementsInNewDoc);
+                    iUIDocument.ShowElements(elementsInNewDoc);
+                    iUIDocument.RefreshActiveView();
 
-                // Selecting and showing elements of another document is what makes it the active
-                // one.
-                iUIDocument.SelectElements(elementsInNewDoc);
-                iUIDocument.ShowElements(elementsInNewDoc);
-                iUIDocument.RefreshActiveView();
-
-                // Dialog dismissal is switched off again only after a successful commit; an
-                // exception before this line leaves it on.
-                transaction.Commit();
-                //Once done, you can allow the plugin to recieve all Revit prompted dialogs
-                Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.Ok);
+                    // Dialog dismissal is switched off again after the commit, or when an exception
+                    // occurs before it.
+                    transaction.Commit();
+                }
+                finally
+                {
+                    //Once done, you can allow the plugin to recieve all Revit prompted dialogs
+                    Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.Ok);
+                }
 
             }
         }
