@@ -65,6 +65,11 @@ internal class ModelGroupExporter : SystemTypeExporter
         holderTransaction.SetFailureHandlingOptions(failureHandlingOptions);
         holderTransaction.Start();
 
+        var extractionCommitted = false;
+        var holderCommitted = false;
+        var holderClosed = false;
+        var extractionClosed = false;
+
         try
         {
             var i = 0;
@@ -118,16 +123,20 @@ internal class ModelGroupExporter : SystemTypeExporter
             var symbols = ExportUtils.CopyElementToProject(RevitFactory, doc, list, extractionDocument);
 
             extractionTransaction.Commit();
+            extractionCommitted = true;
 
             // The second copy reads from the extraction project, so that transaction must be
             // committed first.
             symbols = ExportUtils.CopyElementToProject(RevitFactory, extractionDocument, symbols.Select(e => e.Value).ToList(), holderDocument);
 
             holderTransaction.Commit();
+            holderCommitted = true;
 
             holderDocument.SaveAs(filepath);
             holderDocument.Close(false);
+            holderClosed = true;
             extractionDocument.Close(false);
+            extractionClosed = true;
 
             if (symbols == null)
             {
@@ -170,8 +179,10 @@ internal class ModelGroupExporter : SystemTypeExporter
         }
         catch (Exception)
         {
-            holderTransaction.RollBack();
-            holderDocument.Close(false);
+            if (!holderCommitted) holderTransaction.RollBack();
+            if (!holderClosed) holderDocument.Close(false);
+            if (!extractionCommitted) extractionTransaction.RollBack();
+            if (!extractionClosed) extractionDocument.Close(false);
             return null;
         }
     }
