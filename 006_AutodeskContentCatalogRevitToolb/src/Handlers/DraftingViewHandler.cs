@@ -328,6 +328,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                          _exceptionHandler.LogException(ex);
                          tr.RollBack();
                      }
+                     _tempViewId = null;
                  }
 
                  DirectoryInfo dir = new DirectoryInfo(targetFolder);
@@ -385,6 +386,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
 
             WorkQueue.Add(new Action<IUIApplication>((uiApp) =>
             {
+                if (string.IsNullOrWhiteSpace(target.PathName))
+                    return;
+
                 var el = _revitFactory.NewFilteredElementCollector(sourceDoc)
                                   .OfClass(Utilities.TypeProvider.ViewDraftingType)
                                   .FirstOrDefault(x => x.Name == originalViewName);
@@ -433,6 +437,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
             // Ensure RVT Window focus
             WorkQueue.Add(new Action<IUIApplication>((uiApp) =>
             {
+                if (string.IsNullOrWhiteSpace(target.PathName))
+                    return;
+
                 BraririaClient.LockRevit();
 
                 _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser).Show();
