@@ -363,12 +363,13 @@ internal class FamilyHandler
             {
                 try
                 {
-                    familySymbol = doc.LoadFamilySymbol(filename, selectedType, options);
+                    var loadedSymbol = doc.LoadFamilySymbol(filename, selectedType, options);
                     //we return one of the selected types later, so this must not be null
-                    if (familySymbol.IsNull)
+                    if (loadedSymbol.IsNull)
                     {
                         throw new NullReferenceException("Type Not loaded properly.");
                     }
+                    familySymbol = loadedSymbol;
                 }
                 catch (Exception e)
                 {
