@@ -52,6 +52,7 @@ namespace ToolbarContent.Tests
             Assert.Equal("Diagonal(1)", imported.Name);
             Assert.Equal(Math.PI / 4, imported.GetFillPattern().GetFillGrid(0).Angle);
             Assert.Empty(new DB.FilteredElementCollector(target).OfClass(typeof(DB.Family)));
+            Assert.DoesNotContain(Host.Application.Documents.Cast<DB.Document>(), d => d.PathName == copy);
         }
     }
 }

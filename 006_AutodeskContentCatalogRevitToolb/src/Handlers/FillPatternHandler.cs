@@ -203,9 +203,10 @@ internal class FillPatternHandler : BaseHandler
             return existingFillPattern?.Id;
         }
 
+        IDocument familyDoc = null;
         try
         {
-            var familyDoc = doc.Application.OpenDocumentFile(filename);
+            familyDoc = doc.Application.OpenDocumentFile(filename);
             var patternName = originalElementName;
             
             var newPattern = _revitFactory.NewFilteredElementCollector(familyDoc)
@@ -259,6 +260,10 @@ internal class FillPatternHandler : BaseHandler
         catch (Exception ex)
         {
             _exceptionHandler.LogException(ex);
+        }
+        finally
+        {
+            familyDoc?.Close(false);
         }
 
         return null;
