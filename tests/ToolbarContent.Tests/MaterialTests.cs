@@ -59,6 +59,7 @@ namespace ToolbarContent.Tests
             Assert.Equal("Brick(1)", imported.Name);
             Assert.Equal("Brick Appearance", target.GetElement(imported.AppearanceAssetId).Name);
             Assert.Empty(new DB.FilteredElementCollector(target).OfClass(typeof(DB.Family)));
+            Assert.DoesNotContain(Host.Application.Documents.Cast<DB.Document>(), d => d.PathName == copy || d.PathName == Utilities.MaterialTemplatePath);
 
             var watermark = new RevitWatermarker(new RevitFactory(), _ => { });
             using (var transaction = new DB.Transaction(target, "Revision"))

@@ -198,9 +198,10 @@ internal class MaterialsHandler : BaseHandler, IMaterialsHandler
                 IFamilyLoadOptions flo = this._revitFactory.NewFamilyLoadOptions();
                 ITransaction tx = this._revitFactory.NewTransaction(doc, "Material Export");
                 IFamily family = null;
+                IDocument templateDoc = null;
                 try
                 {
-                    IDocument templateDoc = doc.Application.OpenDocumentFile(Utilities.MaterialTemplatePath);
+                    templateDoc = doc.Application.OpenDocumentFile(Utilities.MaterialTemplatePath);
                     family = Utilities.Shim.LoadFamily(templateDoc, doc, flo);
                     var symbol = family.Symbols.FirstOrDefault();
                     // The template family is expected to expose a type parameter named "Material".
@@ -216,6 +217,10 @@ internal class MaterialsHandler : BaseHandler, IMaterialsHandler
                 {
                     this._exceptionHandler.LogException(ex);
                     tx.RollBack();
+                }
+                finally
+                {
+                    templateDoc?.Close(false);
                 }
 
                 var sourceUnits = doc.GetUnits();
@@ -445,9 +450,10 @@ internal class MaterialsHandler : BaseHandler, IMaterialsHandler
                 return existingMaterial?.Id;
             }
 
+            IDocument familyDoc = null;
             try
             {
-                IDocument familyDoc = doc.Application.OpenDocumentFile(filename);
+                familyDoc = doc.Application.OpenDocumentFile(filename);
                 string materialName = originalElementName;
                 var newMaterial = this._revitFactory
                     .NewFilteredElementCollector(familyDoc)
@@ -543,6 +549,10 @@ internal class MaterialsHandler : BaseHandler, IMaterialsHandler
             catch (Exception ex)
             {
                 _exceptionHandler.LogException(ex);
+            }
+            finally
+            {
+                familyDoc?.Close(false);
             }
             return null;
         }
