@@ -316,6 +316,8 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                         _exceptionHandler.LogException(ex);
                         transaction.RollBack();
                     }
+
+                    _tempViewId = null;
                 }
 
                 var directoryInfo = new DirectoryInfo(targetFolder);
@@ -360,6 +362,8 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
             }, (int)delay);
             WorkQueue.Add(uiapp =>
             {
+                if (string.IsNullOrWhiteSpace(target.PathName)) return;
+
                 // When no schedule has the given name, elementIds stays empty. The rename then
                 // does nothing, and the copy selects nothing.
                 var element = _revitFactory.NewFilteredElementCollector(sourceDoc).OfClass(Utilities.TypeProvider.ViewSchedule).FirstOrDefault(x => x.Name == originalElementName);
@@ -408,6 +412,8 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
             // Group all the steps for bundling the Schedule into its own method and task queues.
             WorkQueue.Add(uiapp =>
             {
+                if (string.IsNullOrWhiteSpace(target.PathName)) return;
+
                 BraririaClient.LockRevit();
                 _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser).Show();
                 Utilities.Shim.SelectProjectBrowser(sourceDoc);
