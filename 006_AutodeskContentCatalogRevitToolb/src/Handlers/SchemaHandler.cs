@@ -107,7 +107,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
 
             // Null when the element has no entity for this schema; a non-null result can still be
             // Guid.Empty if the stored field was never set.
-            return entity?.Get<Guid>(schema.GetField("RevisionId"));
+            if (entity is null || !entity.IsValid())
+                return null;
+            return entity.Get<Guid>(schema.GetField("RevisionId"));
         }
 
         /// <summary>
