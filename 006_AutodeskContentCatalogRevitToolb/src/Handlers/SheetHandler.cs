@@ -431,7 +431,8 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     return;
                 try
                 {
-                    ExportUtils.CopySheet(_revitFactory, sourceDoc, sourceElement.Id.Value, target, true);
+                    if (!ExportUtils.CopySheet(_revitFactory, sourceDoc, sourceElement.Id.Value, target, true))
+                        success = false;
                     try
                     {
                         ViewSwitcher.SwitchViews(_revitFactory, uiapplication, target, targetDocActiveView);
@@ -448,7 +449,8 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                 {
                     // The placeholder branch deletes the source file itself. The final step tries
                     // the delete again and logs any failure.
-                    File.Delete(source);
+                    if (success)
+                        File.Delete(source);
                 }
                 catch (Exception e7)
                 {
