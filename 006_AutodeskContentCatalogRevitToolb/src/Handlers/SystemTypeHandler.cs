@@ -87,6 +87,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                             }
 
                         }
+                        break;
                     }
                 }
             }
