@@ -209,9 +209,10 @@ namespace Autodesk.ContentCatalogApi.Http
                     dictionary.Add(name, ((System.Runtime.Serialization.EnumMemberAttribute)attributes[0]).Value);
                 }
             }
-            else if (value is int && (int)value > 0)
+            else if (value is int)
             {
-                dictionary.Add(name, value);
+                if ((int)value > 0)
+                    dictionary.Add(name, value);
             }
             else if (value != null)
             {
