@@ -134,12 +134,16 @@ namespace Autodesk.ContentCatalog.SelroMex.Entities.Revit
                 && other.Sheets.SequenceEqual(Sheets)
                 && other.Families.SequenceEqual(Families)
                 && other.SystemTypes.SequenceEqual(SystemTypes)
+                && other.Materials.SequenceEqual(Materials)
+                && other.FillPatterns.SequenceEqual(FillPatterns)
                 && other.ImageViews.SequenceEqual(ImageViews)
+                && other.Legends.SequenceEqual(Legends)
                 && other.Levels.SequenceEqual(Levels)
                 && other.CadLinks.SequenceEqual(CadLinks)
                 && other.Rooms.SequenceEqual(Rooms)
                 && other.Spaces.SequenceEqual(Spaces)
                 && other.Worksets.SequenceEqual(Worksets)
+                && other.Walls.SequenceEqual(Walls)
                 && other.SharedParameterFile == SharedParameterFile;
         }
 
