@@ -146,9 +146,9 @@ namespace Autodesk.ContentCatalog.SelroMex.Entities
             IncludeSearchFields =
                 new Dictionary<SearchField, Dictionary<SearchSubfield, bool>>();
 
-            // This assigns the shared static list itself, not a copy, so every instance built this
-            // way starts with the same list object.
-            SearchFields = DefaultSearchFields;
+            // This assigns a copy of the shared static list, so every instance built this way
+            // starts with its own list object.
+            SearchFields = new List<string>(DefaultSearchFields);
 
             // ResetFilters leaves these lists untouched, so the constructor must create them, or
             // Equals and Clone would meet nulls.
@@ -174,7 +174,7 @@ namespace Autodesk.ContentCatalog.SelroMex.Entities
         [JsonConstructor]
         public SearchFilterSettings(bool initDefaults):this()
         {
-            SearchFields = initDefaults ? DefaultSearchFields : new List<string>();
+            SearchFields = initDefaults ? new List<string>(DefaultSearchFields) : new List<string>();
         }
 
         public override bool Equals(object obj)
@@ -225,7 +225,16 @@ namespace Autodesk.ContentCatalog.SelroMex.Entities
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                var hash = 17;
+                hash = hash * 23 + ApprovalStatus.GetHashCode();
+                hash = hash * 23 + FileActivityStatus.GetHashCode();
+                hash = hash * 23 + MinimumStarRating;
+                hash = hash * 23 + MeasurementSystem;
+                hash = hash * 23 + (NameFilter?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         [NestMemberMapping("analytics", ElasticType = NestMappingType.Container, ElasticAnalyzer = "exactCaseInsensitive", IsCollection = true)]
