@@ -91,62 +91,62 @@ namespace Autodesk.ContentCatalog.Revit
 
 
         /// <summary>
-        /// Each add and remove builds a new delegate from value.Invoke. Because the Revit event's
-        /// delegate list is compared by target and method, the remove may not match the handler
-        /// that was added. Handlers see Revit's specific EventArgs only as the base EventArgs.
+        /// Each add and remove builds a host delegate with the handler's targets and methods, so a
+        /// remove with an equal handler matches the one that was added. Handlers see Revit's
+        /// specific EventArgs only as the base EventArgs.
         /// </summary>
         event EventHandler<EventArgs> IApplication.DocumentChanged
         {
-            add { WrappedValue.DocumentChanged += new EventHandler<DocumentChangedEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentChanged -= new EventHandler<DocumentChangedEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentChanged += HostEventHandler.From<DocumentChangedEventArgs>(value); }
+            remove { WrappedValue.DocumentChanged -= HostEventHandler.From<DocumentChangedEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.DocumentClosed
         {
-            add { WrappedValue.DocumentClosed += new EventHandler<DocumentClosedEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentClosed -= new EventHandler<DocumentClosedEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentClosed += HostEventHandler.From<DocumentClosedEventArgs>(value); }
+            remove { WrappedValue.DocumentClosed -= HostEventHandler.From<DocumentClosedEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.DocumentClosing
         {
-            add { WrappedValue.DocumentClosing += new EventHandler<DocumentClosingEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentClosing -= new EventHandler<DocumentClosingEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentClosing += HostEventHandler.From<DocumentClosingEventArgs>(value); }
+            remove { WrappedValue.DocumentClosing -= HostEventHandler.From<DocumentClosingEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.DocumentCreated
         {
-            add { WrappedValue.DocumentCreated += new EventHandler<DocumentCreatedEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentCreated -= new EventHandler<DocumentCreatedEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentCreated += HostEventHandler.From<DocumentCreatedEventArgs>(value); }
+            remove { WrappedValue.DocumentCreated -= HostEventHandler.From<DocumentCreatedEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.DocumentCreating
         {
-            add { WrappedValue.DocumentCreating += new EventHandler<DocumentCreatingEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentCreating -= new EventHandler<DocumentCreatingEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentCreating += HostEventHandler.From<DocumentCreatingEventArgs>(value); }
+            remove { WrappedValue.DocumentCreating -= HostEventHandler.From<DocumentCreatingEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.DocumentOpened
         {
-            add { WrappedValue.DocumentOpened += new EventHandler<DocumentOpenedEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentOpened -= new EventHandler<DocumentOpenedEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentOpened += HostEventHandler.From<DocumentOpenedEventArgs>(value); }
+            remove { WrappedValue.DocumentOpened -= HostEventHandler.From<DocumentOpenedEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.DocumentOpening
         {
-            add { WrappedValue.DocumentOpening += new EventHandler<DocumentOpeningEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentOpening -= new EventHandler<DocumentOpeningEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentOpening += HostEventHandler.From<DocumentOpeningEventArgs>(value); }
+            remove { WrappedValue.DocumentOpening -= HostEventHandler.From<DocumentOpeningEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.DocumentSaved
         {
-            add { WrappedValue.DocumentSaved += new EventHandler<DocumentSavedEventArgs>(value.Invoke); }
-            remove { WrappedValue.DocumentSaved -= new EventHandler<DocumentSavedEventArgs>(value.Invoke); }
+            add { WrappedValue.DocumentSaved += HostEventHandler.From<DocumentSavedEventArgs>(value); }
+            remove { WrappedValue.DocumentSaved -= HostEventHandler.From<DocumentSavedEventArgs>(value); }
         }
 
         event EventHandler<EventArgs> IApplication.FileImported
         {
-            add { WrappedValue.FileImported += new EventHandler<FileImportedEventArgs>(value.Invoke); }
-            remove { WrappedValue.FileImported -= new EventHandler<FileImportedEventArgs>(value.Invoke); }
+            add { WrappedValue.FileImported += HostEventHandler.From<FileImportedEventArgs>(value); }
+            remove { WrappedValue.FileImported -= HostEventHandler.From<FileImportedEventArgs>(value); }
         }
 
         /// <summary>
@@ -155,8 +155,8 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public event EventHandler<EventArgs> FailuresProcessing
         {
-            add { WrappedValue.FailuresProcessing += new EventHandler<FailuresProcessingEventArgs>(value.Invoke); }
-            remove { WrappedValue.FailuresProcessing -= new EventHandler<FailuresProcessingEventArgs>(value.Invoke); }
+            add { WrappedValue.FailuresProcessing += HostEventHandler.From<FailuresProcessingEventArgs>(value); }
+            remove { WrappedValue.FailuresProcessing -= HostEventHandler.From<FailuresProcessingEventArgs>(value); }
         }
 
         public void RegisterFailuresProcessor(IFailuresProcessor processor)

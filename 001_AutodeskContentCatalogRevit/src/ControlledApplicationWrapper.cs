@@ -119,19 +119,19 @@ namespace Autodesk.ContentCatalog.Revit
 
 
         /// <summary>
-        /// Binding value.Invoke lets a plain EventHandler&lt;EventArgs&gt; subscribe to the host's
-        /// typed event. Removal only detaches when the same delegate instance that was added is
-        /// passed back.
+        /// A host delegate with the handler's targets and methods lets a plain
+        /// EventHandler&lt;EventArgs&gt; subscribe to the host's typed event; removal detaches it
+        /// when an equal handler is passed back.
         /// </summary>
         public event EventHandler<EventArgs> DocumentOpened
         {
             add
             {
-                _controlledApplication.DocumentOpened += value.Invoke;
+                _controlledApplication.DocumentOpened += HostEventHandler.From<DocumentOpenedEventArgs>(value);
             }
             remove
             {
-                _controlledApplication.DocumentOpened -= value.Invoke;
+                _controlledApplication.DocumentOpened -= HostEventHandler.From<DocumentOpenedEventArgs>(value);
             }
         }
 
@@ -139,11 +139,11 @@ namespace Autodesk.ContentCatalog.Revit
         {
             add
             {
-                _controlledApplication.FailuresProcessing += value.Invoke;
+                _controlledApplication.FailuresProcessing += HostEventHandler.From<FailuresProcessingEventArgs>(value);
             }
             remove
             {
-                _controlledApplication.FailuresProcessing -= value.Invoke;
+                _controlledApplication.FailuresProcessing -= HostEventHandler.From<FailuresProcessingEventArgs>(value);
             }
         }
 
@@ -151,11 +151,11 @@ namespace Autodesk.ContentCatalog.Revit
         {
             add
             {
-                _controlledApplication.ProgressChanged += value.Invoke;
+                _controlledApplication.ProgressChanged += HostEventHandler.From<ProgressChangedEventArgs>(value);
             }
             remove
             {
-                _controlledApplication.ProgressChanged -= value.Invoke;
+                _controlledApplication.ProgressChanged -= HostEventHandler.From<ProgressChangedEventArgs>(value);
             }
         }
 

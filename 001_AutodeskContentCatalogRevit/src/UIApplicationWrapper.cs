@@ -32,16 +32,16 @@ namespace Autodesk.ContentCatalog.Revit
         
         public event EventHandler<EventArgs> Idling
         {
-            // Subscribes a new delegate built from value.Invoke; remove builds an equal one, since
-            // delegates with the same target and method compare equal, so unsubscribing works.
-            add{ WrappedValue.Idling += value.Invoke;}
-            remove{ WrappedValue.Idling -= value.Invoke;}
+            // Subscribes a host delegate with the handler's targets and methods; remove builds an
+            // equal one, since delegates with the same target and method compare equal.
+            add{ WrappedValue.Idling += HostEventHandler.From<APIUIEvents.IdlingEventArgs>(value);}
+            remove{ WrappedValue.Idling -= HostEventHandler.From<APIUIEvents.IdlingEventArgs>(value);}
         }
 
         public event EventHandler<EventArgs> DialogBoxShowing
         {
-            add{ WrappedValue.DialogBoxShowing += value.Invoke; }
-            remove{ WrappedValue.DialogBoxShowing -= value.Invoke;}
+            add{ WrappedValue.DialogBoxShowing += HostEventHandler.From<APIUIEvents.DialogBoxShowingEventArgs>(value); }
+            remove{ WrappedValue.DialogBoxShowing -= HostEventHandler.From<APIUIEvents.DialogBoxShowingEventArgs>(value);}
         }
 
         /// <summary>

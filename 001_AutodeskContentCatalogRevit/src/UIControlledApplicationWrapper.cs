@@ -81,14 +81,14 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         event EventHandler<EventArgs> IUIControlledApplication.Idling
         {
-            add{ _uiApp.Idling += value.Invoke;}
-            remove{ _uiApp.Idling -= value.Invoke;}
+            add{ _uiApp.Idling += HostEventHandler.From<APIUIEvents.IdlingEventArgs>(value);}
+            remove{ _uiApp.Idling -= HostEventHandler.From<APIUIEvents.IdlingEventArgs>(value);}
         }
 
         public event EventHandler<EventArgs> DialogBoxShowing
         {
-            add{ _uiApp.DialogBoxShowing += value.Invoke;}
-            remove{ _uiApp.DialogBoxShowing -= value.Invoke;}
+            add{ _uiApp.DialogBoxShowing += HostEventHandler.From<APIUIEvents.DialogBoxShowingEventArgs>(value);}
+            remove{ _uiApp.DialogBoxShowing -= HostEventHandler.From<APIUIEvents.DialogBoxShowingEventArgs>(value);}
         }
 
         private void DismissDialogBoxes(object sender, APIUIEvents.DialogBoxShowingEventArgs e)

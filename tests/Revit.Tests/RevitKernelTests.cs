@@ -143,6 +143,22 @@ namespace Revit.Tests
     
 
         [Fact]
+        public void HandlerRemovedAsAMethodGroupThroughAnotherWrapperNoLongerRuns()
+        {
+            var saves = 0;
+            void OnSaved(object sender, EventArgs e) => saves++;
+            Document.Application.DocumentSaved += OnSaved;
+            Document.Application.DocumentSaved += OnSaved;
+            Document.Application.DocumentSaved -= OnSaved;
+            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".rvt");
+            _document.SaveAs(path);
+            _document.Save();
+            System.IO.File.Delete(path);
+
+            Assert.Equal(1, saves);
+        }
+
+        [Fact]
         public void UnitTypeIdConvertsToInternalUnits()
         {
             var millimeters = _factory.UnitTypeId.Millimeters;
