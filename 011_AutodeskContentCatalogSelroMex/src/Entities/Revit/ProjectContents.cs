@@ -148,10 +148,10 @@ namespace Autodesk.ContentCatalog.SelroMex.Entities.Revit
         }
 
         /// <summary>
-        /// Uses the base object hash rather than the compared fields.
+        /// Hashes the project id, which Equals compares, so equal contents give equal hashes.
         /// </summary>
         public override int GetHashCode() {
-            return base.GetHashCode();
+            return ProjectId.GetHashCode();
         }
     }
 }
