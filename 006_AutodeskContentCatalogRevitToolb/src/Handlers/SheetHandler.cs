@@ -174,29 +174,29 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     }
 
                     var sheetIds = new List<long>() { sheetData.ElementId };
-                    ITransaction trans1 = _revitFactory.NewTransaction(doc, "Create temporary view");
-                    IFailuresPreprocessor failuresPreprocessor1 = _revitFactory.NewFailuresProcessor();
-                    IFailureHandlingOptions failureHandlingOptions1 = trans1.GetFailureHandlingOptions();
-                    failureHandlingOptions1.SetFailuresPreprocessor(failuresPreprocessor1);
-                    trans1.SetFailureHandlingOptions(failureHandlingOptions1);
+                    ITransaction transaction = _revitFactory.NewTransaction(doc, "Create temporary view");
+                    IFailuresPreprocessor failuresPreprocessor = _revitFactory.NewFailuresProcessor();
+                    IFailureHandlingOptions failureHandlingOptions = transaction.GetFailureHandlingOptions();
+                    failureHandlingOptions.SetFailuresPreprocessor(failuresPreprocessor);
+                    transaction.SetFailureHandlingOptions(failureHandlingOptions);
 
                     try
                     {
-                        trans1.Start();
+                        transaction.Start();
                         // A temporary drafting view becomes the view to return to. If creating it
                         // fails, the transaction is rolled back, _tempViewId may stay null, and
                         // the sheet's original active view is kept.
                         _tempViewId = Utilities.Shim.NewTempDraftingView(doc);
                         if (_tempViewId is null)
                             throw new NullReferenceException();
-                        IView view2 = doc.GetElement(_tempViewId) as IView;
-                        trans1.Commit();
-                        docActiveView = view2;
+                        IView newView = doc.GetElement(_tempViewId) as IView;
+                        transaction.Commit();
+                        docActiveView = newView;
                     }
-                    catch (Exception ex6)
+                    catch (Exception ex)
                     {
-                        _exceptionHandler.LogException(ex6);
-                        trans1.RollBack();
+                        _exceptionHandler.LogException(ex);
+                        transaction.RollBack();
                     }
                     doc.NewUIDocument().SelectElements(sheetIds);
                     uiapp.PostCommand(PostableCommand.Duplicate);
@@ -285,9 +285,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                             // and does not close it twice.
                             targetDoc = null;
                         }
-                        catch (Exception e15)
+                        catch (Exception ex)
                         {
-                            _exceptionHandler.LogException(e15);
+                            _exceptionHandler.LogException(ex);
                             throw WorkQueue.Exception;
                         }
                     }
@@ -322,21 +322,21 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                         // The source sheet is made active first, so the temporary view being
                         // deleted is not the active view.
                         doc.NewUIDocument().ActiveView = sourceSheet;
-                        ITransaction trans1 = _revitFactory.NewTransaction(doc, "remove temporary view");
-                        IFailuresPreprocessor failuresPreprocessor1 = _revitFactory.NewFailuresProcessor();
-                        IFailureHandlingOptions failureHandlingOptions1 = trans1.GetFailureHandlingOptions();
-                        failureHandlingOptions1.SetFailuresPreprocessor(failuresPreprocessor1);
-                        trans1.SetFailureHandlingOptions(failureHandlingOptions1);
-                        trans1.Start();
+                        ITransaction transaction = _revitFactory.NewTransaction(doc, "remove temporary view");
+                        IFailuresPreprocessor failuresPreprocessor = _revitFactory.NewFailuresProcessor();
+                        IFailureHandlingOptions failureHandlingOptions = transaction.GetFailureHandlingOptions();
+                        failureHandlingOptions.SetFailuresPreprocessor(failuresPreprocessor);
+                        transaction.SetFailureHandlingOptions(failureHandlingOptions);
+                        transaction.Start();
                         try
                         {
                             doc.Delete(_tempViewId);
-                            trans1.Commit();
+                            transaction.Commit();
                         }
-                        catch (Exception ex15)
+                        catch (Exception ex)
                         {
-                            _exceptionHandler.LogException(ex15);
-                            trans1.RollBack();
+                            _exceptionHandler.LogException(ex);
+                            transaction.RollBack();
                         }
                     }
                 });
@@ -357,9 +357,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                         {
                             File.Delete(v.FullName);
                         }
-                        catch (Exception ex20)
+                        catch (Exception ex)
                         {
-                            _exceptionHandler.LogException(ex20);
+                            _exceptionHandler.LogException(ex);
                             continue;
                         }
                     }
@@ -440,9 +440,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     catch { }
                     sourceDoc?.Close(false);
                 }
-                catch (Exception e6)
+                catch (Exception ex)
                 {
-                    _exceptionHandler.LogException(e6);
+                    _exceptionHandler.LogException(ex);
                     sourceDoc?.Close(false);
                 }
                 try
@@ -452,9 +452,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     if (success)
                         File.Delete(source);
                 }
-                catch (Exception e7)
+                catch (Exception ex)
                 {
-                    _exceptionHandler.LogException(e7);
+                    _exceptionHandler.LogException(ex);
                 }
             } ,delay);
 
@@ -476,12 +476,12 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                         IViewSheet sheet = sourceDoc.GetElement(elementId) as IViewSheet;
                         if (sheet != null)
                         {
-                            ITransaction trans2 = _revitFactory.NewTransaction(sourceDoc, "Rename Sheet");
-                            IFailuresPreprocessor failuresPreprocessor2 = _revitFactory.NewFailuresProcessor();
-                            IFailureHandlingOptions failureHandlingOptions2 = trans2.GetFailureHandlingOptions();
-                            failureHandlingOptions2.SetFailuresPreprocessor(failuresPreprocessor2);
-                            trans2.SetFailureHandlingOptions(failureHandlingOptions2);
-                            trans2.Start();
+                            ITransaction transaction = _revitFactory.NewTransaction(sourceDoc, "Rename Sheet");
+                            IFailuresPreprocessor failuresPreprocessor = _revitFactory.NewFailuresProcessor();
+                            IFailureHandlingOptions failureHandlingOptions = transaction.GetFailureHandlingOptions();
+                            failureHandlingOptions.SetFailuresPreprocessor(failuresPreprocessor);
+                            transaction.SetFailureHandlingOptions(failureHandlingOptions);
+                            transaction.Start();
                             try
                             {
                                 // For example, "[A101] - Plan" sets SheetNumber to A101 and Name
@@ -496,12 +496,12 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                                 }
                                 else
                                 sheet.Name = sheetName;
-                                trans2.Commit();
+                                transaction.Commit();
                             }
-                            catch (Exception ex9)
+                            catch (Exception ex)
                             {
-                                _exceptionHandler.LogException(ex9);
-                                trans2.RollBack();
+                                _exceptionHandler.LogException(ex);
+                                transaction.RollBack();
                             }
                         }
                     }
@@ -541,25 +541,25 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                 if (string.IsNullOrWhiteSpace(target.PathName))
                     return;
                 BraririaClient.LockRevit();
-                ITransaction trans1 = _revitFactory.NewTransaction(target, "Create temporary view");
-                IFailuresPreprocessor failuresPreprocessor1 = _revitFactory.NewFailuresProcessor();
-                IFailureHandlingOptions failureHandlingOptions1 = trans1.GetFailureHandlingOptions();
-                failureHandlingOptions1.SetFailuresPreprocessor(failuresPreprocessor1);
-                trans1.SetFailureHandlingOptions(failureHandlingOptions1);
+                ITransaction transaction = _revitFactory.NewTransaction(target, "Create temporary view");
+                IFailuresPreprocessor failuresPreprocessor = _revitFactory.NewFailuresProcessor();
+                IFailureHandlingOptions failureHandlingOptions = transaction.GetFailureHandlingOptions();
+                failureHandlingOptions.SetFailuresPreprocessor(failuresPreprocessor);
+                transaction.SetFailureHandlingOptions(failureHandlingOptions);
                 try
                 {
-                    trans1.Start();
+                    transaction.Start();
                     _tempViewId = Utilities.Shim.NewTempDraftingView(target);
                     if (_tempViewId is null)
                         throw new NullReferenceException();
-                    IView view2 = target.GetElement(_tempViewId) as IView;
-                    trans1.Commit();
-                    targetDocActiveView = view2;
+                    IView newView = target.GetElement(_tempViewId) as IView;
+                    transaction.Commit();
+                    targetDocActiveView = newView;
                 }
-                catch (Exception ex6)
+                catch (Exception ex)
                 {
-                    _exceptionHandler.LogException(ex6);
-                    trans1.RollBack();
+                    _exceptionHandler.LogException(ex);
+                    transaction.RollBack();
                 }
                 try
                 {
@@ -597,24 +597,24 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                     return;
                 if (_tempViewId != null)
                 {
-                    ITransaction trans1 = _revitFactory.NewTransaction(target, "remove temporary view");
-                    IFailuresPreprocessor failuresPreprocessor1 = _revitFactory.NewFailuresProcessor();
-                    IFailureHandlingOptions failureHandlingOptions1 = trans1.GetFailureHandlingOptions();
-                    failureHandlingOptions1.SetFailuresPreprocessor(failuresPreprocessor1);
-                    trans1.SetFailureHandlingOptions(failureHandlingOptions1);
-                    trans1.Start();
+                    ITransaction transaction = _revitFactory.NewTransaction(target, "remove temporary view");
+                    IFailuresPreprocessor failuresPreprocessor = _revitFactory.NewFailuresProcessor();
+                    IFailureHandlingOptions failureHandlingOptions = transaction.GetFailureHandlingOptions();
+                    failureHandlingOptions.SetFailuresPreprocessor(failuresPreprocessor);
+                    transaction.SetFailureHandlingOptions(failureHandlingOptions);
+                    transaction.Start();
                     try
                     {
                         target.Delete(_tempViewId);
                         // Cleared before the commit so a later attempt or Export does not delete
                         // the same id again.
                         _tempViewId = null;
-                        trans1.Commit();
+                        transaction.Commit();
                     }
-                    catch (Exception ex15)
+                    catch (Exception ex)
                     {
-                        _exceptionHandler.LogException(ex15);
-                        trans1.RollBack();
+                        _exceptionHandler.LogException(ex);
+                        transaction.RollBack();
                     }
                 }
                 Utilities.UIControlledApplication.DismissDialogBoxes(false);
@@ -650,9 +650,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                 {
                     File.Delete(source);
                 }
-                catch (Exception ex18)
+                catch (Exception ex)
                 {
-                    _exceptionHandler.LogException(ex18);
+                    _exceptionHandler.LogException(ex);
                 }
             } ,delay);
 
