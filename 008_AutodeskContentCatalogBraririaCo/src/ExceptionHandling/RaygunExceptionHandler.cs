@@ -69,24 +69,23 @@ namespace Autodesk.ContentCatalog.BraririaCommon.ExceptionHandling
 			{
 				return;
 			}
-			if (exception is AggregateException ex2)
+			if (exception is AggregateException aggregate)
 			{
 				// One id is shared by every inner exception so their separate reports can be
 				// grouped. Data.Add throws if an inner exception already has this key.
 				Guid id = Guid.NewGuid();
-				List<Task> list = new List<Task>();
-				foreach (Exception innerException2 in ex2.InnerExceptions)
+				List<Task> sends = new List<Task>();
+				foreach (Exception inner in aggregate.InnerExceptions)
 				{
-					Exception inner = innerException2;
 					inner.Data.Add("ExceptionInstanceId", id);
-					list.Add(Task.Run(delegate
+					sends.Add(Task.Run(delegate
 					{
 						RaygunClient.Send(inner, tags, loggedData);
 					}));
 				}
 				// The inner exceptions are sent in parallel. This completes only when all sends
 				// have finished.
-				await Task.WhenAll(list);
+				await Task.WhenAll(sends);
 			}
 			else
 			{
