@@ -176,15 +176,15 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Exporters
             }
             // Only the sheet itself is copied across documents; its owned elements follow
             // separately.
-            var collection = new Collection<IElementId> { activeViewSheet.Id };
-            var collection2 = new Collection<IElementId>();
+            var sheetIds = new Collection<IElementId> { activeViewSheet.Id };
+            var ownedElementIds = new Collection<IElementId>();
             // Everything owned by the sheet except viewports is collected before deletion, so the
             // ids stay valid in the source sheet for the view-to-view copy.
             foreach (var item in revit.NewFilteredElementCollector(sourceDoc).OwnedByView(activeViewSheetId))
             {
                 if (!(item is IViewport))
                 {
-                    collection2.Add(item.Id);
+                    ownedElementIds.Add(item.Id);
                 }
             }
 
@@ -193,36 +193,36 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Exporters
             using (ITransaction transaction = revit.NewTransaction(sourceDoc, "Delete Viewports"))
             {
                 transaction.Start();
-                foreach (var item2 in revit.NewFilteredElementCollector(sourceDoc)
+                foreach (var viewport in revit.NewFilteredElementCollector(sourceDoc)
                     .OfClass(revit.TypeProvider.Viewport).Cast<IViewport>().Where((IViewport q) => q.SheetId == activeViewSheet.Id).ToList())
                 {
-                    sourceDoc.Delete(item2.Id);
+                    sourceDoc.Delete(viewport.Id);
                 }
 
-                ITransaction transaction2 = null;
+                ITransaction targetTransaction = null;
                 if (useTransaction)
                 {
                     // With useTransaction false the caller must already hold an open transaction
                     // on the target document, or the copy cannot modify it.
-                    transaction2 = revit.NewTransaction(targetDoc, "Copy View Template");
-                    transaction2.Start();
+                    targetTransaction = revit.NewTransaction(targetDoc, "Copy View Template");
+                    targetTransaction.Start();
                 }
                 // The first id returned is taken as the copied sheet; an empty result throws here,
                 // and the source transaction is then disposed without an explicit rollback.
-                var iViewSheet = targetDoc.GetElement(revit.ElementTransformUtils.CopyElements(sourceDoc, collection, targetDoc, revit.Transform.Identity, revit.NewCopyPasteOptions()).First()) as IViewSheet;
+                var copiedSheet = targetDoc.GetElement(revit.ElementTransformUtils.CopyElements(sourceDoc, sheetIds, targetDoc, revit.Transform.Identity, revit.NewCopyPasteOptions()).First()) as IViewSheet;
                 try
                 {
                     // Annotations are copied view to view so they land on the new sheet; a failure
                     // here still leaves the sheet copied and the method returning true.
-                    revit.ElementTransformUtils.CopyElements(activeViewSheet, collection2, iViewSheet, revit.Transform.Identity, revit.NewCopyPasteOptions());
+                    revit.ElementTransformUtils.CopyElements(activeViewSheet, ownedElementIds, copiedSheet, revit.Transform.Identity, revit.NewCopyPasteOptions());
                 }
                 catch
                 {
                     // Not so important, just continue
                 }
-                if (useTransaction && transaction2 is not null)
+                if (useTransaction && targetTransaction is not null)
                 {
-                    transaction2.Commit();
+                    targetTransaction.Commit();
                 }
                 // Rolling back undoes the viewport deletions, so the source sheet keeps its
                 // viewports; the copy already made into the target document is unaffected.
