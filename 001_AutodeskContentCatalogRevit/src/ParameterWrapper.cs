@@ -18,9 +18,9 @@ namespace Autodesk.ContentCatalog.Revit
       _parameter = parameter;
     }
 
-    public IDefinition Definition => (IDefinition) new DefinitionWrapper(_parameter.Definition);
+    public IDefinition Definition => new DefinitionWrapper(_parameter.Definition);
 
-    public IElementId ElementId => (IElementId) new ElementIdWrapper(_parameter.Id);
+    public IElementId ElementId => new ElementIdWrapper(_parameter.Id);
 
     /// <summary>
     /// This always yields a non-null Guid? holding whatever the parameter reports, even for
@@ -33,7 +33,7 @@ namespace Autodesk.ContentCatalog.Revit
     /// <summary>
     /// Id and ElementId both wrap the same _parameter.Id.
     /// </summary>
-    public IElementId Id => (IElementId) new ElementIdWrapper(_parameter.Id);
+    public IElementId Id => new ElementIdWrapper(_parameter.Id);
 
     public bool IsReadOnly => ((APIObject) _parameter).IsReadOnly;
 
@@ -63,7 +63,7 @@ namespace Autodesk.ContentCatalog.Revit
 
     public IForgeTypeId GetUnitTypeId()
     {
-      return (IForgeTypeId) new ForgeTypeIdWrapper(_parameter.GetUnitTypeId());
+      return new ForgeTypeIdWrapper(_parameter.GetUnitTypeId());
     }
 
     public string AsString() => _parameter.AsString();
@@ -76,7 +76,7 @@ namespace Autodesk.ContentCatalog.Revit
 
     public IElementId AsElementId()
     {
-      return (IElementId) new ElementIdWrapper(_parameter.AsElementId());
+      return new ElementIdWrapper(_parameter.AsElementId());
     }
 
     public void Set(string value) => _parameter.Set(value);

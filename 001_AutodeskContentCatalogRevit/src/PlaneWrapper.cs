@@ -25,12 +25,12 @@ namespace Autodesk.ContentCatalog.Revit
     /// <summary>
     /// Each access wraps the Revit vector anew, and no instance is reused between reads.
     /// </summary>
-    public IXYZ Normal => (IXYZ) new XYZWrapper(this._plane.Normal);
+    public IXYZ Normal => new XYZWrapper(this._plane.Normal);
 
-    public IXYZ Origin => (IXYZ) new XYZWrapper(this._plane.Origin);
+    public IXYZ Origin => new XYZWrapper(this._plane.Origin);
 
-    public IXYZ XVec => (IXYZ) new XYZWrapper(this._plane.XVec);
+    public IXYZ XVec => new XYZWrapper(this._plane.XVec);
 
-    public IXYZ YVec => (IXYZ) new XYZWrapper(this._plane.YVec);
+    public IXYZ YVec => new XYZWrapper(this._plane.YVec);
   }
 }

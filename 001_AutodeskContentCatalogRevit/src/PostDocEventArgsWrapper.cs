@@ -23,6 +23,6 @@ namespace Autodesk.ContentCatalog.Revit
     /// <summary>
     /// A new DocumentWrapper is created on every read of Document.
     /// </summary>
-    public IDocument Document => (IDocument) new DocumentWrapper(this._postDocEventArgs.Document);
+    public IDocument Document => new DocumentWrapper(this._postDocEventArgs.Document);
   }
 }
