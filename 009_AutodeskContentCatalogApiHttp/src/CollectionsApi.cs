@@ -9,6 +9,8 @@ using Autodesk.Forge.Core;
 using Autodesk.ContentCatalogApi.Model;
 using Autodesk.ContentCatalogApi.Client;
 using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Configuration;
+using Autodesk.SDKManager;
 
 namespace Autodesk.ContentCatalogApi.Http
 {

@@ -15,6 +15,7 @@ using Autodesk.Forge;
 using Autodesk.Forge.Core;
 
 using Autodesk.SDKManager;
+using Microsoft.Extensions.Configuration;
 
 namespace Autodesk.ContentCatalogApi.Http
 {

@@ -10,6 +10,7 @@ using System.Runtime.Serialization;
 using Autodesk.Forge.Core;
 using Microsoft.Extensions.Logging;
 using Autodesk.SDKManager;
+using Microsoft.Extensions.Configuration;
 
 namespace Autodesk.ContentCatalogApi.Http
 {

@@ -10,6 +10,7 @@ using Autodesk.ContentCatalogApi.Client;
 using Autodesk.ContentCatalogApi.Model;
 
 using Autodesk.SDKManager;
+using Microsoft.Extensions.Configuration;
 
 namespace Autodesk.ContentCatalogApi.Http
 {

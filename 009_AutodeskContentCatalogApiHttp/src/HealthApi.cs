@@ -11,6 +11,7 @@ using Autodesk.Forge.Core;
 using Autodesk.ContentCatalogApi.Model;
 using Microsoft.Extensions.Logging;
 using Autodesk.SDKManager;
+using Autodesk.ContentCatalogApi.Client;
 
 namespace Autodesk.ContentCatalogApi.Http
 {

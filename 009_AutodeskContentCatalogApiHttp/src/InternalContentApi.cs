@@ -15,6 +15,7 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using System.Web;
 using Autodesk.ContentCatalogApi.Http;
+using Microsoft.Extensions.Configuration;
 namespace Autodesk.ContentCatalogApi.Http
 {/// <summary>
  /// Represents a collection of functions to interact with the API endpoints

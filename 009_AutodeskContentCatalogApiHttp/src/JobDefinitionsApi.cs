@@ -13,6 +13,7 @@ using Autodesk.Forge.Core;
 
 using Microsoft.Extensions.Logging;
 using Autodesk.SDKManager;
+using Microsoft.Extensions.Configuration;
 namespace Autodesk.ContentCatalogApi.Http
 {
     /// <summary>

@@ -12,6 +12,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Http;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json.Linq;
+using Autodesk.SDKManager;
 
 namespace Autodesk.ContentCatalogApi.Http
 {
