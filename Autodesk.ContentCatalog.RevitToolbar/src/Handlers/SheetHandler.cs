@@ -447,8 +447,9 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Handlers
                 }
                 try
                 {
-                    // The placeholder branch deletes the source file itself. The final step tries
-                    // the delete again and logs any failure.
+                    // The placeholder branch deletes the source file itself once the copy succeeded;
+                    // a failed copy keeps it for the retry. The final step tries the delete again and
+                    // logs any failure.
                     if (success)
                         File.Delete(source);
                 }
