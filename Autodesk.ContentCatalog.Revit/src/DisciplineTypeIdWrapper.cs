@@ -4,8 +4,7 @@ namespace Autodesk.ContentCatalog.Revit
 {
     /// <summary>
     /// Each property builds a new wrapper from a fixed id string, so every read is a new instance.
-    /// Common uses the "autodesk.spec:" form, unlike the "autodesk.spec.discipline:" form of the
-    /// others. Every string must match the host's ids exactly.
+    /// Every string must match the host's ids exactly.
     /// </summary>
     public class DisciplineTypeIdWrapper : IDisciplineTypeId
     {
@@ -21,7 +20,7 @@ namespace Autodesk.ContentCatalog.Revit
         {
             get
             {
-                return new ForgeTypeIdWrapper("autodesk.spec:discipline-1.0.0");
+                return new ForgeTypeIdWrapper("autodesk.spec.discipline:common-1.0.0");
             }
         }
 

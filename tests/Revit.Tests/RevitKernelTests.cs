@@ -166,6 +166,7 @@ namespace Revit.Tests
             Assert.Equal("autodesk.unit.unit:millimeters", millimeters.TypeId.Substring(0, millimeters.TypeId.LastIndexOf('-')));
             Assert.Equal(1.0, _factory.UnitUtils.ConvertToInternalUnits(304.8, millimeters), 9);
             Assert.Equal(1000.0, _factory.UnitUtils.Convert(1.0, _factory.UnitTypeId.Meters, millimeters), 9);
+            Assert.Equal(_factory.UnitUtils.GetDiscipline(_factory.SpecTypeId.Length).TypeId, new DisciplineTypeIdWrapper().Common.TypeId);
         }
     }
 }
