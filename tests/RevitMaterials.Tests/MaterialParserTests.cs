@@ -155,12 +155,13 @@ namespace RevitMaterials.Tests
         public void ConcreteKeepsItsStrengthsInTheConcreteSection()
         {
             _material.SetStructural(Structural(StructuralAssetClass.Concrete),
-                (Common.BuiltInParameter.CONCRETE_LIGHTWEIGHT, 1));
+                (Common.BuiltInParameter.CONCRETE_LIGHTWEIGHT, 1), (Common.BuiltInParameter.CONCRETE_SHEAR_STRENGTH_REDUCTION, "0.85"));
 
             var data = _material.Parse();
 
             Assert.Equal(new[] { "Information", "Basic Thermal", "Mechanical", "Concrete" }, data["assets"][0]["sections"].Select(s => (string)s["name"]));
             Assert.True((bool)Row(Section(data, "Physical", "Concrete"), "Lightweight")["value"]);
+            Assert.Equal("0.85", (string)Row(Section(data, "Physical", "Concrete"), "Shear Strength Modification")["value"]);
         }
 
         [Fact]

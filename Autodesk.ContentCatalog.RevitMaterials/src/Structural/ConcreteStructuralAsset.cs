@@ -21,7 +21,7 @@ namespace Autodesk.ContentCatalog.RevitMaterials.Materials.Structural
                 .get_Parameter(BuiltInParameter.CONCRETE_COMPRESSIVE_STRENGTH)?.AsValueString() ?? ""));
             section.Add(new MaterialAssetStringProperty("Shear Strength Modification",
                 Properties
-                .get_Parameter(BuiltInParameter.LAMINATED_SHEAR_MODIFICATION)?.AsValueString() ?? ""));
+                .get_Parameter(BuiltInParameter.CONCRETE_SHEAR_STRENGTH_REDUCTION)?.AsValueString() ?? ""));
             // Any nonzero stored integer counts as lightweight.
             section.Add(new MaterialAssetBoolProperty("Lightweight",
                 (Properties
