@@ -26,10 +26,10 @@ namespace Autodesk.ContentCatalog.Revit
         /// </summary>
         public Autodesk.ContentCatalog.RevitCommon.IFrameworkElementCreator FrameworkElementCreator { get => ((CreatorInternal)_dockablePaneProviderData.FrameworkElementCreator).WrappedCreator; set => _dockablePaneProviderData.FrameworkElementCreator = new CreatorInternal(value); }
         /// <summary>
-        /// This is stored on the wrapper alone and is never passed to the wrapped host data, so
-        /// setting it does not change the host's initial pane state.
+        /// The setter assumes the value is a DockablePaneStateWrapper; any other implementation
+        /// throws on the cast.
         /// </summary>
-        public Autodesk.ContentCatalog.RevitCommon.IDockablePaneState InitialState { get; set; }
+        public Autodesk.ContentCatalog.RevitCommon.IDockablePaneState InitialState { get => new DockablePaneStateWrapper(_dockablePaneProviderData.InitialState); set => _dockablePaneProviderData.InitialState = ((DockablePaneStateWrapper)(object)value).WrappedValue; }
         public bool VisibleByDefault { get => _dockablePaneProviderData.VisibleByDefault; set => _dockablePaneProviderData.VisibleByDefault = value; }
 
         public Autodesk.ContentCatalog.RevitCommon.IDockablePaneProviderData New()
