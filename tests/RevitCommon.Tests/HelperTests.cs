@@ -32,6 +32,7 @@ namespace RevitCommon.Tests
             Assert.Equal("0.3048", ValueHelper.ConvertInteralValueToUnitTypeIdLengthValue(1, new ForgeId("autodesk.unit.unit:meters-1.0.0")));
             Assert.Null(ValueHelper.ConvertInteralValueToUnitTypeIdLengthValue(1, new ForgeId("autodesk.unit.unit:inches-1.0.0")));
             Assert.Equal("1 1/2\"", ValueHelper.NominalDiameterSizeString("0.125"));
+            Assert.Equal("12\"", ValueHelper.NominalDiameterSizeString("1"));
         }
     }
 

@@ -305,7 +305,7 @@ public static class ValueHelper
             var sb = new StringBuilder();
 
             // Feet are folded into the inch count. Example: 1' 2" is shown as 14".
-            if (numInches > 0)
+            if (numInches > 0 || numFeet > 0)
             {
                 if (sb.Length > 0) { sb.Append(" "); }
 
@@ -326,7 +326,7 @@ public static class ValueHelper
                 sb.AppendFormat("{0}/{1}", numFraction, den);
             }
 
-            if (numInches > 0 || numFraction > 0)
+            if (numInches > 0 || numFeet > 0 || numFraction > 0)
             {
                 sb.Append("\"");
             }
