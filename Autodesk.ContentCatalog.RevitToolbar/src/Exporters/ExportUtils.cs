@@ -117,15 +117,15 @@ namespace Autodesk.ContentCatalog.RevitToolbar.Exporters
                 var iUIDocument = document.NewUIDocument();
                 var elementsInNewDoc = new List<long>();
                 // A view given as null, null-backed or without an id falls back to the first view
-                // the collector finds.
+                // the collector finds that is neither a template nor the project browser.
                 if (activeView is not null && !activeView.IsNull && activeView.Id is not null)
                 {
                     elementsInNewDoc = revit.NewFilteredElementCollector(document, activeView.Id).WhereElementIsNotElementType().ToElementIds().Select(x => x.Value).ToList();
                 }
                 else
                 {
-                    var targetView = revit.NewFilteredElementCollector(document).OfClass(revit.TypeProvider.View).Cast<IView>().FirstOrDefault();
-                    // If the document has no views, targetView is null and this line throws.
+                    var targetView = revit.NewFilteredElementCollector(document).OfClass(revit.TypeProvider.View).Cast<IView>().FirstOrDefault(v => !v.IsTemplate && v.ViewType != ViewType.ProjectBrowser);
+                    // If the document has no such view, targetView is null and this line throws.
                     elementsInNewDoc = revit.NewFilteredElementCollector(document, targetView.Id).WhereElementIsNotElementType().ToElementIds().Select(x => x.Value).ToList();
                 }
 
