@@ -945,7 +945,7 @@ namespace Autodesk.ContentCatalog.RevitToolbar
                                 var tempId = ExportUtils.CopyElementToProject(_revitFactory, sourceDocument, new List<long> { sourceView.Id.Value }, activeDocument).SingleOrDefault();
                                 tempView = activeDocument.GetElement(tempId) as IView;
                                 var viewRenameIterator = 0;
-                                while (true)
+                                while (tempView is not null)
                                 {
                                     try
                                     {
